@@ -14,26 +14,6 @@ namespace Gekko
 {
 	public partial class Cmd3Parser : Parser
 	{
-		public const int ASTLISTSUFFIX = 437;
-		public const int ASTDECOMPENDO = 16;
-		public const int ASTHANDLEFILENAME = 393;
-		public const int ASTADL = 287;
-		public const int ASTDECOMPLINK1 = 12;
-		public const int ASTDECOMPITEMS = 309;
-		public const int ASTDECOMPLINK = 11;
-		public const int ASTDECOMPFROM = 14;
-		public const int ASTDATESSTATEMENT = 303;
-		public const int ASTDECOMPCOLS = 17;
-		public const int ASTFUNCTIONDEFNAME = 378;
-		public const int ASTLOCALOPTIONS = 22;
-		public const int ASTA3D = 290;
-		public const int ASTDECOMPTYPE = 15;
-		public const int ASTPARENTDIRECTORY = 25;
-		public const int ASTDECOMPROWS = 18;
-		public const int ASTDECOMPGROUP1d = 21;
-		public const int ASTDECOMPGROUP1c = 20;
-		public const int ASTDECOMPWHERE2 = 13;
-		public const int ASTDECOMPGROUP1 = 19;
 
 		/// <summary>
 		/// Resolves the DFA states for decision 287 that tokens alone cannot settle, by running a

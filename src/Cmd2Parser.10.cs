@@ -10,13 +10,6 @@ using Gekko;
 
 public partial class Cmd2Parser : Parser
 {
-    public const int EQUAL = 1137;
-    public const int COMMA2 = 1138;
-    public const int ASTDATAADVANCED = 100;
-    public const int RIGHTANGLE = 1136;
-    public const int LEFTANGLESIMPLE = 1175;
-    public const int ASTDATAFORMAT = 101;
-    public const int ASTPLACEHOLDER = 75;
     protected global::Antlr.Runtime.Tree.ITreeAdaptor adaptor;
 
     /// <summary>

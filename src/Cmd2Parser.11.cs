@@ -14,16 +14,6 @@ namespace Gekko
 
 	public partial class Cmd2Parser : Parser
     {
-        public const int SHEET = 1036;
-        public const int ASTHDG = 198;
-        public const int ASTDISPSEARCH = 118;
-        public const int ISNOTQUAL = 1135;
-        public const int ASTDATES = 105;
-        public const int RIGHTANGLE = 1136;
-        public const int IMPORT = 878;
-        public const int ASTPLACEHOLDER = 75;
-        protected DFA196 dfa196;
-        protected ITreeAdaptor adaptor;
         public static readonly BitSet FOLLOW_ISNOTQUAL_in_sheetImportOpt127214;
         public static readonly BitSet FOLLOW_leftAngle_in_sheetImportOpt127226;
         public static readonly BitSet FOLLOW_IMPORT_in_sheetImportOpt127235;

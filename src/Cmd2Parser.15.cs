@@ -53,7 +53,7 @@ namespace Gekko
                 // The DFA picks the option from lookahead before anything is matched. Each case
                 // number maps to one keyword below. A token that fits no option raises a
                 // RecognitionException, which the catch block handles.
-                switch (Cmd2Parser.dfa406.Predict(this.input))
+                switch (this.dfa406.Predict(this.input))
                 {
                     // Flag option: the keyword, then optionally "= yesNo". For example, "TSD"
                     // alone gives an ASTOPT_STRING_TSD node with no child. "TSD = no" gives the

@@ -6,29 +6,6 @@ namespace Gekko {
 
     using Antlr.Runtime.Tree;    
 public partial class Cmd2Parser : Parser {
-        /// <summary>
-        /// Token-type numbers for imaginary tree nodes. Several of them also appear below as
-        /// alternative numbers returned by decision states, so their values must stay as shown.
-        /// </summary>
-        public const int ASTDOTINDEXER = 125;
-        public const int ASTSERIESLHS = 13;
-        public const int ASTOPT_STRING_GDX = 22;
-        public const int ASTFUNCTIONDEFARG = 174;
-        public const int ASTOPT_STRING_BOLD = 17;
-        public const int ASTOPT_STRING_PREFIX = 21;
-        public const int ASTOPT_STRING_BROWSER = 18;
-        public const int ASTDECOMP = 108;
-        public const int ASTFILENAME = 146;
-        public const int ASTSERIESRHS = 14;
-        public const int ASTDOLLARHASHPAREN = 121;
-        public const int ASTOPT_STRING_ITALIC = 19;
-        public const int ASTOPT_STRING_GRIDSTYLE = 20;
-        public const int ASTSERIESOPERATOR = 10;
-        public const int ASTOPT_STRING_UNITS = 15;
-        public const int ASTSERIES = 12;
-        public const int ASTEXO = 140;
-        public const int ASTSERIESDOLLARCONDITION = 11;
-        public const int ASTOPT_STRING_PX = 16;
 
         /// <summary>
         /// Resolves the states of decision 108 that cannot be decided by looking at the next token

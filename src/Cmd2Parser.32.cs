@@ -13,29 +13,6 @@ namespace Gekko
 {
 	public partial class Cmd2Parser : Parser
 	{
-		public const int ASTSERIESDOLLARCONDITION = 11;
-		public const int ASTSERIESOPERATOR = 10;
-		public const int ASTOPT_STRING_PX = 16;
-		public const int ASTOPT_STRING_UNITS = 15;
-		public const int ASTSERIESRHS = 14;
-		public const int ASTOPT_STRING_BROWSER = 18;
-		public const int ASTOPT_STRING_BOLD = 17;
-		public const int ASTOPT_STRING_PREFIX = 21;
-		public const int ASTOPT_STRING_GDXOPT = 23;
-		public const int ASTOPT_STRING_GDX = 22;
-		public const int ASTOPT_STRING_GRIDSTYLE = 20;
-		public const int ASTOPT_STRING_ITALIC = 19;
-		public const int ASTSERIES = 12;
-		public const int ASTSERIESLHS = 13;
-		public const int ASTOPT_VAL_LINEWIDTH = 362;
-		public const int ASTOPT_VAL_Y2MINHARD = 355;
-		public const int ASTOPT_STRING_POINTTYPE = 364;
-		public const int ASTOPT_STRING_PARAM = 411;
-		public const int ASTOPT_STRING_Y2 = 367;
-		public const int ASTOPT_STRING_FILLSTYLE = 366;
-		public const int ASTOPT_VAL_POINTSIZE = 365;
-		public const int ASTOPT_STRING_MUTE = 406;
-		public const int ASTOPT_STRING_STAMP = 434;
 
 
     /// <summary>

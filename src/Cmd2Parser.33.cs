@@ -15,29 +15,6 @@ namespace  Gekko
 {
 public partial class Cmd2Parser : Parser
 {
-    public const int ASTSERIESLHS = 13;
-    public const int ASTLIST2 = 241;
-    public const int ASTOPT_STRING_GDX = 22;
-    public const int ASTINTEGER = 228;
-    public const int ASTTABLESETBORDER = 545;
-    public const int ASTOPT_STRING_BOLD = 17;
-    public const int ASTTABLEPRINT = 544;
-    public const int ASTOPT_STRING_PREFIX = 21;
-    public const int ASTOPT_STRING_BROWSER = 18;
-    public const int ASTTABLEALIGNCENTER = 531;
-    public const int ASTTIMEQUESTION = 566;
-    public const int ASTSERIESRHS = 14;
-    public const int ASTTABLESHOWBORDERS = 554;
-    public const int ASTSERIESOPERATOR = 10;
-    public const int ASTPRTELEMENTLINECOLOR = 476;
-    public const int ASTOPT_STRING_UNITS = 15;
-    public const int ASTTESTRANDOMMODELCHECK = 559;
-    public const int ASTOPT_STRING_R = 24;
-    public const int ASTSERIESDOLLARCONDITION = 11;
-    public const int ASTOPT_STRING_FILE = 26;
-    public const int ASTOPT_STRING_PX = 16;
-    public const int ASTINTEGERNEGATIVE = 229;
-    public const int ASTOPT_VAL_INDEX = 25;
     /// <summary>
     /// Maps a special DFA state for decision 476 to the next state by running syntactic predicates.
     /// The case labels are special-state numbers, not token types or grammar alternatives. The

@@ -480,42 +480,6 @@ public partial class Cmd2Parser : Antlr.Runtime.Parser
 		}
 		};
 
-		public class matrixCol_return : Antlr.Runtime.ParserRuleReturnScope
-		{
-		private object tree;
-		public override object Tree {
-		get { return tree; }
-		set { tree = value; }
-		}
-		};
-
-		public class matrixRow_return : Antlr.Runtime.ParserRuleReturnScope
-		{
-		private object tree;
-		public override object Tree {
-		get { return tree; }
-		set { tree = value; }
-		}
-		};
-
-		public class doubleVerticalBar_return : Antlr.Runtime.ParserRuleReturnScope
-		{
-		private object tree;
-		public override object Tree {
-		get { return tree; }
-		set { tree = value; }
-		}
-		};
-
-		public class dollarConditional_return : Antlr.Runtime.ParserRuleReturnScope
-		{
-		private object tree;
-		public override object Tree {
-		get { return tree; }
-		set { tree = value; }
-		}
-		};
-
 		public class indexerExpressionHelper_return : Antlr.Runtime.ParserRuleReturnScope
 		{
 		private object tree;

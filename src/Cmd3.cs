@@ -6,29 +6,6 @@ using Antlr.Runtime;
 using Hashtable = System.Collections.Hashtable;
 using Antlr.Runtime.Tree;public partial class Cmd3Parser : Parser
 {
-    /// <summary>
-    /// These token type values must stay equal to the numbers used by the lexer and the tree
-    /// walkers that share this vocabulary, since nodes are matched on the integer alone.
-    /// </summary>
-    public const int ASTSHEET = 712;
-    public const int ASTDECOMPENDO = 16;
-    public const int ASTDECOMPLINK1 = 12;
-    public const int ASTDECOMPLINK = 11;
-    public const int ASTDECOMPFROM = 14;
-    public const int ASTDECOMPCOLS = 17;
-    public const int ASTLOCALOPTIONS = 22;
-    public const int ASTOPT_STRING_NOCR = 38;
-    public const int ASTDECOMPGROUP = 10;
-    public const int ASTDECOMPTYPE = 15;
-    public const int ASTOPTION = 657;
-    public const int ASTOPT_STRING_XLSX = 641;
-    public const int ASTDECOMPROWS = 18;
-    public const int ASTDECOMPGROUP1d = 21;
-    public const int ASTDECOMPGROUP1c = 20;
-    public const int ASTDECOMPWHERE2 = 13;
-    public const int ASTTABLESETDATES = 745;
-    public const int ASTOPT_STRING_APPEND = 559;
-    public const int ASTDECOMPGROUP1 = 19;
 
     /// <summary>
     /// Resolves decision 559 in the states where one token of lookahead cannot choose. Each state

@@ -13,22 +13,13 @@ using JavaCollection = System.Collections.ICollection;
 namespace  Gekko 
 {
 public partial class Cmd3Parser : Parser {
-    public const int STEPS = 864;
-
-    public const int ASTDECOMPLINK1 = 12;
-    public const int ASTDECOMPLINK	= 11;
-    public const int ASTDECOMPCOLS	= 17;
-    public const int ASTDECOMPGROUP	= 10;
 
 
 
-    public const int IMPULSES = 866;
 
-    public const int ASTDECOMPROWS	= 18;
 
-    public const int ASTDECOMPWHERE2	= 13;
 
-    public const int ASTDECOMPGROUP1	= 19;
+
 
     /// <summary>
     /// Resolves the decision states that lookahead alone cannot settle by trying each alternative

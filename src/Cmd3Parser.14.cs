@@ -10,24 +10,6 @@ using StringBuilder = System.Text.StringBuilder;
 using Antlr.Runtime.Tree;
 namespace Gekko {
 public partial class Cmd3Parser : Parser {
-    public const int ASTPRINT = 129;
-    public const int ASTTRACESEARCH2 = 103;
-    public const int GLUE = 1444;
-    public const int ASTOPT_STRING_COUNT = 106;
-    public const int ASTOPT_STRING_DYN = 105;
-    public const int ASTTRACE2 = 104;
-    public const int OR = 1231;
-    public const int ASTLOCALOPTIONS = 22;
-    public const int ASTSTRINGINQUOTES = 102;
-    public const int AND = 937;
-    public const int ASTOPT_STRING_BROWSER = 107;
-    public const int ASTOR = 161;
-    public const int ASTBLOCKOPTION = 45;
-    public const int EXCLAMATION = 1446;
-    public const int SEMICOLON = 1437;
-    public const int OPTION = 1230;
-    public const int ASTAND = 162;
-    protected ITreeAdaptor adaptor;
     public static readonly BitSet FOLLOW_GLUE_in_freq25142;
     public static readonly BitSet FOLLOW_EXCLAMATION_in_freq25144;
     public static readonly BitSet FOLLOW_GLUE_in_freq25146;

@@ -5,6 +5,7 @@ using ArrayList 	= System.Collections.ArrayList;
 using Stack 		= Antlr.Runtime.Collections.StackList;
 using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
+using Antlr.Runtime.Tree;
 
 namespace  Gekko 
 {

@@ -10,27 +10,6 @@ namespace  Gekko
 {
 public partial class Cmd3Parser : Parser 
 {
-    public const int ANALYZE = 936;
-    public const int LEFTANGLESPECIAL = 1467;
-    public const int ASTOPT_ = 496;
-    public const int ASTFLEXIBLELIST = 135;
-    public const int QUESTION = 1461;
-    public const int ASTELSESTATEMENTS = 131;
-    public const int ASTNAME = 133;
-    public const int ASTACCEPT = 242;
-    public const int ASTEXPRESSIONNEW = 134;
-    public const int COMMA2 = 1442;
-    public const int STRING2 = 835;
-    public const int ASTASSIGNMENTQUESTION = 76;
-    public const int ASTDATES2 = 132;
-    public const int VAL = 1396;
-    public const int ISNOTQUAL = 1439;
-    public const int LEFTANGLESIMPLE = 1468;
-    public const int ACCEPT = 928;
-    public const int ASTANALYZE = 244;
-    public const int ASTANALYZEEXPRESSION = 482;
-    public const int DATE = 1008;
-    protected ITreeAdaptor adaptor;
     public static readonly BitSet FOLLOW_VAL_in_assignmentQuestion32060 = new BitSet(new ulong[]{0x2UL});
     public static readonly BitSet FOLLOW_QUESTION_in_assignmentQuestion32062 = new BitSet(new ulong[]{0x2UL});
     public static readonly BitSet FOLLOW_ACCEPT_in_accept32098 = new BitSet(new ulong[]{0x1000UL, 0x2000000000UL});

@@ -7,55 +7,7 @@ namespace Gekko
 {
     public partial class Cmd3Parser : Parser
     {
-        /// <summary>
-        /// The range tests in the decisions below compare token types numerically, so they depend
-        /// on these constants keeping their exact values and order. Renumbering or inserting a
-        /// token between two range bounds silently changes which inputs are accepted.
-        /// </summary>
-        public const int FAIR=1053;
-        public const int LEFTANGLESPECIAL=1467;
-        public const int MAXLAG=823;
-        public const int A3=1070;
-        public const int TRUNCATE=1374;
-        public const int AD=1077;
-        public const int DigitsEDigits=1469;
-        public const int ASTOPT1=494;
-        public const int TREL=1372;
-        public const int ZVAR=1421;
-        public const int QUESTION=1461;
-        public const int ABS=926;
-        public const int Ident=1479;
-        public const int ADP=1072;
-        public const int FIRST=1092;
-        public const int ASTCURLYSIMPLE=140;
-        public const int NDIFPRT=1204;
-        public const int ASTPROCEDURE_Q=138;
-        public const int ASTIDENT=139;
-        public const int CLEAR=957;
-        public const int A3P=1075;
-        public const int NEW=1206;
-        public const int ISNOTQUAL=1439;
-        public const int CHECKOFF=956;
-        public const int TIMEFILTER=1361;
-        public const int REF=1273;
-        public const int RIGHTANGLE=1440;
-        public const int STAR=1476;
-        public const int LEFTCURLY=1472;
-        public const int TIMESPAN=1364;
-        public const int LEFTANGLESIMPLE=1468;
-        public const int SEMICOLON=1437;
-        public const int ASTOPT_STRING_SPLIT=218;
-        public const int ASTLINESPOINTS=223;
-        public const int OPTION=1230;
-        public const int FAST=1055;
-        public const int ACCEPT=928;
-        public const int ASTPLACEHOLDER=96;
-        public const int MATRIX=1173;
-        public const int ASTCHECKOFF=258;
-        public const int ASTCLEAR=260;
-        public const int MAIN=1171;
 
-        protected ITreeAdaptor adaptor;
 
  /// <summary>
  /// Follow sets are pushed before each sub-rule call so error recovery knows which tokens may

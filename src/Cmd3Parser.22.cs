@@ -15,26 +15,6 @@ namespace  Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    public const int ASTIMPOSE = 235;
-    public const int CLOSEALL = 965;
-    public const int ASTOPT_STRING_TRACE = 39;
-    public const int ASTCLOSEALL = 264;
-    public const int ASTOPT1 = 494;
-    public const int EQUAL = 1452;
-    public const int ASTSTAR = 145;
-    public const int ASTOPT_STRING_SAVE = 625;
-    public const int ASTCOLLAPSE = 268;
-    public const int ASTDIV = 146;
-    public const int TRACE = 1368;
-    public const int ISNOTQUAL = 1439;
-    public const int ASTPOWER = 147;
-    public const int SAVE = 1222;
-    public const int ASTLIBRARYCLOSE = 232;
-    public const int RIGHTANGLE = 1440;
-    public const int SEMICOLON = 1437;
-    public const int OPTION = 1230;
-    public const int ASTNEGATE = 148;
-    protected ITreeAdaptor adaptor;
 
     public static readonly BitSet FOLLOW_ISNOTQUAL_in_closeOpt133075;
     public static readonly BitSet FOLLOW_leftAngle2_in_closeOpt133106;

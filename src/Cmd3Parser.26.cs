@@ -13,44 +13,6 @@ namespace  Gekko
     public partial class Cmd3Parser : Parser
     {
         /// <summary>
-        /// Token type codes shared with the lexer and with the tree walker that reads these trees.
-        /// Changing a value here without changing it on the other side makes matches and node types
-        /// disagree.
-        /// </summary>
-        public const int LEFTANGLESPECIAL = 1467;
-        public const int ASTOPT_STRING_TOBANK = 109;
-        public const int ASTOPT_STRING_PRINT = 108;
-        public const int ASTOPT_STRING_RESPECT = 622;
-        public const int COUNT = 995;
-        public const int ASTCLOSEALL = 264;
-        public const int EQUAL = 1452;
-        public const int ASTOPT_STRING_ERROR = 555;
-        public const int FROMBANK = 1137;
-        public const int ASTOBJECTFUNCTIONNAKED = 159;
-        public const int ASTOPT_STRING_BANK = 549;
-        public const int ISNOTQUAL = 1439;
-        public const int ASTOBJECTFUNCTIONNAKED_Q = 160;
-        public const int ERROR = 1044;
-        public const int BANK = 946;
-        public const int LEFTANGLESIMPLE = 1468;
-        public const int PRINT = 1254;
-        /// <summary>
-        /// Node type of the root of the tree built by the count rule.
-        /// </summary>
-        public const int ASTCOUNT = 277;
-        /// <summary>
-        /// Node type used for the fixed slots under a count node, whether or not a slot holds an
-        /// option or value.
-        /// </summary>
-        public const int ASTPLACEHOLDER = 96;
-        public const int ASTOPT_STRING_FROMBANK = 111;
-        public const int RESPECT = 1283;
-        /// <summary>
-        /// Builds every tree node in these rules. It must be set before any rule runs, because the
-        /// rewrite streams and node creation all go through it.
-        /// </summary>
-        protected Antlr.Runtime.Tree.ITreeAdaptor adaptor;
-        /// <summary>
         /// Each follow set lists the token types that may come after the element named in the
         /// field, and error recovery uses it to resynchronise. The sets are passed to Match or
         /// PushFollow in the matching position, so a set must stay paired with its call site.
@@ -76,7 +38,7 @@ namespace  Gekko
         /// <summary>
         /// The second word extends the set past the first 64 token types, so both words are needed.
         /// </summary>
-        public static readonly Antlr.Runtime.BitSet FOLLOW_COUNT_in_count34693 = new Antlr.Runtime.BitSet(new ulong[]{10469372988358677712UL, sbyte.MaxValue});
+        public static readonly Antlr.Runtime.BitSet FOLLOW_COUNT_in_count34693 = new Antlr.Runtime.BitSet(new ulong[]{10469372988358677712UL, 127UL});
         public static readonly Antlr.Runtime.BitSet FOLLOW_countOpt1_in_count34695 = new Antlr.Runtime.BitSet(new ulong[]{0UL, 134217728UL});
         public static readonly Antlr.Runtime.BitSet FOLLOW_assignmentType_in_count34698 = new Antlr.Runtime.BitSet(new ulong[]{0UL, 134217728UL});
         public static readonly Antlr.Runtime.BitSet FOLLOW_seqOfBankvarnames_in_count34700 = new Antlr.Runtime.BitSet(new ulong[]{2UL});

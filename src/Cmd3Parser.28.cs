@@ -5,17 +5,6 @@ namespace Gekko
 {
 	public partial class Cmd3Parser : Parser
 	{
-		public const int AS = 941;
-		public const int LEVEL = 1289;
-		public const int ZOOM = 1420;
-		public const int ASTDECOMPGROUP1 = 19;
-		public const int ASTDECOMPGROUP1c = 20;
-		public const int ASTDECOMPGROUP1d = 21;
-		public const int ASTDECOMPLINK1 = 12;
-		public const int ASTRESET = 182;
-		public const int ASTRETURN = 183;
-		protected Cmd3Parser.DFA287 dfa287;
-		protected ITreeAdaptor adaptor;
 		/// <summary>
 		/// FOLLOW sets tell error recovery which token types may legally come next after each
 		/// element. Their indexes and bit layout depend on the token type numbering, so they must

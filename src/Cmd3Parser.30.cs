@@ -10,7 +10,6 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 using Antlr.Runtime.Tree;
-using ANTLR.Gekkofix;
 
 public partial class Cmd3Parser : Parser
 {

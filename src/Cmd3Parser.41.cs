@@ -6,28 +6,6 @@ namespace Gekko
     using Antlr.Runtime.Tree;
     public partial class Cmd3Parser : Parser
     {
-        public const int ASTOPT_STRING_MUTE = 598;
-        public const int INI = 1145;
-        public const int SHOWBANK = 858;
-        public const int ASTOPT1 = 494;
-        public const int ASTHPFILTERLAMBDA = 400;
-        public const int EQUAL = 1452;
-        public const int ASTAPPEND = 245;
-        public const int ASTOPT_STRING_SHOWBANK = 553;
-        public const int ASTINI = 410;
-        public const int ASTHELP = 398;
-        public const int SHOWFREQ = 859;
-        public const int MUTE = 1199;
-        public const int ASTAS = 246;
-        public const int ASTOPT_STRING_BANK = 549;
-        public const int ISNOTQUAL = 1439;
-        public const int BANK = 946;
-        public const int RIGHTANGLE = 1440;
-        public const int SEMICOLON = 1437;
-        public const int ASTOPT_STRING_SHOWFREQ = 554;
-        public const int OPTION = 1230;
-        public const int ASTANALYZE = 244;
-        protected ITreeAdaptor adaptor;
 
         public static readonly BitSet FOLLOW_ISNOTQUAL_in_indexOpt140598 = new BitSet(new ulong[] { 0UL, 0UL, 1UL, 0UL });
 
@@ -129,7 +107,7 @@ namespace Gekko
                 }
                 else
                 {
-                    if ((LA56_0 == LEFTANGLE))
+                    if ((LA56_0 == LEFTANGLESPECIAL))
                     {
                         // The first token is the opening angle, so the second token picks the
                         // branch: a sub-option keyword, a semicolon or an immediate closing angle

@@ -13,26 +13,7 @@ using Hashtable 	= System.Collections.Hashtable;
 using Antlr.Runtime.Tree;
 public partial class Cmd3Parser : Parser
 {
-    public const int ASTMODEQUESTION = 458;
-    public const int LEFTANGLESPECIAL = 1467;
-    public const int GLUESTAR = 1455;
-    public const int MODE = 1188;
-    public const int ASTCLS = 267;
-    public const int ASTHANDLEFILENAME = 393;
-    public const int QUESTION = 1461;
-    public const int ASTCOLLAPSE = 268;
-    public const int MIXED = 1186;
-    public const int ISNOTQUAL = 1439;
-    public const int MODEL = 1189;
-    public const int SIM = 1318;
-    public const int LEFTANGLESIMPLE = 1468;
-    public const int ASTCOLORS = 269;
-    public const int ASTMODE = 455;
-    public const int ASTLISTITEMWILDRANGEBANK = 433;
-    public const int ASTMODEL = 456;
-    public const int DATA = 1005;
 
-    protected ITreeAdaptor adaptor;
 
 
    /// <summary>

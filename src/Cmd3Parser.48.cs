@@ -8,19 +8,7 @@ namespace  Gekko
     public partial class Cmd3Parser : Parser 
     {
 
-    public const int ASTOPT_STRING_INFO = 589;
-    public const int DUMP = 1035;
-    public const int EQUAL = 1452;
-    public const int ASTOPT_STRING_GMS = 199;
-    public const int ASTOPT_STRING_DUMP = 548;
-    public const int DEP = 1090;
-    public const int ASTCOPY = 271;
-    public const int ASTMACRO = 444;
-    public const int GMS = 829;
-    public const int ASTOPT_VAR_DEP = 121;
-    public const int INFO = 1143;
 
-    protected ITreeAdaptor adaptor;
 
     public static readonly BitSet FOLLOW_INFO_in_modelOpt1h42292 = new BitSet(new ulong[]{0x8000000000UL});
     public static readonly BitSet FOLLOW_EQUAL_in_modelOpt1h42295 = new BitSet(new ulong[]{0x11F9C64300UL,0x10000UL});

@@ -8,67 +8,6 @@ namespace Gekko
     public partial class Cmd3Parser : global::Antlr.Runtime.Parser
     {
         /// <summary>
-        /// These token type numbers must match the lexer and the rest of the parser. The lookahead
-        /// tests below check ranges such as MAXLAG..XEDIT, so they depend on the numbering being
-        /// contiguous. If any type is renumbered, those ranges silently stop matching.
-        /// </summary>
-        public const int GLUE = 0x5a4;
-        public const int FAIR = 0x41d;
-        public const int LEFTANGLESPECIAL = 0x5bb;
-        public const int MAXLAG = 0x337;
-        public const int A3 = 0x42e;
-        public const int DOUBLEVERTICALBAR2 = 0x5c2;
-        public const int DOUBLEVERTICALBAR1 = 0x5c1;
-        public const int AT = 0x5a3;
-        public const int ASTOLS = 0x1de;
-        public const int TRUNCATE = 0x55e;
-        public const int AD = 0x435;
-        public const int ASTMISSING = 0x1c6;
-        public const int MINUS = 0x58f;
-        public const int COLON = 0x5a5;
-        public const int ASTOPT_ = 0x1f0;
-        public const int DigitsEDigits = 0x5bd;
-        public const int ASTCOPYWILDCARD2 = 0x111;
-        public const int ASTCOPYWILDCARD1 = 0x110;
-        public const int TREL = 0x55c;
-        public const int EQUAL = 0x5ac;
-        public const int ZVAR = 0x58d;
-        public const int ABS = 0x39e;
-        public const int Ident = 0x5c7;
-        public const int StringInQuotes = 0x595;
-        public const int ADP = 0x430;
-        public const int Integer = 0x594;
-        public const int OLS = 0x4cc;
-        public const int DateDef = 0x5be;
-        public const int NDIFPRT = 0x4b4;
-        public const int COMMA2 = 0x5a2;
-        public const int A3P = 0x433;
-        public const int CONSTANT = 0x396;
-        public const int PLUS = 0x58e;
-        public const int NEW = 0x4b6;
-        public const int ISNOTQUAL = 0x59f;
-        public const int TIMEFILTER = 0x551;
-        public const int ASTOLSEXPRESSION = 0x1e1;
-        public const int STAR = 0x5c4;
-        public const int TIMESPAN = 0x554;
-        public const int LEFTANGLESIMPLE = 0x5bc;
-        public const int IMPOSE = 0x395;
-        public const int ASTNAMEHELPER = 0xec;
-        public const int XEDIT = 0x394;
-        public const int FAST = 0x41f;
-        public const int ACCEPT = 0x3a0;
-        public const int STARS = 0x5c5;
-        public const int ASTPLACEHOLDER = 0x60;
-        public const int MATRIX = 0x495;
-        public const int DOLLAR = 0x592;
-        public const int MAIN = 0x493;
-        /// <summary>
-        /// The decision table here predicts whether an optional equation name follows the settings
-        /// in the second alternative of ols.
-        /// </summary>
-        protected Cmd3Parser.DFA450 dfa450;
-        protected ITreeAdaptor adaptor;
-        /// <summary>
         /// Follow sets, one per element matched in ols. Each is pushed before a sub-rule call so
         /// that error recovery knows which tokens may legally come next.
         /// </summary>

@@ -6,26 +6,6 @@ using Antlr.Runtime.Tree;
 
 namespace Gekko {
 public partial class Cmd3Parser : Parser {
-    public const int GDX=854;
-    public const int ARROW=902;
-    public const int ASTNAME2=466;
-    public const int ASTOPT1=494;
-    public const int PARQUET=903;
-    public const int XLSX=1412;
-    public const int TSD=1375;
-    public const int PROT=1257;
-    public const int XLS=1411;
-    public const int ASTCREATEEXPRESSION=279;
-    public const int TSDX=1376;
-    public const int ISNOTQUAL=1439;
-    public const int RIGHTANGLE=1440;
-    public const int SEMICOLON=1437;
-    public const int SDF=1000;
-    public const int OPTION=1230;
-    public const int GDXOPT=855;
-    public const int PRN=1256;
-    public const int CSV=999;
-    protected ITreeAdaptor adaptor;
     public static readonly BitSet FOLLOW_ISNOTQUAL_in_openOpt143024 = new BitSet(new ulong[]{0x2050000000100UL,0x480800000100210UL,0x3fffe400820UL});
     public static readonly BitSet FOLLOW_leftAngle2_in_openOpt143028 = new BitSet(new ulong[]{0x0UL,0x9a1800004814c00UL,0x17f32fffff02700UL});
     public static readonly BitSet FOLLOW_localOptions_in_openOpt143030 = new BitSet(new ulong[]{0x0UL,0x0UL,0x10000000000UL});

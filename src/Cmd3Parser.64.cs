@@ -17,70 +17,8 @@ public partial class Cmd3Parser : Parser
     public static readonly BitSet FOLLOW_NOABS_in_abs50377;
     public static readonly BitSet FOLLOW_UABS_in_abs50415;
 
-    public const int NOPCH = 1221;
-    public const int YLINE = 885;
-    public const int A = 923;
-    public const int N = 1200;
-    public const int ASTOPT_STRING_MUTE = 598;
-    public const int R = 1263;
-    public const int DASHTYPE = 904;
-    public const int ITALIC = 842;
-    public const int NOLEV = 1218;
-    public const int ULEV = 1387;
-    public const int ROWS = 1287;
-    public const int ASTABS = 241;
-    public const int MP = 1191;
-    public const int NODIF = 1213;
-    public const int NDEC = 1203;
-    public const int DATEFORMAT = 979;
-    public const int EQUAL = 1452;
-    public const int NWIDTH = 1226;
-    public const int COLS = 977;
-    public const int Y2 = 911;
-    public const int ABS = 926;
-    public const int SIZE = 870;
-    public const int RD = 1270;
-    public const int RN = 1286;
-    public const int RL = 1195;
-    public const int ASTAPPEND = 245;
-    public const int DIF = 1020;
-    public const int GDIF = 1110;
-    public const int COLORS = 976;
-    public const int ASTNONCURLY = 599;
-    public const int VIEW = 1085;
-    public const int UABS = 1381;
-    public const int NAMES = 1202;
-    public const int UGDIF = 1385;
-    public const int NOMAX = 831;
-    public const int A3DP = 1069;
-    public const int FONTSIZE = 1100;
-    public const int FONT = 1099;
-    public const int YMAXHARD = 890;
-    public const int PWIDTH = 1261;
-    public const int X2ZEROAXIS = 901;
-    public const int DATETYPE = 980;
-    public const int GDIFF = 1111;
-    public const int ASTNO = 474;
-    public const int ASTOPT_STRING_DL = 597;
-    public const int NOABS = 1211;
-    public const int REF = 1273;
-    public const int RDP = 1271;
-    public const int RIGHTANGLE = 1440;
-    public const int NOV = 1225;
-    public const int YMAX = 1414;
-    public const int USING = 922;
-    public const int SEMICOLON = 1437;
-    public const int DIFF = 1021;
-    public const int Y2MIN = 1418;
-    public const int GRIDSTYLE = 840;
-    public const int YOY = 1082;
-    public const int ASTDECOMPITEMSEXPR = 312;
-    public const int UDIFF = 1383;
-    public const int ASTDELETE = 313;
-    public const int ASTYES = 817;
 
      
-    protected ITreeAdaptor adaptor;
     
     
     // $ANTLR start "optNew"
@@ -140,7 +78,7 @@ public partial class Cmd3Parser : Parser
             case DIF:
             case DIFF:
             case NODIF:
-            case NOLDIF:
+            case NODIFF:
             case UDIF:
             case UDIFF:
             	{
@@ -159,8 +97,8 @@ public partial class Cmd3Parser : Parser
                 break;
             case GDIF:
             case GDIFF:
-            case LGDIF:
-            case LGDIFF:
+            case NOGDIF:
+            case NOGDIFF:
             case UGDIF:
             case UGDIFF:
             	{

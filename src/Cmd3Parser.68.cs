@@ -13,59 +13,12 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 using Antlr.Runtime.Tree;
-using ANTLR.Lib;
 
 namespace Gekko
 {
     public partial class Cmd3Parser : Parser
     {
-        public const int ASTDOTINDEXER=326;
-        public const int GLUE=1444;
-        public const int ASTOPT_STRING_MUTE=598;
-        public const int FILE=1059;
-        public const int FAIR=1053;
-        public const int LEFTANGLESPECIAL=1467;
-        public const int MAXLAG=823;
-        public const int A3=1070;
-        public const int AT=1443;
-        public const int TRUNCATE=1374;
-        public const int AD=1077;
-        public const int TARGET=1352;
-        public const int ASTHANDLEFILENAME=393;
-        public const int DigitsEDigits=1469;
-        public const int ASTDOLLARPERCENTPAREN=325;
-        public const int TREL=1372;
-        public const int EQUAL=1452;
-        public const int ZVAR=1421;
-        public const int ABS=926;
-        public const int Ident=1479;
-        public const int StringInQuotes=1429;
-        public const int ADP=1072;
-        public const int Integer=1428;
-        public const int PYTHON_RUN=1269;
-        public const int NDIFPRT=1204;
-        public const int DOT=1436;
-        public const int A3P=1075;
-        public const int MUTE=1199;
-        public const int ASTPYTHON_RUN=697;
-        public const int NEW=1206;
-        public const int ISNOTQUAL=1439;
-        public const int TIMEFILTER=1361;
-        public const int ASTOPT_STRING_TARGET=634;
-        public const int LEFTCURLY=1472;
-        public const int TIMESPAN=1364;
-        public const int LEFTANGLESIMPLE=1468;
-        public const int Double=1475;
-        public const int GLUEDOT=1435;
-        public const int FAST=1055;
-        public const int ACCEPT=928;
-        public const int ASTOPT_STRING_SHEET=629;
-        public const int ASTPLACEHOLDER=96;
-        public const int MATRIX=1173;
-        public const int MAIN=1171;
-        public const int StringInQuotes1=1432;
 
-        protected ITreeAdaptor adaptor;
 
         public static readonly BitSet FOLLOW_MUTE_in_r_runOpt1h51491 = new BitSet(new ulong[]{0x0UL, 0x40000000UL});
         public static readonly BitSet FOLLOW_EQUAL_in_r_runOpt1h51494 = new BitSet(new ulong[]{0x200000UL, 0x4000000020UL});

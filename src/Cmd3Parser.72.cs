@@ -6,38 +6,6 @@ namespace Gekko
     public partial class Cmd3Parser : Parser
     {
     /// <summary>
-    /// These token type numbers must match the lexer's vocabulary. The lookahead tests rely on the
-    /// ranges being contiguous. For example, TSD..TSP is 1375..1377, which also admits 1376, and
-    /// PX..ARRAY is 972..973.
-    /// </summary>
-    public const int GDX = 854;
-    public const int ARROW = 902;
-    public const int ARRAY = 973;
-    public const int ASTOPT1 = 494;
-    public const int DATEFORMAT = 979;
-    public const int PARQUET = 903;
-    public const int XLSX = 1412;
-    public const int COLS = 977;
-    public const int PX = 972;
-    public const int TSD = 1375;
-    public const int TSP = 1377;
-    public const int FLAT = 1095;
-    public const int ASTPCH = 660;
-    public const int ASTFILENAME2 = 344;
-    public const int XLS = 1411;
-    public const int DATETYPE = 980;
-    public const int ISNOTQUAL = 1439;
-    public const int ASTDATES_TYPE2 = 302;
-    public const int RIGHTANGLE = 1440;
-    public const int SEMICOLON = 1437;
-    public const int SDF = 1000;
-    public const int OPTION = 1230;
-    public const int NAMECELL = 1097;
-    public const int GDXOPT = 855;
-    public const int CSV = 999;
-    protected DFA657 dfa657;
-    protected ITreeAdaptor adaptor;
-    /// <summary>
     /// Follow sets are pushed before each sub-rule call and are used only for error recovery. Each
     /// one belongs to the call site named in it.
     /// </summary>

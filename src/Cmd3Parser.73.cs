@@ -14,7 +14,6 @@ using TreeAdaptor = Antlr.Runtime.Tree.CommonTreeAdaptor;
 
 
 using System.Text.RegularExpressions;
-using Gekko.Parser.Antlr.Gekko;
 
 namespace  Gekko 
 {

@@ -15,30 +15,7 @@ namespace  Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    public const int ASTUNFIX = 778;
-    public const int TRANSLATE = 1370;
-    public const int LEFTANGLESPECIAL = 1467;
-    public const int ASTHANDLEFILENAME = 393;
-    public const int ASTOPT1 = 494;
-    public const int REMOVE = 963;
-    public const int UNFIX = 1389;
-    public const int MOVE = 962;
-    public const int ASTTUPLEFUNCTIONSIMPLE = 773;
-    public const int GEKKO18 = 1112;
-    public const int GEKKO20 = 1113;
-    public const int ASTGDIF = 383;
-    public const int ISNOTQUAL = 1439;
-    public const int AREMOS = 939;
-    public const int ASTGDIFF = 384;
-    public const int RIGHTANGLE = 1440;
-    public const int LEFTANGLESIMPLE = 1468;
-    public const int ASTGEKKOLABEL = 385;
-    public const int SEMICOLON = 1437;
-    public const int KEEPTYPES = 1086;
-    public const int OPTION = 1230;
-    public const int ASTTRANSLATE = 769;
 
-    protected ITreeAdaptor adaptor;
     public static readonly BitSet FOLLOW_UNFIX_in_unfix58119 = new BitSet(new ulong[]{0x0UL,0x1UL});
     public static readonly BitSet FOLLOW_TRANSLATE_in_translate58136 = new BitSet(new ulong[]{0x0UL,0x5000UL});
     public static readonly BitSet FOLLOW_translateOpt1_in_translate58138 = new BitSet(new ulong[]{0x80UL,0x0UL});
@@ -374,10 +351,10 @@ public partial class Cmd3Parser : Parser
                     // While backtracking a mismatch only sets state.failed so the caller can try
                     // another path; only a real parse throws.
                     if ( state.backtracking > 0 ) {state.failed = true; return retval;}
-                    NoViableAltException nvae =
+                    NoViableAltException nvae_d6s2 =
                         new NoViableAltException("", 773, 2, input);
 
-                    throw nvae;
+                    throw nvae_d6s2;
                 }
                 }
                 break;

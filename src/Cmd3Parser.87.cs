@@ -4,45 +4,7 @@ namespace  Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    public const int GDX = 854;
-    public const int AT2 = 848;
-    public const int FAIR = 1053;
-    public const int MAXLAG = 823;
-    public const int A3 = 1070;
-    public const int TRUNCATE = 1374;
-    public const int AD = 1077;
-    public const int COLON = 1445;
-    public const int GAMS = 853;
-    public const int ASTINTEGER = 91;
-    public const int DigitsEDigits = 1469;
-    public const int TREL = 1372;
-    public const int EQUAL = 1452;
-    public const int ZVAR = 1421;
-    public const int ABS = 926;
-    public const int Ident = 1479;
-    public const int ADP = 1072;
-    public const int ASTIFFALSE = 406;
-    public const int CURRENT = 851;
-    public const int BETWEEN = 849;
-    public const int Integer = 1428;
-    public const int NDIFPRT = 1204;
-    public const int A3P = 1075;
-    public const int NEW = 1206;
-    public const int ASTIDENTADVANCEDDOT = 403;
-    public const int ASTIDENTITYCODE = 404;
-    public const int TIMEFILTER = 1361;
-    public const int TIMESPAN = 1364;
-    public const int Double = 1475;
-    public const int ASTGEKKOLABEL = 385;
-    public const int ASTHTTP = 402;
-    public const int FAST = 1055;
-    public const int ACCEPT = 928;
-    public const int ASTIFCONDITION = 405;
-    public const int MATRIX = 1173;
-    public const int MAIN = 1171;
-    protected DFA851 dfa851;
     
-    protected global::Antlr.Runtime.Tree.ITreeAdaptor adaptor;
     
 
     #region Follow sets

@@ -6,20 +6,6 @@ using Hashtable = System.Collections.Hashtable;
 namespace  Gekko 
 {
 public partial class Cmd3Parser : Parser {
-    /// <summary>
-    /// These are token type numbers used by the parser. Tree building and any code that switches on
-    /// node types compare against these exact values, so they have to stay in agreement with the
-    /// matching lexer and tree grammar.
-    /// </summary>
-    public const int ASTDECOMPENDO = 16;
-    public const int ASTLIBRARYNAME = 26;
-    public const int ASTDECOMPFROM = 14;
-    public const int ASTDECOMPCOLS = 17;
-    public const int ASTDECOMPTYPE = 15;
-    public const int ASTDECOMPROWS = 18;
-    public const int ASTDECOMPGROUP1c = 20;
-    public const int ASTDECOMPWHERE2 = 13;
-    public const int ASTDECOMPGROUP1 = 19;
 
     /// <summary>
     /// Resolves the special states of decision 8, where the next token alone cannot separate the

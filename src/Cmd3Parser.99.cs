@@ -9,27 +9,6 @@ namespace Gekko {
 	using Antlr.Runtime.Debug;
 	
 	public partial class Cmd3Parser : Parser {
-				/// <summary>
-				/// These are token type numbers used when building and matching tree nodes. Each
-				/// value must stay unique and consistent with the token vocabulary that the lexer
-				/// and any tree walkers share. Renumbering one changes which node kind that number
-				/// denotes.
-				/// </summary>
-				public const int ASTDECOMPENDO = 16;
-		public const int ASTHASH = 69;
-		public const int ASTBANKVARNAME2 = 68;
-		public const int ASTDECOMPLINK1 = 12;
-		public const int ASTMINUS2 = 74;
-		public const int ASTNAKEDLIST = 48;
-		public const int ASTHASH2 = 61;
-		public const int ASTDECOMPLINK = 11;
-		public const int ASTDECOMPFROM = 14;
-		public const int ASTDECOMPCOLS = 17;
-		public const int ASTBANKVARNAME = 66;
-		public const int ASTDECOMPTYPE = 15;
-		public const int ASTBLOCK = 67;
-		public const int ASTDECOMPWHERE2 = 13;
-		public const int ASTDATES_BLOCK = 81;
 
     /// <summary>
     /// Called by the prediction DFA for decision 66 when it reaches a state whose choice depends on

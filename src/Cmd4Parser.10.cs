@@ -5,15 +5,15 @@ using Antlr.Runtime.Tree;
 using ANTLR = Antlr.Runtime;
 
 namespace Gekko {
-    public partial class Cmd4Parser : ANTLR.Parser {
+    public partial class Cmd3Parser : ANTLR.Parser {
         public listItemsWildRange_return listItemsWildRange() {
-            Cmd4Parser.listItemsWildRange_return listItemsWildRange_return = new Cmd4Parser.listItemsWildRange_return();
+            Cmd3Parser.listItemsWildRange_return listItemsWildRange_return = new Cmd3Parser.listItemsWildRange_return();
             listItemsWildRange_return.Start = (object)this.input.LT(1);
             int startIndex = this.input.Index();
             object obj = (object)null;
             IToken token = (IToken)null;
-            Cmd4Parser.listItemWildRange_return wildRange1 = (Cmd4Parser.listItemWildRange_return)null;
-            Cmd4Parser.listItemWildRange_return wildRange2 = (Cmd4Parser.listItemWildRange_return)null;
+            Cmd3Parser.listItemWildRange_return wildRange1 = (Cmd3Parser.listItemWildRange_return)null;
+            Cmd3Parser.listItemWildRange_return wildRange2 = (Cmd3Parser.listItemWildRange_return)null;
             object currentNode1 = (object)null;
             RewriteRuleTokenStream ruleTokenStream = new RewriteRuleTokenStream(this.adaptor, "token COMMA2");
             RewriteRuleSubtreeStream ruleSubtreeStream = new RewriteRuleSubtreeStream(this.adaptor, "rule listItemWildRange");
@@ -23,7 +23,7 @@ namespace Gekko {
                 // instead of reparsing the list.
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTPLUS2))
                     return listItemsWildRange_return;
-                this.PushFollow(Cmd4Parser.FOLLOW_listItemWildRange_in_listItemsWildRange23271);
+                this.PushFollow(Cmd3Parser.FOLLOW_listItemWildRange_in_listItemsWildRange23271);
                 wildRange1 = this.listItemWildRange();
                 --this.state.followingStackPointer;
                 if (this.state.failed)
@@ -38,12 +38,12 @@ namespace Gekko {
                         num = 1;
                     if (num != 1)
                         break;
-                    token = (IToken)this.Match(this.input, COMMA2, Cmd4Parser.FOLLOW_COMMA2_in_listItemsWildRange23274);
+                    token = (IToken)this.Match(this.input, COMMA2, Cmd3Parser.FOLLOW_COMMA2_in_listItemsWildRange23274);
                     if (this.state.failed)
                         return listItemsWildRange_return;
                     if (this.state.backtracking == 0)
                         ruleTokenStream.Add(token);
-                    this.PushFollow(Cmd4Parser.FOLLOW_listItemWildRange_in_listItemsWildRange23276);
+                    this.PushFollow(Cmd3Parser.FOLLOW_listItemWildRange_in_listItemsWildRange23276);
                     wildRange2 = this.listItemWildRange();
                     --this.state.followingStackPointer;
                     if (this.state.failed)
@@ -109,14 +109,14 @@ namespace Gekko {
         /// wrapped in an ASTGENERIC1 node; the others pass their subtree through unchanged.
         /// </summary>
         public listItemWildRange_return listItemWildRange() {
-            Cmd4Parser.listItemWildRange_return listItemWildRange_return = new Cmd4Parser.listItemWildRange_return();
+            Cmd3Parser.listItemWildRange_return listItemWildRange_return = new Cmd3Parser.listItemWildRange_return();
             listItemWildRange_return.Start = (object)this.input.LT(1);
             int startIndex = this.input.Index();
             object obj = (object)null;
-            Cmd4Parser.rangeWithBank_return rangeWithBank = (Cmd4Parser.rangeWithBank_return)null;
-            Cmd4Parser.wildcardWithBank_return wildcardWithBank = (Cmd4Parser.wildcardWithBank_return)null;
-            Cmd4Parser.expression_return expression1 = (Cmd4Parser.expression_return)null;
-            Cmd4Parser.identDigit_return identDigit1 = (Cmd4Parser.identDigit_return)null;
+            Cmd3Parser.rangeWithBank_return rangeWithBank = (Cmd3Parser.rangeWithBank_return)null;
+            Cmd3Parser.wildcardWithBank_return wildcardWithBank = (Cmd3Parser.wildcardWithBank_return)null;
+            Cmd3Parser.expression_return expression1 = (Cmd3Parser.expression_return)null;
+            Cmd3Parser.identDigit_return identDigit1 = (Cmd3Parser.identDigit_return)null;
             RewriteRuleSubtreeStream ruleSubtreeStream1 = new RewriteRuleSubtreeStream(this.adaptor, "rule expression");
             RewriteRuleSubtreeStream ruleSubtreeStream2 = new RewriteRuleSubtreeStream(this.adaptor, "rule wildcardWithBank");
             RewriteRuleSubtreeStream ruleSubtreeStream3 = new RewriteRuleSubtreeStream(this.adaptor, "rule identDigit");
@@ -133,7 +133,7 @@ namespace Gekko {
                             // Any prediction outside 1 to 4 falls through without parsing anything
                             // and leaves the tree empty.
                             if (num == 4) {
-                                this.PushFollow(Cmd4Parser.FOLLOW_identDigit_in_listItemWildRange23429);
+                                this.PushFollow(Cmd3Parser.FOLLOW_identDigit_in_listItemWildRange23429);
                                 identDigit1 = this.identDigit();
                                 --this.state.followingStackPointer;
                                 if (this.state.failed)
@@ -158,7 +158,7 @@ namespace Gekko {
                                 }
                             }
                         } else {
-                            this.PushFollow(Cmd4Parser.FOLLOW_expression_in_listItemWildRange23401);
+                            this.PushFollow(Cmd3Parser.FOLLOW_expression_in_listItemWildRange23401);
                             expression1 = this.expression();
                             --this.state.followingStackPointer;
                             if (this.state.failed)
@@ -175,7 +175,7 @@ namespace Gekko {
                             }
                         }
                     } else {
-                        this.PushFollow(Cmd4Parser.FOLLOW_wildcardWithBank_in_listItemWildRange23362);
+                        this.PushFollow(Cmd3Parser.FOLLOW_wildcardWithBank_in_listItemWildRange23362);
                         wildcardWithBank = this.wildcardWithBank();
                         --this.state.followingStackPointer;
                         if (this.state.failed)
@@ -192,7 +192,7 @@ namespace Gekko {
                         }
                     }
                 } else {
-                    this.PushFollow(Cmd4Parser.FOLLOW_rangeWithBank_in_listItemWildRange23312);
+                    this.PushFollow(Cmd3Parser.FOLLOW_rangeWithBank_in_listItemWildRange23312);
                     rangeWithBank = this.rangeWithBank();
                     --this.state.followingStackPointer;
                     if (this.state.failed)
@@ -229,12 +229,12 @@ namespace Gekko {
         /// percent sign glued to the name is looked at so that both forms can carry that prefix.
         /// </summary>
         public varnameOrWildcard_return varnameOrWildcard() {
-            Cmd4Parser.varnameOrWildcard_return varnameOrWildcard_return = new Cmd4Parser.varnameOrWildcard_return();
+            Cmd3Parser.varnameOrWildcard_return varnameOrWildcard_return = new Cmd3Parser.varnameOrWildcard_return();
             varnameOrWildcard_return.Start = (object)this.input.LT(1);
             int startIndex = this.input.Index();
             object obj = (object)null;
-            Cmd4Parser.wildcard_return wildcard = (Cmd4Parser.wildcard_return)null;
-            Cmd4Parser.varname_return varname = (Cmd4Parser.varname_return)null;
+            Cmd3Parser.wildcard_return wildcard = (Cmd3Parser.wildcard_return)null;
+            Cmd3Parser.varname_return varname = (Cmd3Parser.varname_return)null;
             try {
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTMINUS2))
                     return varnameOrWildcard_return;
@@ -315,7 +315,7 @@ namespace Gekko {
                         // A nil root lets the wildcard subtree be passed up unchanged as the rule
                         // result.
                         obj = this.adaptor.GetNilNode();
-                        this.PushFollow(Cmd4Parser.FOLLOW_wildcard_in_varnameOrWildcard23495);
+                        this.PushFollow(Cmd3Parser.FOLLOW_wildcard_in_varnameOrWildcard23495);
                         wildcard = this.wildcard();
                         --this.state.followingStackPointer;
                         if (this.state.failed)
@@ -327,7 +327,7 @@ namespace Gekko {
                         // The variable name subtree is likewise returned as is, without a wrapper
                         // node.
                         obj = this.adaptor.GetNilNode();
-                        this.PushFollow(Cmd4Parser.FOLLOW_varname_in_varnameOrWildcard23499);
+                        this.PushFollow(Cmd3Parser.FOLLOW_varname_in_varnameOrWildcard23499);
                         varname = this.varname();
                         --this.state.followingStackPointer;
                         if (this.state.failed)
@@ -358,17 +358,17 @@ namespace Gekko {
         /// forms differ only in how the bank child is filled in.
         /// </summary>
         public wildcardWithBank_return wildcardWithBank() {
-            Cmd4Parser.wildcardWithBank_return wildcardWithBank_return = new Cmd4Parser.wildcardWithBank_return();
+            Cmd3Parser.wildcardWithBank_return wildcardWithBank_return = new Cmd3Parser.wildcardWithBank_return();
             wildcardWithBank_return.Start = (object)this.input.LT(1);
             int startIndex = this.input.Index();
             object obj = (object)null;
             IToken token1 = (IToken)null;
             IToken token2 = (IToken)null;
             IToken token3 = (IToken)null;
-            Cmd4Parser.varnameOrWildcard_return varnameOrWildcard1 = (Cmd4Parser.varnameOrWildcard_return)null;
-            Cmd4Parser.varnameOrWildcard_return varnameOrWildcard2 = (Cmd4Parser.varnameOrWildcard_return)null;
-            Cmd4Parser.varnameOrWildcard_return varnameOrWildcard3 = (Cmd4Parser.varnameOrWildcard_return)null;
-            Cmd4Parser.varnameOrWildcard_return varnameOrWildcard4 = (Cmd4Parser.varnameOrWildcard_return)null;
+            Cmd3Parser.varnameOrWildcard_return varnameOrWildcard1 = (Cmd3Parser.varnameOrWildcard_return)null;
+            Cmd3Parser.varnameOrWildcard_return varnameOrWildcard2 = (Cmd3Parser.varnameOrWildcard_return)null;
+            Cmd3Parser.varnameOrWildcard_return varnameOrWildcard3 = (Cmd3Parser.varnameOrWildcard_return)null;
+            Cmd3Parser.varnameOrWildcard_return varnameOrWildcard4 = (Cmd3Parser.varnameOrWildcard_return)null;
             object nilNode1 = (object)null;
             object nilNode2 = (object)null;
             object nilNode3 = (object)null;
@@ -385,7 +385,7 @@ namespace Gekko {
                 if (num != 1) {
                     if (num != 2) {
                         if (num == 3) {
-                            this.PushFollow(Cmd4Parser.FOLLOW_varnameOrWildcard_in_wildcardWithBank23610);
+                            this.PushFollow(Cmd3Parser.FOLLOW_varnameOrWildcard_in_wildcardWithBank23610);
                             varnameOrWildcard4 = this.varnameOrWildcard();
                             --this.state.followingStackPointer;
                             if (this.state.failed)
@@ -415,7 +415,7 @@ namespace Gekko {
                             }
                         }
                     } else {
-                        this.PushFollow(Cmd4Parser.FOLLOW_varnameOrWildcard_in_wildcardWithBank23576);
+                        this.PushFollow(Cmd3Parser.FOLLOW_varnameOrWildcard_in_wildcardWithBank23576);
                         varnameOrWildcard3 = this.varnameOrWildcard();
                         --this.state.followingStackPointer;
                         if (this.state.failed)
@@ -424,12 +424,12 @@ namespace Gekko {
                             ruleSubtreeStream.Add((object)varnameOrWildcard3.Tree);
                         // The colon separates bank from name; both sides may themselves be
                         // wildcards, so "b*:x*" matches names in several banks.
-                        token3 = (IToken)this.Match(this.input, COLON, Cmd4Parser.FOLLOW_COLON_in_wildcardWithBank23578);
+                        token3 = (IToken)this.Match(this.input, COLON, Cmd3Parser.FOLLOW_COLON_in_wildcardWithBank23578);
                         if (this.state.failed)
                             return wildcardWithBank_return;
                         if (this.state.backtracking == 0)
                             ruleTokenStream1.Add(token3);
-                        this.PushFollow(Cmd4Parser.FOLLOW_varnameOrWildcard_in_wildcardWithBank23580);
+                        this.PushFollow(Cmd3Parser.FOLLOW_varnameOrWildcard_in_wildcardWithBank23580);
                         varnameOrWildcard4 = this.varnameOrWildcard();
                         --this.state.followingStackPointer;
                         if (this.state.failed)
@@ -457,17 +457,17 @@ namespace Gekko {
                 } else {
                     // The at sign must be glued to the name that follows; "@x" is accepted, while
                     // an at sign separated by a space is not matched here.
-                    token1 = (IToken)this.Match(this.input, AT, Cmd4Parser.FOLLOW_AT_in_wildcardWithBank23516);
+                    token1 = (IToken)this.Match(this.input, AT, Cmd3Parser.FOLLOW_AT_in_wildcardWithBank23516);
                     if (this.state.failed)
                         return wildcardWithBank_return;
                     if (this.state.backtracking == 0)
                         ruleTokenStream2.Add(token1);
-                    token2 = (IToken)this.Match(this.input, GLUE, Cmd4Parser.FOLLOW_GLUE_in_wildcardWithBank23518);
+                    token2 = (IToken)this.Match(this.input, GLUE, Cmd3Parser.FOLLOW_GLUE_in_wildcardWithBank23518);
                     if (this.state.failed)
                         return wildcardWithBank_return;
                     if (this.state.backtracking == 0)
                         ruleTokenStream3.Add(token2);
-                    this.PushFollow(Cmd4Parser.FOLLOW_varnameOrWildcard_in_wildcardWithBank23520);
+                    this.PushFollow(Cmd3Parser.FOLLOW_varnameOrWildcard_in_wildcardWithBank23520);
                     varnameOrWildcard2 = this.varnameOrWildcard();
                     --this.state.followingStackPointer;
                     if (this.state.failed)

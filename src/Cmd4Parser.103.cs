@@ -2,7 +2,7 @@ namespace Gekko
 {
     using Antlr.Runtime;
 
-    public partial class Cmd4Parser : Parser
+    public partial class Cmd3Parser : Parser
     {
         /// <summary>
         /// Lookahead decision for decompWhere1. Prediction with this DFA returns 1 for
@@ -20,19 +20,19 @@ namespace Gekko
                 this.recognizer = recognizer;
                 // The runtime reports decisionNumber in NoViableAltException, so this value is
                 // what identifies this decision when a command fails to parse.
-                this.decisionNumber = Cmd4Parser.ASTAP;
+                this.decisionNumber = Cmd3Parser.ASTAP;
                 // The seven table fields must all come from the same DFA284 set. Mixing arrays
                 // from another decision would make prediction index states that this machine
                 // doesn't have.
-                this.eot = Cmd4Parser.DFA284_eot;
-                this.eof = Cmd4Parser.DFA284_eof;
-                this.min = Cmd4Parser.DFA284_min;
-                this.max = Cmd4Parser.DFA284_max;
-                this.accept = Cmd4Parser.DFA284_accept;
-                this.special = Cmd4Parser.DFA284_special;
+                this.eot = Cmd3Parser.DFA284_eot;
+                this.eof = Cmd3Parser.DFA284_eof;
+                this.min = Cmd3Parser.DFA284_min;
+                this.max = Cmd3Parser.DFA284_max;
+                this.accept = Cmd3Parser.DFA284_accept;
+                this.special = Cmd3Parser.DFA284_special;
                 // The table arrays are static members of the parser, so every instance of this DFA
                 // reads the same arrays. They are read here and never copied or changed.
-                this.transition = Cmd4Parser.DFA284_transition;
+                this.transition = Cmd3Parser.DFA284_transition;
             }
 
             /// <summary>
@@ -59,14 +59,14 @@ namespace Gekko
             public DFA287(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTADL;
-                this.eot = Cmd4Parser.DFA287_eot;
-                this.eof = Cmd4Parser.DFA287_eof;
-                this.min = Cmd4Parser.DFA287_min;
-                this.max = Cmd4Parser.DFA287_max;
-                this.accept = Cmd4Parser.DFA287_accept;
-                this.special = Cmd4Parser.DFA287_special;
-                this.transition = Cmd4Parser.DFA287_transition;
+                this.decisionNumber = Cmd3Parser.ASTADL;
+                this.eot = Cmd3Parser.DFA287_eot;
+                this.eof = Cmd3Parser.DFA287_eof;
+                this.min = Cmd3Parser.DFA287_min;
+                this.max = Cmd3Parser.DFA287_max;
+                this.accept = Cmd3Parser.DFA287_accept;
+                this.special = Cmd3Parser.DFA287_special;
+                this.transition = Cmd3Parser.DFA287_transition;
             }
 
             public override string Description
@@ -88,14 +88,14 @@ namespace Gekko
             public DFA290(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTA3D;
-                this.eot = Cmd4Parser.DFA290_eot;
-                this.eof = Cmd4Parser.DFA290_eof;
-                this.min = Cmd4Parser.DFA290_min;
-                this.max = Cmd4Parser.DFA290_max;
-                this.accept = Cmd4Parser.DFA290_accept;
-                this.special = Cmd4Parser.DFA290_special;
-                this.transition = Cmd4Parser.DFA290_transition;
+                this.decisionNumber = Cmd3Parser.ASTA3D;
+                this.eot = Cmd3Parser.DFA290_eot;
+                this.eof = Cmd3Parser.DFA290_eof;
+                this.min = Cmd3Parser.DFA290_min;
+                this.max = Cmd3Parser.DFA290_max;
+                this.accept = Cmd3Parser.DFA290_accept;
+                this.special = Cmd3Parser.DFA290_special;
+                this.transition = Cmd3Parser.DFA290_transition;
             }
 
             public override string Description
@@ -119,14 +119,14 @@ namespace Gekko
             public DFA303(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTDATESSTATEMENT;
-                this.eot = Cmd4Parser.DFA303_eot;
-                this.eof = Cmd4Parser.DFA303_eof;
-                this.min = Cmd4Parser.DFA303_min;
-                this.max = Cmd4Parser.DFA303_max;
-                this.accept = Cmd4Parser.DFA303_accept;
-                this.special = Cmd4Parser.DFA303_special;
-                this.transition = Cmd4Parser.DFA303_transition;
+                this.decisionNumber = Cmd3Parser.ASTDATESSTATEMENT;
+                this.eot = Cmd3Parser.DFA303_eot;
+                this.eof = Cmd3Parser.DFA303_eof;
+                this.min = Cmd3Parser.DFA303_min;
+                this.max = Cmd3Parser.DFA303_max;
+                this.accept = Cmd3Parser.DFA303_accept;
+                this.special = Cmd3Parser.DFA303_special;
+                this.transition = Cmd3Parser.DFA303_transition;
             }
 
             public override string Description
@@ -148,14 +148,14 @@ namespace Gekko
             public DFA309(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTDECOMPITEMS;
-                this.eot = Cmd4Parser.DFA309_eot;
-                this.eof = Cmd4Parser.DFA309_eof;
-                this.min = Cmd4Parser.DFA309_min;
-                this.max = Cmd4Parser.DFA309_max;
-                this.accept = Cmd4Parser.DFA309_accept;
-                this.special = Cmd4Parser.DFA309_special;
-                this.transition = Cmd4Parser.DFA309_transition;
+                this.decisionNumber = Cmd3Parser.ASTDECOMPITEMS;
+                this.eot = Cmd3Parser.DFA309_eot;
+                this.eof = Cmd3Parser.DFA309_eof;
+                this.min = Cmd3Parser.DFA309_min;
+                this.max = Cmd3Parser.DFA309_max;
+                this.accept = Cmd3Parser.DFA309_accept;
+                this.special = Cmd3Parser.DFA309_special;
+                this.transition = Cmd3Parser.DFA309_transition;
             }
 
             public override string Description
@@ -176,14 +176,14 @@ namespace Gekko
             public DFA393(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTHANDLEFILENAME;
-                this.eot = Cmd4Parser.DFA393_eot;
-                this.eof = Cmd4Parser.DFA393_eof;
-                this.min = Cmd4Parser.DFA393_min;
-                this.max = Cmd4Parser.DFA393_max;
-                this.accept = Cmd4Parser.DFA393_accept;
-                this.special = Cmd4Parser.DFA393_special;
-                this.transition = Cmd4Parser.DFA393_transition;
+                this.decisionNumber = Cmd3Parser.ASTHANDLEFILENAME;
+                this.eot = Cmd3Parser.DFA393_eot;
+                this.eof = Cmd3Parser.DFA393_eof;
+                this.min = Cmd3Parser.DFA393_min;
+                this.max = Cmd3Parser.DFA393_max;
+                this.accept = Cmd3Parser.DFA393_accept;
+                this.special = Cmd3Parser.DFA393_special;
+                this.transition = Cmd3Parser.DFA393_transition;
             }
 
             public override string Description
@@ -203,14 +203,14 @@ namespace Gekko
             public DFA437(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTLISTSUFFIX;
-                this.eot = Cmd4Parser.DFA437_eot;
-                this.eof = Cmd4Parser.DFA437_eof;
-                this.min = Cmd4Parser.DFA437_min;
-                this.max = Cmd4Parser.DFA437_max;
-                this.accept = Cmd4Parser.DFA437_accept;
-                this.special = Cmd4Parser.DFA437_special;
-                this.transition = Cmd4Parser.DFA437_transition;
+                this.decisionNumber = Cmd3Parser.ASTLISTSUFFIX;
+                this.eot = Cmd3Parser.DFA437_eot;
+                this.eof = Cmd3Parser.DFA437_eof;
+                this.min = Cmd3Parser.DFA437_min;
+                this.max = Cmd3Parser.DFA437_max;
+                this.accept = Cmd3Parser.DFA437_accept;
+                this.special = Cmd3Parser.DFA437_special;
+                this.transition = Cmd3Parser.DFA437_transition;
             }
 
             public override string Description
@@ -231,14 +231,14 @@ namespace Gekko
             public DFA450(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTMEM;
-                this.eot = Cmd4Parser.DFA450_eot;
-                this.eof = Cmd4Parser.DFA450_eof;
-                this.min = Cmd4Parser.DFA450_min;
-                this.max = Cmd4Parser.DFA450_max;
-                this.accept = Cmd4Parser.DFA450_accept;
-                this.special = Cmd4Parser.DFA450_special;
-                this.transition = Cmd4Parser.DFA450_transition;
+                this.decisionNumber = Cmd3Parser.ASTMEM;
+                this.eot = Cmd3Parser.DFA450_eot;
+                this.eof = Cmd3Parser.DFA450_eof;
+                this.min = Cmd3Parser.DFA450_min;
+                this.max = Cmd3Parser.DFA450_max;
+                this.accept = Cmd3Parser.DFA450_accept;
+                this.special = Cmd3Parser.DFA450_special;
+                this.transition = Cmd3Parser.DFA450_transition;
             }
 
             public override string Description
@@ -259,14 +259,14 @@ namespace Gekko
             public DFA460(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTL;
-                this.eot = Cmd4Parser.DFA460_eot;
-                this.eof = Cmd4Parser.DFA460_eof;
-                this.min = Cmd4Parser.DFA460_min;
-                this.max = Cmd4Parser.DFA460_max;
-                this.accept = Cmd4Parser.DFA460_accept;
-                this.special = Cmd4Parser.DFA460_special;
-                this.transition = Cmd4Parser.DFA460_transition;
+                this.decisionNumber = Cmd3Parser.ASTL;
+                this.eot = Cmd3Parser.DFA460_eot;
+                this.eof = Cmd3Parser.DFA460_eof;
+                this.min = Cmd3Parser.DFA460_min;
+                this.max = Cmd3Parser.DFA460_max;
+                this.accept = Cmd3Parser.DFA460_accept;
+                this.special = Cmd3Parser.DFA460_special;
+                this.transition = Cmd3Parser.DFA460_transition;
             }
 
             public override string Description
@@ -287,14 +287,14 @@ namespace Gekko
             public DFA493(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTOPQ;
-                this.eot = Cmd4Parser.DFA493_eot;
-                this.eof = Cmd4Parser.DFA493_eof;
-                this.min = Cmd4Parser.DFA493_min;
-                this.max = Cmd4Parser.DFA493_max;
-                this.accept = Cmd4Parser.DFA493_accept;
-                this.special = Cmd4Parser.DFA493_special;
-                this.transition = Cmd4Parser.DFA493_transition;
+                this.decisionNumber = Cmd3Parser.ASTOPQ;
+                this.eot = Cmd3Parser.DFA493_eot;
+                this.eof = Cmd3Parser.DFA493_eof;
+                this.min = Cmd3Parser.DFA493_min;
+                this.max = Cmd3Parser.DFA493_max;
+                this.accept = Cmd3Parser.DFA493_accept;
+                this.special = Cmd3Parser.DFA493_special;
+                this.transition = Cmd3Parser.DFA493_transition;
             }
 
             public override string Description
@@ -316,14 +316,14 @@ namespace Gekko
             public DFA534(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTOPT_VAL_Y2MINSOFT;
-                this.eot = Cmd4Parser.DFA534_eot;
-                this.eof = Cmd4Parser.DFA534_eof;
-                this.min = Cmd4Parser.DFA534_min;
-                this.max = Cmd4Parser.DFA534_max;
-                this.accept = Cmd4Parser.DFA534_accept;
-                this.special = Cmd4Parser.DFA534_special;
-                this.transition = Cmd4Parser.DFA534_transition;
+                this.decisionNumber = Cmd3Parser.ASTOPT_VAL_Y2MINSOFT;
+                this.eot = Cmd3Parser.DFA534_eot;
+                this.eof = Cmd3Parser.DFA534_eof;
+                this.min = Cmd3Parser.DFA534_min;
+                this.max = Cmd3Parser.DFA534_max;
+                this.accept = Cmd3Parser.DFA534_accept;
+                this.special = Cmd3Parser.DFA534_special;
+                this.transition = Cmd3Parser.DFA534_transition;
             }
 
             public override string Description
@@ -344,14 +344,14 @@ namespace Gekko
             public DFA559(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTOPT_STRING_APPEND;
-                this.eot = Cmd4Parser.DFA559_eot;
-                this.eof = Cmd4Parser.DFA559_eof;
-                this.min = Cmd4Parser.DFA559_min;
-                this.max = Cmd4Parser.DFA559_max;
-                this.accept = Cmd4Parser.DFA559_accept;
-                this.special = Cmd4Parser.DFA559_special;
-                this.transition = Cmd4Parser.DFA559_transition;
+                this.decisionNumber = Cmd3Parser.ASTOPT_STRING_APPEND;
+                this.eot = Cmd3Parser.DFA559_eot;
+                this.eof = Cmd3Parser.DFA559_eof;
+                this.min = Cmd3Parser.DFA559_min;
+                this.max = Cmd3Parser.DFA559_max;
+                this.accept = Cmd3Parser.DFA559_accept;
+                this.special = Cmd3Parser.DFA559_special;
+                this.transition = Cmd3Parser.DFA559_transition;
             }
 
             public override string Description
@@ -372,14 +372,14 @@ namespace Gekko
             public DFA641(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTOPT_STRING_XLSX;
-                this.eot = Cmd4Parser.DFA641_eot;
-                this.eof = Cmd4Parser.DFA641_eof;
-                this.min = Cmd4Parser.DFA641_min;
-                this.max = Cmd4Parser.DFA641_max;
-                this.accept = Cmd4Parser.DFA641_accept;
-                this.special = Cmd4Parser.DFA641_special;
-                this.transition = Cmd4Parser.DFA641_transition;
+                this.decisionNumber = Cmd3Parser.ASTOPT_STRING_XLSX;
+                this.eot = Cmd3Parser.DFA641_eot;
+                this.eof = Cmd3Parser.DFA641_eof;
+                this.min = Cmd3Parser.DFA641_min;
+                this.max = Cmd3Parser.DFA641_max;
+                this.accept = Cmd3Parser.DFA641_accept;
+                this.special = Cmd3Parser.DFA641_special;
+                this.transition = Cmd3Parser.DFA641_transition;
             }
 
             public override string Description
@@ -399,14 +399,14 @@ namespace Gekko
             public DFA657(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTOPTION;
-                this.eot = Cmd4Parser.DFA657_eot;
-                this.eof = Cmd4Parser.DFA657_eof;
-                this.min = Cmd4Parser.DFA657_min;
-                this.max = Cmd4Parser.DFA657_max;
-                this.accept = Cmd4Parser.DFA657_accept;
-                this.special = Cmd4Parser.DFA657_special;
-                this.transition = Cmd4Parser.DFA657_transition;
+                this.decisionNumber = Cmd3Parser.ASTOPTION;
+                this.eot = Cmd3Parser.DFA657_eot;
+                this.eof = Cmd3Parser.DFA657_eof;
+                this.min = Cmd3Parser.DFA657_min;
+                this.max = Cmd3Parser.DFA657_max;
+                this.accept = Cmd3Parser.DFA657_accept;
+                this.special = Cmd3Parser.DFA657_special;
+                this.transition = Cmd3Parser.DFA657_transition;
             }
 
             public override string Description
@@ -426,14 +426,14 @@ namespace Gekko
             public DFA694(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTR_EXPORTITEMS;
-                this.eot = Cmd4Parser.DFA694_eot;
-                this.eof = Cmd4Parser.DFA694_eof;
-                this.min = Cmd4Parser.DFA694_min;
-                this.max = Cmd4Parser.DFA694_max;
-                this.accept = Cmd4Parser.DFA694_accept;
-                this.special = Cmd4Parser.DFA694_special;
-                this.transition = Cmd4Parser.DFA694_transition;
+                this.decisionNumber = Cmd3Parser.ASTR_EXPORTITEMS;
+                this.eot = Cmd3Parser.DFA694_eot;
+                this.eof = Cmd3Parser.DFA694_eof;
+                this.min = Cmd3Parser.DFA694_min;
+                this.max = Cmd3Parser.DFA694_max;
+                this.accept = Cmd3Parser.DFA694_accept;
+                this.special = Cmd3Parser.DFA694_special;
+                this.transition = Cmd3Parser.DFA694_transition;
             }
 
             public override string Description
@@ -453,14 +453,14 @@ namespace Gekko
             public DFA712(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTSHEET;
-                this.eot = Cmd4Parser.DFA712_eot;
-                this.eof = Cmd4Parser.DFA712_eof;
-                this.min = Cmd4Parser.DFA712_min;
-                this.max = Cmd4Parser.DFA712_max;
-                this.accept = Cmd4Parser.DFA712_accept;
-                this.special = Cmd4Parser.DFA712_special;
-                this.transition = Cmd4Parser.DFA712_transition;
+                this.decisionNumber = Cmd3Parser.ASTSHEET;
+                this.eot = Cmd3Parser.DFA712_eot;
+                this.eof = Cmd3Parser.DFA712_eof;
+                this.min = Cmd3Parser.DFA712_min;
+                this.max = Cmd3Parser.DFA712_max;
+                this.accept = Cmd3Parser.DFA712_accept;
+                this.special = Cmd3Parser.DFA712_special;
+                this.transition = Cmd3Parser.DFA712_transition;
             }
 
             public override string Description
@@ -483,14 +483,14 @@ namespace Gekko
             public DFA745(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTTABLESETDATES;
-                this.eot = Cmd4Parser.DFA745_eot;
-                this.eof = Cmd4Parser.DFA745_eof;
-                this.min = Cmd4Parser.DFA745_min;
-                this.max = Cmd4Parser.DFA745_max;
-                this.accept = Cmd4Parser.DFA745_accept;
-                this.special = Cmd4Parser.DFA745_special;
-                this.transition = Cmd4Parser.DFA745_transition;
+                this.decisionNumber = Cmd3Parser.ASTTABLESETDATES;
+                this.eot = Cmd3Parser.DFA745_eot;
+                this.eof = Cmd3Parser.DFA745_eof;
+                this.min = Cmd3Parser.DFA745_min;
+                this.max = Cmd3Parser.DFA745_max;
+                this.accept = Cmd3Parser.DFA745_accept;
+                this.special = Cmd3Parser.DFA745_special;
+                this.transition = Cmd3Parser.DFA745_transition;
             }
 
             public override string Description
@@ -513,14 +513,14 @@ namespace Gekko
             public DFA748(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTTABLESETTEXT;
-                this.eot = Cmd4Parser.DFA748_eot;
-                this.eof = Cmd4Parser.DFA748_eof;
-                this.min = Cmd4Parser.DFA748_min;
-                this.max = Cmd4Parser.DFA748_max;
-                this.accept = Cmd4Parser.DFA748_accept;
-                this.special = Cmd4Parser.DFA748_special;
-                this.transition = Cmd4Parser.DFA748_transition;
+                this.decisionNumber = Cmd3Parser.ASTTABLESETTEXT;
+                this.eot = Cmd3Parser.DFA748_eot;
+                this.eof = Cmd3Parser.DFA748_eof;
+                this.min = Cmd3Parser.DFA748_min;
+                this.max = Cmd3Parser.DFA748_max;
+                this.accept = Cmd3Parser.DFA748_accept;
+                this.special = Cmd3Parser.DFA748_special;
+                this.transition = Cmd3Parser.DFA748_transition;
             }
 
             public override string Description
@@ -540,14 +540,14 @@ namespace Gekko
             public DFA787(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ASTUPDOPERATORHASHDOLLAR;
-                this.eot = Cmd4Parser.DFA787_eot;
-                this.eof = Cmd4Parser.DFA787_eof;
-                this.min = Cmd4Parser.DFA787_min;
-                this.max = Cmd4Parser.DFA787_max;
-                this.accept = Cmd4Parser.DFA787_accept;
-                this.special = Cmd4Parser.DFA787_special;
-                this.transition = Cmd4Parser.DFA787_transition;
+                this.decisionNumber = Cmd3Parser.ASTUPDOPERATORHASHDOLLAR;
+                this.eot = Cmd3Parser.DFA787_eot;
+                this.eof = Cmd3Parser.DFA787_eof;
+                this.min = Cmd3Parser.DFA787_min;
+                this.max = Cmd3Parser.DFA787_max;
+                this.accept = Cmd3Parser.DFA787_accept;
+                this.special = Cmd3Parser.DFA787_special;
+                this.transition = Cmd3Parser.DFA787_transition;
             }
 
             public override string Description
@@ -569,14 +569,14 @@ namespace Gekko
             public DFA847(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.ANNUAL;
-                this.eot = Cmd4Parser.DFA847_eot;
-                this.eof = Cmd4Parser.DFA847_eof;
-                this.min = Cmd4Parser.DFA847_min;
-                this.max = Cmd4Parser.DFA847_max;
-                this.accept = Cmd4Parser.DFA847_accept;
-                this.special = Cmd4Parser.DFA847_special;
-                this.transition = Cmd4Parser.DFA847_transition;
+                this.decisionNumber = Cmd3Parser.ANNUAL;
+                this.eot = Cmd3Parser.DFA847_eot;
+                this.eof = Cmd3Parser.DFA847_eof;
+                this.min = Cmd3Parser.DFA847_min;
+                this.max = Cmd3Parser.DFA847_max;
+                this.accept = Cmd3Parser.DFA847_accept;
+                this.special = Cmd3Parser.DFA847_special;
+                this.transition = Cmd3Parser.DFA847_transition;
             }
 
             public override string Description
@@ -600,14 +600,14 @@ namespace Gekko
             public DFA851(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.CURRENT;
-                this.eot = Cmd4Parser.DFA851_eot;
-                this.eof = Cmd4Parser.DFA851_eof;
-                this.min = Cmd4Parser.DFA851_min;
-                this.max = Cmd4Parser.DFA851_max;
-                this.accept = Cmd4Parser.DFA851_accept;
-                this.special = Cmd4Parser.DFA851_special;
-                this.transition = Cmd4Parser.DFA851_transition;
+                this.decisionNumber = Cmd3Parser.CURRENT;
+                this.eot = Cmd3Parser.DFA851_eot;
+                this.eof = Cmd3Parser.DFA851_eof;
+                this.min = Cmd3Parser.DFA851_min;
+                this.max = Cmd3Parser.DFA851_max;
+                this.accept = Cmd3Parser.DFA851_accept;
+                this.special = Cmd3Parser.DFA851_special;
+                this.transition = Cmd3Parser.DFA851_transition;
             }
 
             public override string Description
@@ -631,14 +631,14 @@ namespace Gekko
             public DFA859(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.SHOWFREQ;
-                this.eot = Cmd4Parser.DFA859_eot;
-                this.eof = Cmd4Parser.DFA859_eof;
-                this.min = Cmd4Parser.DFA859_min;
-                this.max = Cmd4Parser.DFA859_max;
-                this.accept = Cmd4Parser.DFA859_accept;
-                this.special = Cmd4Parser.DFA859_special;
-                this.transition = Cmd4Parser.DFA859_transition;
+                this.decisionNumber = Cmd3Parser.SHOWFREQ;
+                this.eot = Cmd3Parser.DFA859_eot;
+                this.eof = Cmd3Parser.DFA859_eof;
+                this.min = Cmd3Parser.DFA859_min;
+                this.max = Cmd3Parser.DFA859_max;
+                this.accept = Cmd3Parser.DFA859_accept;
+                this.special = Cmd3Parser.DFA859_special;
+                this.transition = Cmd3Parser.DFA859_transition;
             }
 
             public override string Description
@@ -658,14 +658,14 @@ namespace Gekko
             public DFA860(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.REBASE;
-                this.eot = Cmd4Parser.DFA860_eot;
-                this.eof = Cmd4Parser.DFA860_eof;
-                this.min = Cmd4Parser.DFA860_min;
-                this.max = Cmd4Parser.DFA860_max;
-                this.accept = Cmd4Parser.DFA860_accept;
-                this.special = Cmd4Parser.DFA860_special;
-                this.transition = Cmd4Parser.DFA860_transition;
+                this.decisionNumber = Cmd3Parser.REBASE;
+                this.eot = Cmd3Parser.DFA860_eot;
+                this.eof = Cmd3Parser.DFA860_eof;
+                this.min = Cmd3Parser.DFA860_min;
+                this.max = Cmd3Parser.DFA860_max;
+                this.accept = Cmd3Parser.DFA860_accept;
+                this.special = Cmd3Parser.DFA860_special;
+                this.transition = Cmd3Parser.DFA860_transition;
             }
 
             public override string Description
@@ -686,14 +686,14 @@ namespace Gekko
             public DFA864(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.STEPS;
-                this.eot = Cmd4Parser.DFA864_eot;
-                this.eof = Cmd4Parser.DFA864_eof;
-                this.min = Cmd4Parser.DFA864_min;
-                this.max = Cmd4Parser.DFA864_max;
-                this.accept = Cmd4Parser.DFA864_accept;
-                this.special = Cmd4Parser.DFA864_special;
-                this.transition = Cmd4Parser.DFA864_transition;
+                this.decisionNumber = Cmd3Parser.STEPS;
+                this.eot = Cmd3Parser.DFA864_eot;
+                this.eof = Cmd3Parser.DFA864_eof;
+                this.min = Cmd3Parser.DFA864_min;
+                this.max = Cmd3Parser.DFA864_max;
+                this.accept = Cmd3Parser.DFA864_accept;
+                this.special = Cmd3Parser.DFA864_special;
+                this.transition = Cmd3Parser.DFA864_transition;
             }
 
             public override string Description
@@ -714,14 +714,14 @@ namespace Gekko
             public DFA866(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd4Parser.IMPULSES;
-                this.eot = Cmd4Parser.DFA866_eot;
-                this.eof = Cmd4Parser.DFA866_eof;
-                this.min = Cmd4Parser.DFA866_min;
-                this.max = Cmd4Parser.DFA866_max;
-                this.accept = Cmd4Parser.DFA866_accept;
-                this.special = Cmd4Parser.DFA866_special;
-                this.transition = Cmd4Parser.DFA866_transition;
+                this.decisionNumber = Cmd3Parser.IMPULSES;
+                this.eot = Cmd3Parser.DFA866_eot;
+                this.eof = Cmd3Parser.DFA866_eof;
+                this.min = Cmd3Parser.DFA866_min;
+                this.max = Cmd3Parser.DFA866_max;
+                this.accept = Cmd3Parser.DFA866_accept;
+                this.special = Cmd3Parser.DFA866_special;
+                this.transition = Cmd3Parser.DFA866_transition;
             }
 
             public override string Description

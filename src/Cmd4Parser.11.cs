@@ -75,18 +75,6 @@ public partial class Cmd4Parser : Parser
     public static readonly BitSet FOLLOW_GLUE_in_bankColon24770 = new BitSet(new ulong[]{0x2UL});
     public static readonly BitSet FOLLOW_nameOrCname_in_bankColon24812 = new BitSet(new ulong[]{0x2000000000UL});
     public static readonly BitSet FOLLOW_COLON_in_bankColon24814 = new BitSet(new ulong[]{0x2UL});
-    /// <summary>
-    /// Return scope for varname. It carries the start and stop tokens and the rewritten tree.
-    /// </summary>
-    public class varname_return : ParserRuleReturnScope
-    {
-        object tree;
-        public override object Tree
-        {
-            get { return tree; }
-            set { tree = (object) value; }
-        }
-    };
 
     // $ANTLR start "varname"
     // Cmd4Parser.g:1135:1: varname : ( nameOrCname ( freq )? -> ^( ASTVARNAME ^( ASTPLACEHOLDER ) ^( ASTPLACEHOLDER nameOrCname ) ^( ASTPLACEHOLDER ( freq )? ) ) | sigil name -> ^( ASTVARNAME ^( ASTPLACEHOLDER sigil ) ^( ASTPLACEHOLDER name ) ^( ASTPLACEHOLDER ) ) | sigil leftParen cname rightParen -> ^( ASTVARNAME ^( ASTPLACEHOLDER sigil ) ^( ASTPLACEHOLDER cname ) ^( ASTPLACEHOLDER ) ) );
@@ -516,18 +504,6 @@ public partial class Cmd4Parser : Parser
         }
         return retval;
     }
-    /// <summary>
-    /// Return scope for bankvarname.
-    /// </summary>
-    public class bankvarname_return : ParserRuleReturnScope
-    {
-        object tree;
-        public override object Tree
-        {
-            get { return tree; }
-            set { tree = (object) value; }
-        }
-    };
 
     // $ANTLR start "bankvarname"
     // Cmd4Parser.g:1156:1: bankvarname : ( bankColon )? varname -> ^( ASTBANKVARNAME ^( ASTPLACEHOLDER ( bankColon )? ) varname ) ;
@@ -675,18 +651,6 @@ public partial class Cmd4Parser : Parser
         }
         return retval;
     }
-    /// <summary>
-    /// Return scope for bankColon.
-    /// </summary>
-    public class bankColon_return : ParserRuleReturnScope
-    {
-        object tree;
-        public override object Tree
-        {
-            get { return tree; }
-            set { tree = (object) value; }
-        }
-    };
 
     // $ANTLR start "bankColon"
     // Cmd4Parser.g:1167:1: bankColon : ( AT GLUE -> ^( ASTNAME ^( ASTIDENT REF ) ) | nameOrCname COLON -> nameOrCname );

@@ -14,7 +14,6 @@ using Antlr.Runtime.Tree;
 
 public partial class Cmd4Parser : Parser
 {
-    public static readonly BitSet FOLLOW_statements2_in_statements26038;
 
     // $ANTLR start "statements"
     // statements : ( statements2 )* ;

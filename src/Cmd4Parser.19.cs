@@ -141,19 +141,6 @@ public partial class Cmd4Parser : Parser
     public static readonly BitSet FOLLOW_expression_in_analyzeOpt1h32394 = new BitSet(new ulong[] {
         2UL
     });
-    /// <summary>
-    /// Return scope for analyzeOpt1. It carries the Start and Stop tokens plus the built AST in
-    /// Tree.
-    /// </summary>
-    public class analyzeOpt1_return : ParserRuleReturnScope
-    {
-        #region Fields
-        private object tree;
-        #endregion
-        #region Properties
-        public override object Tree { get { return tree; } set { tree = value; } }
-        #endregion
-    };
     public Cmd4Parser.analyzeOpt1_return analyzeOpt1() {
         Cmd4Parser.analyzeOpt1_return retval0 = new Cmd4Parser.analyzeOpt1_return();
         retval0.Start = input.LT(1);
@@ -600,15 +587,6 @@ public partial class Cmd4Parser : Parser
         }
         return retval0;
     }
-    public class analyzeOpt1h_return : ParserRuleReturnScope
-    {
-        #region Fields
-        private object tree;
-        #endregion
-        #region Properties
-        public override object Tree { get { return tree; } set { tree = value; } }
-        #endregion
-    };
     /// <summary>
     /// Parses "LAG = expression" into an ASTOPT_VAL_LAG node whose single child is the expression.
     /// The LAG and EQUAL tokens are not kept in the tree.

@@ -2,7 +2,7 @@ using System;
 using Antlr.Runtime;
 using Antlr.Runtime.Tree;
 namespace Gekko {
-    public class Cmd4Parser : Antlr.Runtime.Parser {
+    public partial class Cmd4Parser : Antlr.Runtime.Parser {
         public const int LEFTANGLESPECIAL = 1467;
         public const int ASBANK = 1134;
         public const int AS = 941;

@@ -2,7 +2,7 @@ using System;
 
 namespace Gekko
 {
-    public partial class Cmd4Parser : Antlr.Runtime.Parser
+    public partial class Cmd3Parser : Antlr.Runtime.Parser
     {
         public static readonly Antlr.Runtime.BitSet FOLLOW_seqOfBankvarnamesOnly1Alias_in_decompVar235167;
         public static readonly Antlr.Runtime.BitSet FOLLOW_IN_in_decompVar235169;
@@ -21,16 +21,16 @@ namespace Gekko
         public static readonly Antlr.Runtime.BitSet FOLLOW_COMMA2_in_decompWhere35334;
         public static readonly Antlr.Runtime.BitSet FOLLOW_decompWhere2_in_decompWhere35336;
 
-        public Cmd4Parser.decompVar2_return decompVar2()
+        public Cmd3Parser.decompVar2_return decompVar2()
         {
-            Cmd4Parser.decompVar2_return retval = new Cmd4Parser.decompVar2_return();
+            Cmd3Parser.decompVar2_return retval = new Cmd3Parser.decompVar2_return();
             retval.Start = input.LT(1);
             int decompVar2_StartIndex = input.Index();
             object root_0 = (object)null;
             Antlr.Runtime.IToken IN14 = (Antlr.Runtime.IToken)null;
-            Cmd4Parser.seqOfBankvarnamesOnly1Alias_return seqOfBankvarnamesOnly1Alias13 = (Cmd4Parser.seqOfBankvarnamesOnly1Alias_return)null;
-            Cmd4Parser.decompExpression2_return decompExpression215 = (Cmd4Parser.decompExpression2_return)null;
-            Cmd4Parser.decompOpt2_return decompOpt216 = (Cmd4Parser.decompOpt2_return)null;
+            Cmd3Parser.seqOfBankvarnamesOnly1Alias_return seqOfBankvarnamesOnly1Alias13 = (Cmd3Parser.seqOfBankvarnamesOnly1Alias_return)null;
+            Cmd3Parser.decompExpression2_return decompExpression215 = (Cmd3Parser.decompExpression2_return)null;
+            Cmd3Parser.decompOpt2_return decompOpt216 = (Cmd3Parser.decompOpt2_return)null;
             object IN14_tree = (object)null;
             Antlr.Runtime.Tree.RewriteRuleTokenStream stream_IN = new Antlr.Runtime.Tree.RewriteRuleTokenStream(this.adaptor, "token IN");
             Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_decompExpression2 = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(this.adaptor, "rule decompExpression2");
@@ -44,20 +44,20 @@ namespace Gekko
                 num = this.dfa278.Predict(this.input);
                 if (num == 1)
                 {
-                    this.PushFollow(Cmd4Parser.FOLLOW_seqOfBankvarnamesOnly1Alias_in_decompVar235167);
+                    this.PushFollow(Cmd3Parser.FOLLOW_seqOfBankvarnamesOnly1Alias_in_decompVar235167);
                     seqOfBankvarnamesOnly1Alias13 = this.seqOfBankvarnamesOnly1Alias();
                     --this.state.followingStackPointer;
                     if (this.state.failed)
                         return retval;
                     else if (this.state.backtracking == 0)
                         ((Antlr.Runtime.Tree.RewriteRuleSubtreeStream)stream_seqOfBankvarnamesOnly1Alias).Add((object)((Antlr.Runtime.RuleReturnScope)seqOfBankvarnamesOnly1Alias13).Tree);
-                    IN14 = (Antlr.Runtime.IToken)this.Match(this.input, IN, Cmd4Parser.FOLLOW_IN_in_decompVar235169);
+                    IN14 = (Antlr.Runtime.IToken)this.Match(this.input, IN, Cmd3Parser.FOLLOW_IN_in_decompVar235169);
                     if (this.state.failed)
                         return retval;
                     else if (this.state.backtracking == 0)
                         ((Antlr.Runtime.Tree.RewriteRuleTokenStream)stream_IN).Add(IN14);
                 }
-                this.PushFollow(Cmd4Parser.FOLLOW_decompExpression2_in_decompVar235173);
+                this.PushFollow(Cmd3Parser.FOLLOW_decompExpression2_in_decompVar235173);
                 decompExpression215 = this.decompExpression2();
                 --this.state.followingStackPointer;
                 if (this.state.failed)
@@ -70,7 +70,7 @@ namespace Gekko
                     num2 = 1;
                 if (num2 == 1)
                 {
-                    this.PushFollow(Cmd4Parser.FOLLOW_decompOpt2_in_decompVar235175);
+                    this.PushFollow(Cmd3Parser.FOLLOW_decompOpt2_in_decompVar235175);
                     decompOpt216 = this.decompOpt2();
                     --this.state.followingStackPointer;
                     if (this.state.failed)
@@ -126,19 +126,19 @@ namespace Gekko
             return retval;
         }
 
-        public Cmd4Parser.decompVar1Simple_return decompVar1Simple()
+        public Cmd3Parser.decompVar1Simple_return decompVar1Simple()
         {
-            Cmd4Parser.decompVar1Simple_return retval = new Cmd4Parser.decompVar1Simple_return();
+            Cmd3Parser.decompVar1Simple_return retval = new Cmd3Parser.decompVar1Simple_return();
             retval.Start = this.input.LT(1);
             int decompVar1Simple_StartIndex = this.input.Index();
             object obj = (object)null;
-            Cmd4Parser.seqOfBankvarnames_return seqOfBankvarnames_return = (Cmd4Parser.seqOfBankvarnames_return)null;
+            Cmd3Parser.seqOfBankvarnames_return seqOfBankvarnames_return = (Cmd3Parser.seqOfBankvarnames_return)null;
             Antlr.Runtime.Tree.RewriteRuleSubtreeStream subtreeStream = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(this.adaptor, "rule seqOfBankvarnames");
             try
             {
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 171))
                     return retval;
-                this.PushFollow(Cmd4Parser.FOLLOW_seqOfBankvarnames_in_decompVar1Simple35219);
+                this.PushFollow(Cmd3Parser.FOLLOW_seqOfBankvarnames_in_decompVar1Simple35219);
                 seqOfBankvarnames_return = this.seqOfBankvarnames();
                 --this.state.followingStackPointer;
                 if (this.state.failed)
@@ -175,14 +175,14 @@ namespace Gekko
             return retval;
         }
 
-        public Cmd4Parser.decompFrom_return decompFrom()
+        public Cmd3Parser.decompFrom_return decompFrom()
         {
-            Cmd4Parser.decompFrom_return retval = new Cmd4Parser.decompFrom_return();
+            Cmd3Parser.decompFrom_return retval = new Cmd3Parser.decompFrom_return();
             retval.Start = this.input.LT(1);
             int decompFrom_StartIndex = this.input.Index();
             object obj = (object)null;
             Antlr.Runtime.IToken token = (Antlr.Runtime.IToken)null;
-            Cmd4Parser.seqOfBankvarnames_return seqOfBankvarnames_return = (Cmd4Parser.seqOfBankvarnames_return)null;
+            Cmd3Parser.seqOfBankvarnames_return seqOfBankvarnames_return = (Cmd3Parser.seqOfBankvarnames_return)null;
             object nilNode = (object)null;
             Antlr.Runtime.Tree.RewriteRuleTokenStream ruleTokenStream = new Antlr.Runtime.Tree.RewriteRuleTokenStream(this.adaptor, "token FROM");
             Antlr.Runtime.Tree.RewriteRuleSubtreeStream subtreeStream = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(this.adaptor, "rule seqOfBankvarnames");
@@ -190,12 +190,12 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 172))
                     return retval;
-                token = (Antlr.Runtime.IToken)this.Match(this.input, 1106, Cmd4Parser.FOLLOW_FROM_in_decompFrom35245);
+                token = (Antlr.Runtime.IToken)this.Match(this.input, 1106, Cmd3Parser.FOLLOW_FROM_in_decompFrom35245);
                 if (this.state.failed)
                     return retval;
                 else if (this.state.backtracking == 0)
                     ((Antlr.Runtime.Tree.RewriteRuleTokenStream)ruleTokenStream).Add(token);
-                this.PushFollow(Cmd4Parser.FOLLOW_seqOfBankvarnames_in_decompFrom35247);
+                this.PushFollow(Cmd3Parser.FOLLOW_seqOfBankvarnames_in_decompFrom35247);
                 seqOfBankvarnames_return = this.seqOfBankvarnames();
                 --this.state.followingStackPointer;
                 if (this.state.failed)
@@ -232,14 +232,14 @@ namespace Gekko
             return retval;
         }
 
-        public Cmd4Parser.decompEndo_return decompEndo()
+        public Cmd3Parser.decompEndo_return decompEndo()
         {
-            Cmd4Parser.decompEndo_return retval = new Cmd4Parser.decompEndo_return();
+            Cmd3Parser.decompEndo_return retval = new Cmd3Parser.decompEndo_return();
             retval.Start = this.input.LT(1);
             int decompEndo_StartIndex = this.input.Index();
             object obj = (object)null;
             Antlr.Runtime.IToken token = (Antlr.Runtime.IToken)null;
-            Cmd4Parser.seqOfBankvarnames_return seqOfBankvarnames_return = (Cmd4Parser.seqOfBankvarnames_return)null;
+            Cmd3Parser.seqOfBankvarnames_return seqOfBankvarnames_return = (Cmd3Parser.seqOfBankvarnames_return)null;
             object nilNode = (object)null;
             Antlr.Runtime.Tree.RewriteRuleTokenStream ruleTokenStream = new Antlr.Runtime.Tree.RewriteRuleTokenStream(this.adaptor, "token ENDO");
             Antlr.Runtime.Tree.RewriteRuleSubtreeStream subtreeStream = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(this.adaptor, "rule seqOfBankvarnames");
@@ -247,12 +247,12 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 173))
                     return retval;
-                token = (Antlr.Runtime.IToken)this.Match(this.input, 1042, Cmd4Parser.FOLLOW_ENDO_in_decompEndo35273);
+                token = (Antlr.Runtime.IToken)this.Match(this.input, 1042, Cmd3Parser.FOLLOW_ENDO_in_decompEndo35273);
                 if (this.state.failed)
                     return retval;
                 else if (this.state.backtracking == 0)
                     ((Antlr.Runtime.Tree.RewriteRuleTokenStream)ruleTokenStream).Add(token);
-                this.PushFollow(Cmd4Parser.FOLLOW_seqOfBankvarnames_in_decompEndo35275);
+                this.PushFollow(Cmd3Parser.FOLLOW_seqOfBankvarnames_in_decompEndo35275);
                 seqOfBankvarnames_return = this.seqOfBankvarnames();
                 --this.state.followingStackPointer;
                 if (this.state.failed)
@@ -289,15 +289,15 @@ namespace Gekko
             return retval;
         }
 
-        public Cmd4Parser.decompExpression2_return decompExpression2()
+        public Cmd3Parser.decompExpression2_return decompExpression2()
         {
-            Cmd4Parser.decompExpression2_return retval = new Cmd4Parser.decompExpression2_return();
+            Cmd3Parser.decompExpression2_return retval = new Cmd3Parser.decompExpression2_return();
             retval.Start = this.input.LT(1);
             int decompExpression2_StartIndex = this.input.Index();
             object obj = (object)null;
             Antlr.Runtime.IToken token = (Antlr.Runtime.IToken)null;
-            Cmd4Parser.expression_return expression_return1 = (Cmd4Parser.expression_return)null;
-            Cmd4Parser.expression_return expression_return2 = (Cmd4Parser.expression_return)null;
+            Cmd3Parser.expression_return expression_return1 = (Cmd3Parser.expression_return)null;
+            Cmd3Parser.expression_return expression_return2 = (Cmd3Parser.expression_return)null;
             object nilNode = (object)null;
             Antlr.Runtime.Tree.RewriteRuleTokenStream ruleTokenStream = new Antlr.Runtime.Tree.RewriteRuleTokenStream(this.adaptor, "token EQUAL");
             Antlr.Runtime.Tree.RewriteRuleSubtreeStream subtreeStream = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(this.adaptor, "rule expression");
@@ -309,20 +309,20 @@ namespace Gekko
                 num1 = this.dfa280.Predict(this.input);
                 if (num1 == 1)
                 {
-                    this.PushFollow(Cmd4Parser.FOLLOW_expression_in_decompExpression235296);
+                    this.PushFollow(Cmd3Parser.FOLLOW_expression_in_decompExpression235296);
                     expression_return1 = this.expression();
                     --this.state.followingStackPointer;
                     if (this.state.failed)
                         return retval;
                     else if (this.state.backtracking == 0)
                         ((Antlr.Runtime.Tree.RewriteRuleSubtreeStream)subtreeStream).Add((object)((Antlr.Runtime.RuleReturnScope)expression_return1).Tree);
-                    token = (Antlr.Runtime.IToken)this.Match(this.input, 1452, Cmd4Parser.FOLLOW_EQUAL_in_decompExpression235298);
+                    token = (Antlr.Runtime.IToken)this.Match(this.input, 1452, Cmd3Parser.FOLLOW_EQUAL_in_decompExpression235298);
                     if (this.state.failed)
                         return retval;
                     else if (this.state.backtracking == 0)
                         ((Antlr.Runtime.Tree.RewriteRuleTokenStream)ruleTokenStream).Add(token);
                 }
-                this.PushFollow(Cmd4Parser.FOLLOW_expression_in_decompExpression235302);
+                this.PushFollow(Cmd3Parser.FOLLOW_expression_in_decompExpression235302);
                 expression_return2 = this.expression();
                 --this.state.followingStackPointer;
                 if (this.state.failed)
@@ -363,16 +363,16 @@ namespace Gekko
             return retval;
         }
 
-        public Cmd4Parser.decompWhere_return decompWhere()
+        public Cmd3Parser.decompWhere_return decompWhere()
         {
-            Cmd4Parser.decompWhere_return retval = new Cmd4Parser.decompWhere_return();
+            Cmd3Parser.decompWhere_return retval = new Cmd3Parser.decompWhere_return();
             retval.Start = this.input.LT(1);
             int decompWhere_StartIndex = this.input.Index();
             object obj = (object)null;
             Antlr.Runtime.IToken token1 = (Antlr.Runtime.IToken)null;
             Antlr.Runtime.IToken token2 = (Antlr.Runtime.IToken)null;
-            Cmd4Parser.decompWhere2_return decompWhere2_return1 = (Cmd4Parser.decompWhere2_return)null;
-            Cmd4Parser.decompWhere2_return decompWhere2_return2 = (Cmd4Parser.decompWhere2_return)null ;
+            Cmd3Parser.decompWhere2_return decompWhere2_return1 = (Cmd3Parser.decompWhere2_return)null;
+            Cmd3Parser.decompWhere2_return decompWhere2_return2 = (Cmd3Parser.decompWhere2_return)null ;
             object nilNode1 = (object)null;
             object nilNode2 = (object)null;
             Antlr.Runtime.Tree.RewriteRuleTokenStream ruleTokenStream1 = new Antlr.Runtime.Tree.RewriteRuleTokenStream(this.adaptor, "token WHERE");
@@ -382,12 +382,12 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 175))
                     return retval;
-                token1 = (Antlr.Runtime.IToken)this.Match(this.input, 1291, Cmd4Parser.FOLLOW_WHERE_in_decompWhere35329);
+                token1 = (Antlr.Runtime.IToken)this.Match(this.input, 1291, Cmd3Parser.FOLLOW_WHERE_in_decompWhere35329);
                 if (this.state.failed)
                     return retval;
                 else if (this.state.backtracking == 0)
                     ((Antlr.Runtime.Tree.RewriteRuleTokenStream)ruleTokenStream1).Add(token1);
-                this.PushFollow(Cmd4Parser.FOLLOW_decompWhere2_in_decompWhere35331);
+                this.PushFollow(Cmd3Parser.FOLLOW_decompWhere2_in_decompWhere35331);
                 decompWhere2_return1 = this.decompWhere2();
                 --this.state.followingStackPointer;
                 if (this.state.failed)
@@ -401,12 +401,12 @@ namespace Gekko
                         num = 1;
                     if (num != 1)
                         break;
-                    token2 = (Antlr.Runtime.IToken)this.Match(this.input, 1442, Cmd4Parser.FOLLOW_COMMA2_in_decompWhere35334);
+                    token2 = (Antlr.Runtime.IToken)this.Match(this.input, 1442, Cmd3Parser.FOLLOW_COMMA2_in_decompWhere35334);
                     if (this.state.failed)
                         return retval;
                     else if (this.state.backtracking == 0)
                         ((Antlr.Runtime.Tree.RewriteRuleTokenStream)ruleTokenStream2).Add(token2);
-                    this.PushFollow(Cmd4Parser.FOLLOW_decompWhere2_in_decompWhere35336);
+                    this.PushFollow(Cmd3Parser.FOLLOW_decompWhere2_in_decompWhere35336);
                     decompWhere2_return2 = this.decompWhere2();
                     --this.state.followingStackPointer;
                     if (this.state.failed)

@@ -410,10 +410,6 @@ public Cmd4Parser.deleteOpt1_return deleteOpt1() // throws RecognitionException 
  // $ANTLR end "deleteOpt1"
 
  
- public class deleteOpt1_return : ParserRuleReturnScope
- {
-    
- };
 
 
 // $ANTLR start "deleteOpt1h"
@@ -543,10 +539,6 @@ public Cmd4Parser.deleteOpt1h_return deleteOpt1h() // throws RecognitionExceptio
  // $ANTLR end "deleteOpt1h"
 
  
- public class deleteOpt1h_return : ParserRuleReturnScope
- {
-    
- };
 
 // $ANTLR start "disp"
 // Cmd4Parser.g:421:1: disp : ( DISP stringInQuotes -> ^( ASTDISPSEARCH stringInQuotes ) | DISP ( dispOpt1 )? assignmentType seqOfBankvarnames -> ^( ASTDISP ^( ASTOPT_ ( dispOpt1 )? ) ^( ASTPLACEHOLDER assignmentType ) seqOfBankvarnames ) );
@@ -798,10 +790,6 @@ public Cmd4Parser.disp_return disp() // throws RecognitionException [1]
  // $ANTLR end "disp"
 
  
- public class disp_return : ParserRuleReturnScope
- {
-    
- };
 
             
 }

@@ -4,15 +4,15 @@ using Antlr.Runtime.Tree;
 #pragma warning disable 162
 namespace Gekko
 {
-    public partial class Cmd4Parser : Parser
+    public partial class Cmd3Parser : Parser
     {
         /// <summary>
         /// Parses one documentation flag, BROWSER or VARLIST, each optionally followed by "=
         /// yesNo", into a single option node.
         /// </summary>
-        public Cmd4Parser.docOpt1h_return docOpt1h()
+        public Cmd3Parser.docOpt1h_return docOpt1h()
         {
-            Cmd4Parser.docOpt1h_return retval = new Cmd4Parser.docOpt1h_return();
+            Cmd3Parser.docOpt1h_return retval = new Cmd3Parser.docOpt1h_return();
             ((RuleReturnScope) retval).Start = (object) input.LT(1);
             // The memo entry is keyed by the token index where this rule started. Despite its
             // name, this is a stream position, not a depth.
@@ -22,8 +22,8 @@ namespace Gekko
             IToken EQUAL635 = (IToken) null;
             IToken VARLIST636 = (IToken) null;
             IToken EQUAL637 = (IToken) null;
-            Cmd4Parser.yesNo_return yesNo633 = (Cmd4Parser.yesNo_return) null;
-            Cmd4Parser.yesNo_return yesNo638 = (Cmd4Parser.yesNo_return) null;
+            Cmd3Parser.yesNo_return yesNo633 = (Cmd3Parser.yesNo_return) null;
+            Cmd3Parser.yesNo_return yesNo638 = (Cmd3Parser.yesNo_return) null;
             object BROWSER634_tree = (object) null;
             object EQUAL635_tree = (object) null;
             object VARLIST636_tree = (object) null;
@@ -62,7 +62,7 @@ namespace Gekko
                 switch (alt357)
                 {
                     case 1:
-                        BROWSER634 = (IToken) this.Match(this.input, BROWSER, Cmd4Parser.FOLLOW_BROWSER_in_docOpt1h37440);
+                        BROWSER634 = (IToken) this.Match(this.input, BROWSER, Cmd3Parser.FOLLOW_BROWSER_in_docOpt1h37440);
                         if (this.state.failed)
                             return retval;
                         // Tokens and subtrees are collected only at backtracking 0. A speculative
@@ -77,12 +77,12 @@ namespace Gekko
                         // children, and later code must treat an empty node as the default value.
                         if (alt358 == 1)
                         {
-                            EQUAL635 = (IToken) this.Match(this.input, EQUAL, Cmd4Parser.FOLLOW_EQUAL_in_docOpt1h37443);
+                            EQUAL635 = (IToken) this.Match(this.input, EQUAL, Cmd3Parser.FOLLOW_EQUAL_in_docOpt1h37443);
                             if (this.state.failed)
                                 return retval;
                             if (this.state.backtracking == 0)
                                 stream_EQUAL.Add(EQUAL635);
-                            this.PushFollow(Cmd4Parser.FOLLOW_yesNo_in_docOpt1h37445);
+                            this.PushFollow(Cmd3Parser.FOLLOW_yesNo_in_docOpt1h37445);
                             yesNo633 = this.yesNo();
                             --this.state.followingStackPointer;
                             if (this.state.failed)
@@ -113,7 +113,7 @@ namespace Gekko
                         }
                         break;
                     case 2:
-                        VARLIST636 = (IToken) this.Match(this.input, VARLIST, Cmd4Parser.FOLLOW_VARLIST_in_docOpt1h37486);
+                        VARLIST636 = (IToken) this.Match(this.input, VARLIST, Cmd3Parser.FOLLOW_VARLIST_in_docOpt1h37486);
                         if (this.state.failed)
                             return retval;
                         if (this.state.backtracking == 0)
@@ -126,12 +126,12 @@ namespace Gekko
                         // leaves the ASTOPT_STRING_VARLIST node without children.
                         if (alt359 == 1)
                         {
-                            EQUAL637 = (IToken) this.Match(this.input, EQUAL, Cmd4Parser.FOLLOW_EQUAL_in_docOpt1h37489);
+                            EQUAL637 = (IToken) this.Match(this.input, EQUAL, Cmd3Parser.FOLLOW_EQUAL_in_docOpt1h37489);
                             if (this.state.failed)
                                 return retval;
                             if (this.state.backtracking == 0)
                                 stream_EQUAL.Add(EQUAL637);
-                            this.PushFollow(Cmd4Parser.FOLLOW_yesNo_in_docOpt1h37491);
+                            this.PushFollow(Cmd3Parser.FOLLOW_yesNo_in_docOpt1h37491);
                             yesNo638 = this.yesNo();
                             --this.state.followingStackPointer;
                             if (this.state.failed)
@@ -192,13 +192,13 @@ namespace Gekko
         /// Parses zero or more documentation options in sequence. With no option present it returns
         /// an empty nil tree and consumes nothing.
         /// </summary>
-        public Cmd4Parser.docOpt2_return docOpt2()
+        public Cmd3Parser.docOpt2_return docOpt2()
         {
-            Cmd4Parser.docOpt2_return retval = new Cmd4Parser.docOpt2_return();
+            Cmd3Parser.docOpt2_return retval = new Cmd3Parser.docOpt2_return();
             ((RuleReturnScope) retval).Start = (object) input.LT(1);
             int ruleNestingLevel = ((IIntStream) input).Index();
             object root_0 = (object) null;
-            Cmd4Parser.docOpt2h_return docOpt2h639 = (Cmd4Parser.docOpt2h_return) null;
+            Cmd3Parser.docOpt2h_return docOpt2h639 = (Cmd3Parser.docOpt2h_return) null;
             
             try
             {
@@ -220,7 +220,7 @@ namespace Gekko
                         alt360 = 1;
                     if (alt360 == 1)
                     {
-                        this.PushFollow(Cmd4Parser.FOLLOW_docOpt2h_in_docOpt237557);
+                        this.PushFollow(Cmd3Parser.FOLLOW_docOpt2h_in_docOpt237557);
                         docOpt2h639 = this.docOpt2h();
                         --this.state.followingStackPointer;
                         // A failed option during backtracking aborts the whole list, rather than
@@ -260,9 +260,9 @@ namespace Gekko
         /// Parses one "keyword = expression" documentation option. The options are LABEL, SOURCE,
         /// STAMP, UNIT or UNITS, and each produces (ASTOPT_STRING_x expression).
         /// </summary>
-        public Cmd4Parser.docOpt2h_return docOpt2h()
+        public Cmd3Parser.docOpt2h_return docOpt2h()
         {
-            Cmd4Parser.docOpt2h_return retval = new Cmd4Parser.docOpt2h_return();
+            Cmd3Parser.docOpt2h_return retval = new Cmd3Parser.docOpt2h_return();
             ((RuleReturnScope) retval).Start = (object) input.LT(1);
             int ruleNestingLevel = ((IIntStream) input).Index();
             object root_0 = (object) null;
@@ -276,11 +276,11 @@ namespace Gekko
             IToken EQUAL650 = (IToken) null;
             IToken UNITS652 = (IToken) null;
             IToken EQUAL653 = (IToken) null;
-            Cmd4Parser.expression_return expression642 = (Cmd4Parser.expression_return) null;
-            Cmd4Parser.expression_return expression645 = (Cmd4Parser.expression_return) null;
-            Cmd4Parser.expression_return expression648 = (Cmd4Parser.expression_return) null;
-            Cmd4Parser.expression_return expression651 = (Cmd4Parser.expression_return) null;
-            Cmd4Parser.expression_return expression654 = (Cmd4Parser.expression_return) null;
+            Cmd3Parser.expression_return expression642 = (Cmd3Parser.expression_return) null;
+            Cmd3Parser.expression_return expression645 = (Cmd3Parser.expression_return) null;
+            Cmd3Parser.expression_return expression648 = (Cmd3Parser.expression_return) null;
+            Cmd3Parser.expression_return expression651 = (Cmd3Parser.expression_return) null;
+            Cmd3Parser.expression_return expression654 = (Cmd3Parser.expression_return) null;
             object LABEL640_tree = (object) null;
             object EQUAL641_tree = (object) null;
             object SOURCE643_tree = (object) null;
@@ -339,19 +339,19 @@ namespace Gekko
                 switch (alt361)
                 {
                     case 1:
-                        LABEL640 = (IToken) this.Match(this.input, LABEL, Cmd4Parser.FOLLOW_LABEL_in_docOpt2h37582);
+                        LABEL640 = (IToken) this.Match(this.input, LABEL, Cmd3Parser.FOLLOW_LABEL_in_docOpt2h37582);
                         if (this.state.failed)
                             return retval;
                         if (this.state.backtracking == 0)
                             stream_LABEL.Add(LABEL640);
                         // Unlike BROWSER and VARLIST, these options require "=" and a value, so a
                         // bare keyword is a syntax error.
-                        EQUAL641 = (IToken) this.Match(this.input, EQUAL, Cmd4Parser.FOLLOW_EQUAL_in_docOpt2h37584);
+                        EQUAL641 = (IToken) this.Match(this.input, EQUAL, Cmd3Parser.FOLLOW_EQUAL_in_docOpt2h37584);
                         if (this.state.failed)
                             return retval;
                         if (this.state.backtracking == 0)
                             stream_EQUAL.Add(EQUAL641);
-                        this.PushFollow(Cmd4Parser.FOLLOW_expression_in_docOpt2h37586);
+                        this.PushFollow(Cmd3Parser.FOLLOW_expression_in_docOpt2h37586);
                         expression642 = this.expression();
                         --this.state.followingStackPointer;
                         if (this.state.failed)
@@ -376,17 +376,17 @@ namespace Gekko
                         }
                         break;
                     case 2:
-                        SOURCE643 = (IToken) this.Match(this.input, SOURCE, Cmd4Parser.FOLLOW_SOURCE_in_docOpt2h37606);
+                        SOURCE643 = (IToken) this.Match(this.input, SOURCE, Cmd3Parser.FOLLOW_SOURCE_in_docOpt2h37606);
                         if (this.state.failed)
                             return retval;
                         if (this.state.backtracking == 0)
                             stream_SOURCE.Add(SOURCE643);
-                        EQUAL644 = (IToken) this.Match(this.input, EQUAL, Cmd4Parser.FOLLOW_EQUAL_in_docOpt2h37608);
+                        EQUAL644 = (IToken) this.Match(this.input, EQUAL, Cmd3Parser.FOLLOW_EQUAL_in_docOpt2h37608);
                         if (this.state.failed)
                             return retval;
                         if (this.state.backtracking == 0)
                             stream_EQUAL.Add(EQUAL644);
-                        this.PushFollow(Cmd4Parser.FOLLOW_expression_in_docOpt2h37610);
+                        this.PushFollow(Cmd3Parser.FOLLOW_expression_in_docOpt2h37610);
                         expression645 = this.expression();
                         --this.state.followingStackPointer;
                         if (this.state.failed)
@@ -408,17 +408,17 @@ namespace Gekko
                         }
                         break;
                     case 3:
-                        STAMP646 = (IToken) this.Match(this.input, STAMP, Cmd4Parser.FOLLOW_STAMP_in_docOpt2h37630);
+                        STAMP646 = (IToken) this.Match(this.input, STAMP, Cmd3Parser.FOLLOW_STAMP_in_docOpt2h37630);
                         if (this.state.failed)
                             return retval;
                         if (this.state.backtracking == 0)
                             stream_STAMP.Add(STAMP646);
-                        EQUAL647 = (IToken) this.Match(this.input, EQUAL, Cmd4Parser.FOLLOW_EQUAL_in_docOpt2h37632);
+                        EQUAL647 = (IToken) this.Match(this.input, EQUAL, Cmd3Parser.FOLLOW_EQUAL_in_docOpt2h37632);
                         if (this.state.failed)
                             return retval;
                         if (this.state.backtracking == 0)
                             stream_EQUAL.Add(EQUAL647);
-                        this.PushFollow(Cmd4Parser.FOLLOW_expression_in_docOpt2h37634);
+                        this.PushFollow(Cmd3Parser.FOLLOW_expression_in_docOpt2h37634);
                         expression648 = this.expression();
                         --this.state.followingStackPointer;
                         if (this.state.failed)
@@ -440,17 +440,17 @@ namespace Gekko
                         }
                         break;
                     case 4:
-                        UNIT649 = (IToken) this.Match(this.input, UNIT, Cmd4Parser.FOLLOW_UNIT_in_docOpt2h37681);
+                        UNIT649 = (IToken) this.Match(this.input, UNIT, Cmd3Parser.FOLLOW_UNIT_in_docOpt2h37681);
                         if (this.state.failed)
                             return retval;
                         if (this.state.backtracking == 0)
                             stream_UNIT.Add(UNIT649);
-                        EQUAL650 = (IToken) this.Match(this.input, EQUAL, Cmd4Parser.FOLLOW_EQUAL_in_docOpt2h37683);
+                        EQUAL650 = (IToken) this.Match(this.input, EQUAL, Cmd3Parser.FOLLOW_EQUAL_in_docOpt2h37683);
                         if (this.state.failed)
                             return retval;
                         if (this.state.backtracking == 0)
                             stream_EQUAL.Add(EQUAL650);
-                        this.PushFollow(Cmd4Parser.FOLLOW_expression_in_docOpt2h37685);
+                        this.PushFollow(Cmd3Parser.FOLLOW_expression_in_docOpt2h37685);
                         expression651 = this.expression();
                         --this.state.followingStackPointer;
                         if (this.state.failed)
@@ -472,17 +472,17 @@ namespace Gekko
                         }
                         break;
                     case 5:
-                        UNITS652 = (IToken) this.Match(this.input, UNITS, Cmd4Parser.FOLLOW_UNITS_in_docOpt2h37735);
+                        UNITS652 = (IToken) this.Match(this.input, UNITS, Cmd3Parser.FOLLOW_UNITS_in_docOpt2h37735);
                         if (this.state.failed)
                             return retval;
                         if (this.state.backtracking == 0)
                             stream_UNITS.Add(UNITS652);
-                        EQUAL653 = (IToken) this.Match(this.input, EQUAL, Cmd4Parser.FOLLOW_EQUAL_in_docOpt2h37737);
+                        EQUAL653 = (IToken) this.Match(this.input, EQUAL, Cmd3Parser.FOLLOW_EQUAL_in_docOpt2h37737);
                         if (this.state.failed)
                             return retval;
                         if (this.state.backtracking == 0)
                             stream_EQUAL.Add(EQUAL653);
-                        this.PushFollow(Cmd4Parser.FOLLOW_expression_in_docOpt2h37739);
+                        this.PushFollow(Cmd3Parser.FOLLOW_expression_in_docOpt2h37739);
                         expression654 = this.expression();
                         --this.state.followingStackPointer;
                         if (this.state.failed)
@@ -529,13 +529,13 @@ namespace Gekko
         /// <summary>
         /// Wraps download2 in an ASTDOWNLOAD node that also carries the raw command text.
         /// </summary>
-        public Cmd4Parser.download_return download()
+        public Cmd3Parser.download_return download()
         {
-            Cmd4Parser.download_return retval = new Cmd4Parser.download_return();
+            Cmd3Parser.download_return retval = new Cmd3Parser.download_return();
             ((RuleReturnScope) retval).Start = (object) input.LT(1);
             int ruleNestingLevel = ((IIntStream) input).Index();
             object root_0 = (object) null;
-            Cmd4Parser.download2_return download2655 = (Cmd4Parser.download2_return) null;
+            Cmd3Parser.download2_return download2655 = (Cmd3Parser.download2_return) null;
             RewriteRuleSubtreeStream stream_download2 = new RewriteRuleSubtreeStream(this.adaptor, "rule download2");
             
             try
@@ -544,7 +544,7 @@ namespace Gekko
                 // finally.
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTOPT_STRING_BOLD))
                     return retval;
-                this.PushFollow(Cmd4Parser.FOLLOW_download2_in_download37814);
+                this.PushFollow(Cmd3Parser.FOLLOW_download2_in_download37814);
                 download2655 = this.download2();
                 --this.state.followingStackPointer;
                 // If download2 fails during backtracking, no tree is built and the caller sees

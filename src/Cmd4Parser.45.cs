@@ -31,15 +31,6 @@ public partial class Cmd4Parser : Parser
 	#region Rules
 
 
-    public class globalOpt1_return : ParserRuleReturnScope
-    {
-        private object tree;
-        override public object Tree
-        {
-            get { return tree; }
-            set { tree = (object) value; }
-        }
-    };
 
     // $ANTLR start "globalOpt1"
 	// Cmd4.g:162:1: globalOpt1 : ( ISNOTQUAL | leftAngle2 localOptions RIGHTANGLE -> ^( ASTOPT1 localOptions ) | leftAngle ( globalOpt1h )* ( SEMICOLON localOptions )? RIGHTANGLE -> ^( ASTOPT1 ( globalOpt1h )* ( localOptions )? ) );
@@ -373,15 +364,6 @@ public partial class Cmd4Parser : Parser
     }
     // $ANTLR end "globalOpt1"
 
-    public class globalOpt1h_return : ParserRuleReturnScope
-    {
-        private object tree;
-        override public object Tree
-        {
-            get { return tree; }
-            set { tree = (object) value; }
-        }
-    };
 
 
     // $ANTLR start "globalOpt1h"

@@ -87,15 +87,6 @@ public static readonly BitSet FOLLOW_prtOpt2_in_print45036;
 public static readonly BitSet FOLLOW_prtElement_in_prtElements45131;
 public static readonly BitSet FOLLOW_COMMA2_in_prtElements45134;
 public static readonly BitSet FOLLOW_prtElement_in_prtElements45136;
-        public class procedureStatements_return : ParserRuleReturnScope
-        {
-            internal object tree;
-            override public object Tree
-            {
-                get { return tree; }
-                set { tree = value; }
-            }
-        };
 
         // $ANTLR start "procedureStatements"
         // src/gekko/parser/gekko/Cmd4Parser.g:1462:1: procedureStatements returns [ AstNode retval ] : (s+= statements2 )* -> ^( ASTPROCEDUREDEFCODE ( $s)* ) ;
@@ -248,15 +239,6 @@ public static readonly BitSet FOLLOW_prtElement_in_prtElements45136;
             }
             return retval;
         }
-        public class print_return : ParserRuleReturnScope
-        {
-            internal object tree;
-            override public object Tree
-            {
-                get { return tree; }
-                set { tree = value; }
-            }
-        };
 
         // $ANTLR start "print"
         // src/gekko/parser/gekko/Cmd4Parser.g:1914:1: print : prtHelper ( prtOpt1 )? prtElements ( prtOpt2 )? -> ^( ASTPRT[$prtHelper.start.Line] ^( ASTPRTTYPE prtHelper ) ^( ASTPLACEHOLDER ( prtOpt1 )? ) ^( ASTPLACEHOLDER ( prtOpt2 )? ) prtElements ) ;
@@ -454,15 +436,6 @@ public static readonly BitSet FOLLOW_prtElement_in_prtElements45136;
             }
             return retval;
         }
-        public class prtHelper_return : ParserRuleReturnScope
-        {
-            internal object tree;
-            override public object Tree
-            {
-                get { return tree; }
-                set { tree = value; }
-            }
-        };
 
         // $ANTLR start "prtHelper"
         // src/gekko/parser/gekko/Cmd4Parser.g:1930:1: prtHelper : ( PRT | PRINT | PRI | P | MULPRT | PLOT | SHEET | GMULPRT | CLIP );
@@ -532,15 +505,6 @@ public static readonly BitSet FOLLOW_prtElement_in_prtElements45136;
             }
             return retval;
         }
-        public class prtElements_return : ParserRuleReturnScope
-        {
-            internal object tree;
-            override public object Tree
-            {
-                get { return tree; }
-                set { tree = value; }
-            }
-        };
 
         // $ANTLR start "prtElements"
         // src/gekko/parser/gekko/Cmd4Parser.g:1948:1: prtElements : prtElement ( COMMA2 prtElement )* -> ^( ASTPRTELEMENTS ( prtElement )+ ) ;

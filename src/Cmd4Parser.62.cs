@@ -10,13 +10,13 @@ using Antlr.Runtime.Tree;
 
 namespace Gekko
 {
-public partial class Cmd4Parser : Parser
+public partial class Cmd3Parser : Parser
 {
     // $ANTLR start "dif"
     // dif : ( ( DIF | DIFF ) ( EQUAL yesNoAppend -> ^( ASTDIF yesNoAppend ) | -> ^( ASTDIF ASTYES ) ) | ( NODIF | NODIFF ) -> ^( ASTDIF ASTNO ) | ( UDIF | UDIFF ) -> ^( ASTDIF ASTAPPEND ) );
-    public Cmd4Parser.dif_return dif()
+    public Cmd3Parser.dif_return dif()
     {
-    	Cmd4Parser.dif_return retval = new Cmd4Parser.dif_return();
+    	Cmd3Parser.dif_return retval = new Cmd3Parser.dif_return();
     	retval.Start = input.LT(1);
     	int dif_StartIndex = input.Index();
     	object root_0 = null;
@@ -28,7 +28,7 @@ public partial class Cmd4Parser : Parser
     	IToken NODIFF656 = null;
     	IToken UDIF657 = null;
     	IToken UDIFF658 = null;
-    	Cmd4Parser.yesNoAppend_return yesNoAppend653 = default(Cmd4Parser.yesNoAppend_return);
+    	Cmd3Parser.yesNoAppend_return yesNoAppend653 = default(Cmd3Parser.yesNoAppend_return);
 
     	object DIF650_tree=null;
     	object DIFF651_tree=null;

@@ -10,7 +10,7 @@ using Antlr.Runtime.Tree;
 
 namespace  Gekko 
 {
-public partial class Cmd4Parser : Parser
+public partial class Cmd3Parser : Parser
 {
     public class gdif_return : ParserRuleReturnScope
     {
@@ -24,9 +24,9 @@ public partial class Cmd4Parser : Parser
 
     // $ANTLR start "gdif"
     // gdif : ( GDIF | GDIFF ) ( EQUAL yesNoAppend -> ^( ASTGDIF yesNoAppend ) | -> ^( ASTGDIF ASTYES ) ) | ( NOGDIF | NOGDIFF ) -> ^( ASTGDIF ASTNO ) | ( UGDIF | UGDIFF ) -> ^( ASTGDIF ASTAPPEND ) ;
-    public Cmd4Parser.gdif_return gdif() // throws RecognitionException [1]
+    public Cmd3Parser.gdif_return gdif() // throws RecognitionException [1]
     {   
-        Cmd4Parser.gdif_return retval = new Cmd4Parser.gdif_return();
+        Cmd3Parser.gdif_return retval = new Cmd3Parser.gdif_return();
         retval.Start = input.LT(1);
         int gdif_StartIndex = input.Index();
         object root_0 = null;
@@ -38,7 +38,7 @@ public partial class Cmd4Parser : Parser
         IToken UGDIF132 = null;
         IToken UGDIFF133 = null;
         IToken EQUAL126 = null;
-        Cmd4Parser.yesNoAppend_return yesNoAppend127 = default(Cmd4Parser.yesNoAppend_return);
+        Cmd3Parser.yesNoAppend_return yesNoAppend127 = default(Cmd3Parser.yesNoAppend_return);
 
         object GDIF124_tree=null;
         object GDIFF125_tree=null;
@@ -439,9 +439,9 @@ public partial class Cmd4Parser : Parser
 
     // $ANTLR start "v"
     // v : V ( EQUAL yesNo -> ^( ASTV yesNo ) | -> ^( ASTV ASTYES ) ) | NOV -> ^( ASTV ASTNO ) ;
-    public Cmd4Parser.v_return v() // throws RecognitionException [1]
+    public Cmd3Parser.v_return v() // throws RecognitionException [1]
     {   
-        Cmd4Parser.v_return retval = new Cmd4Parser.v_return();
+        Cmd3Parser.v_return retval = new Cmd3Parser.v_return();
         retval.Start = input.LT(1);
         int v_StartIndex = input.Index();
         object root_0 = null;
@@ -449,7 +449,7 @@ public partial class Cmd4Parser : Parser
         IToken V134 = null;
         IToken EQUAL135 = null;
         IToken NOV137 = null;
-        Cmd4Parser.yesNo_return yesNo136 = default(Cmd4Parser.yesNo_return);
+        Cmd3Parser.yesNo_return yesNo136 = default(Cmd3Parser.yesNo_return);
 
         object V134_tree=null;
         object EQUAL135_tree=null;

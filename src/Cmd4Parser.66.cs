@@ -3,7 +3,7 @@ namespace Gekko
     using Antlr.Runtime.Tree;
     using Antlr.Runtime;
 
-    public partial class Cmd4Parser : Parser
+    public partial class Cmd3Parser : Parser
     {
         /// <summary>
         /// Return scope for python_runOpt1; Tree holds the rewritten node, which stays null while
@@ -20,11 +20,11 @@ namespace Gekko
         };
         // $ANTLR start "python_runOpt1"
         // Cmd4.g:1600:3: public python_runOpt1 : (ne= ISNOTQUAL -> ;op= leftAngle2 lo= localOptions RIGHTANGLE -> ASTOPT1 $lo| op= leftAngle (p+= python_runOpt1h )* ( SEMICOLON lo= localOptions )? RIGHTANGLE -> (python_runOpt1h )* ( $lo)? ;
-        public Cmd4Parser.python_runOpt1_return python_runOpt1()
+        public Cmd3Parser.python_runOpt1_return python_runOpt1()
         {
             // Start is taken before any token is consumed so that SetTokenBoundaries and ErrorNode
             // can span the whole rule.
-            Cmd4Parser.python_runOpt1_return retval = new Cmd4Parser.python_runOpt1_return();
+            Cmd3Parser.python_runOpt1_return retval = new Cmd3Parser.python_runOpt1_return();
             retval.Start = input.LT(1);
             int python_runOpt1_StartIndex = input.Index();
             object root_0 = null;
@@ -33,15 +33,15 @@ namespace Gekko
             IToken SEMICOLON204 = null;
             IToken RIGHTANGLE205 = null;
             IToken RIGHTANGLE206 = null;
-            Cmd4Parser.leftAngle2_return op = default(Cmd4Parser.leftAngle2_return);
+            Cmd3Parser.leftAngle2_return op = default(Cmd3Parser.leftAngle2_return);
 
-            Cmd4Parser.localOptions_return lo = default(Cmd4Parser.localOptions_return);
+            Cmd3Parser.localOptions_return lo = default(Cmd3Parser.localOptions_return);
 
-            Cmd4Parser.leftAngle_return op_ = default(Cmd4Parser.leftAngle_return);
+            Cmd3Parser.leftAngle_return op_ = default(Cmd3Parser.leftAngle_return);
 
-            Cmd4Parser.python_runOpt1h_return p = default(Cmd4Parser.python_runOpt1h_return);
+            Cmd3Parser.python_runOpt1h_return p = default(Cmd3Parser.python_runOpt1h_return);
 
-            Cmd4Parser.localOptions_return lo_ = default(Cmd4Parser.localOptions_return);
+            Cmd3Parser.localOptions_return lo_ = default(Cmd3Parser.localOptions_return);
 
             object ne_tree = null;
             object SEMICOLON204_tree = null;
@@ -347,9 +347,9 @@ namespace Gekko
         };
         // $ANTLR start "python_runOpt1h"
         // Cmd4.g:1607:3: public python_runOpt1h : ( MUTE (e= EQUAL yn= yesNo )? -> ^( ASTOPT_STRING_MUTE ( $yn)? ) | TARGET e= EQUAL ex= expression -> ^( ASTOPT_STRING_TARGET $ex) );
-        public Cmd4Parser.python_runOpt1h_return python_runOpt1h()
+        public Cmd3Parser.python_runOpt1h_return python_runOpt1h()
         {
-            Cmd4Parser.python_runOpt1h_return retval = new Cmd4Parser.python_runOpt1h_return();
+            Cmd3Parser.python_runOpt1h_return retval = new Cmd3Parser.python_runOpt1h_return();
             retval.Start = input.LT(1);
             int python_runOpt1h_StartIndex = input.Index();
             object root_0 = null;
@@ -357,9 +357,9 @@ namespace Gekko
             IToken MUTE207 = null;
             IToken TARGET208 = null;
             IToken e = null;
-            Cmd4Parser.yesNo_return yn = default(Cmd4Parser.yesNo_return);
+            Cmd3Parser.yesNo_return yn = default(Cmd3Parser.yesNo_return);
 
-            Cmd4Parser.expression_return ex = default(Cmd4Parser.expression_return);
+            Cmd3Parser.expression_return ex = default(Cmd3Parser.expression_return);
 
 
             object MUTE207_tree = null;
@@ -557,14 +557,14 @@ namespace Gekko
         };
         // $ANTLR start "rebase"
         // Cmd4.g:1802:3: public rebase : rebase2 -> ^( ASTREBASE rebase2 ) ;
-        public Cmd4Parser.rebase_return rebase()
+        public Cmd3Parser.rebase_return rebase()
         {
-            Cmd4Parser.rebase_return retval = new Cmd4Parser.rebase_return();
+            Cmd3Parser.rebase_return retval = new Cmd3Parser.rebase_return();
             retval.Start = input.LT(1);
             int rebase_StartIndex = input.Index();
             object root_0 = null;
 
-            Cmd4Parser.rebase2_return rebase2209 = default(Cmd4Parser.rebase2_return);
+            Cmd3Parser.rebase2_return rebase2209 = default(Cmd3Parser.rebase2_return);
 
             RewriteRuleSubtreeStream stream_rebase2 = new RewriteRuleSubtreeStream(adaptor, "rule rebase2");
             try 

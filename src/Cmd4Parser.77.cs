@@ -3,7 +3,7 @@ using Antlr.Runtime.Tree;
 
 namespace  Gekko 
 {
-public partial class Cmd4Parser : Parser {
+public partial class Cmd3Parser : Parser {
 
         public static readonly BitSet FOLLOW_timefilterperiod_in_timefilterperiods57808;
         public static readonly BitSet FOLLOW_COMMA2_in_timefilterperiods57811;
@@ -24,14 +24,14 @@ public partial class Cmd4Parser : Parser {
         public static readonly BitSet FOLLOW_seqOfBankvarnames_in_trace257971;
 
         // $ANTLR start "timefilterperiods"
-        public Cmd4Parser.timefilterperiods_return timefilterperiods() {
-            Cmd4Parser.timefilterperiods_return retval = new Cmd4Parser.timefilterperiods_return();
+        public Cmd3Parser.timefilterperiods_return timefilterperiods() {
+            Cmd3Parser.timefilterperiods_return retval = new Cmd3Parser.timefilterperiods_return();
             retval.Start = input.LT(1);
             int timefilterperiods_StartIndex = input.Index();
             object root_0 = null;
             Antlr.Runtime.IToken COMMA2216 = null;
-            Cmd4Parser.timefilterperiod_return timefilterperiod217 = default(Cmd4Parser.timefilterperiod_return);
-            Cmd4Parser.timefilterperiod_return timefilterperiod218 = default(Cmd4Parser.timefilterperiod_return);
+            Cmd3Parser.timefilterperiod_return timefilterperiod217 = default(Cmd3Parser.timefilterperiod_return);
+            Cmd3Parser.timefilterperiod_return timefilterperiod218 = default(Cmd3Parser.timefilterperiod_return);
 
             object COMMA2216_tree=null;
             RewriteRuleTokenStream stream_COMMA2 = new RewriteRuleTokenStream(adaptor,"token COMMA2");
@@ -188,17 +188,17 @@ public partial class Cmd4Parser : Parser {
         }
 
         // $ANTLR start "timefilterperiod"
-        public Cmd4Parser.timefilterperiod_return timefilterperiod() {
-            Cmd4Parser.timefilterperiod_return retval = new Cmd4Parser.timefilterperiod_return();
+        public Cmd3Parser.timefilterperiod_return timefilterperiod() {
+            Cmd3Parser.timefilterperiod_return retval = new Cmd3Parser.timefilterperiod_return();
             retval.Start = input.LT(1);
             int timefilterperiod_StartIndex = input.Index();
             object root_0 = null;
             Antlr.Runtime.IToken TO220 = null;
             Antlr.Runtime.IToken BY225 = null;
-            Cmd4Parser.expression_return expression219 = default(Cmd4Parser.expression_return);
-            Cmd4Parser.doubleDot_return doubleDot221 = default(Cmd4Parser.doubleDot_return);
-            Cmd4Parser.expression_return expression222 = default(Cmd4Parser.expression_return);
-            Cmd4Parser.expression_return expression226 = default(Cmd4Parser.expression_return);
+            Cmd3Parser.expression_return expression219 = default(Cmd3Parser.expression_return);
+            Cmd3Parser.doubleDot_return doubleDot221 = default(Cmd3Parser.doubleDot_return);
+            Cmd3Parser.expression_return expression222 = default(Cmd3Parser.expression_return);
+            Cmd3Parser.expression_return expression226 = default(Cmd3Parser.expression_return);
 
             object TO220_tree=null;
             object BY225_tree=null;
@@ -386,8 +386,8 @@ public partial class Cmd4Parser : Parser {
         }
 
         // $ANTLR start "trace2"
-        public Cmd4Parser.trace2_return trace2() {
-            Cmd4Parser.trace2_return retval = new Cmd4Parser.trace2_return();
+        public Cmd3Parser.trace2_return trace2() {
+            Cmd3Parser.trace2_return retval = new Cmd3Parser.trace2_return();
             retval.Start = input.LT(1);
             int trace_StartIndex = input.Index();
             object root_0 = null;
@@ -395,10 +395,10 @@ public partial class Cmd4Parser : Parser {
             Antlr.Runtime.IToken TRACE229 = null;
             Antlr.Runtime.IToken TRACE231 = null;
             Antlr.Runtime.IToken TRACE233 = null;
-            Cmd4Parser.stringInQuotes_return stringInQuotes228 = default(Cmd4Parser.stringInQuotes_return);
-            Cmd4Parser.seqOfBankvarnames_return seqOfBankvarnames230 = default(Cmd4Parser.seqOfBankvarnames_return);
-            Cmd4Parser.stringInQuotes_return stringInQuotes232 = default(Cmd4Parser.stringInQuotes_return);
-            Cmd4Parser.seqOfBankvarnames_return seqOfBankvarnames234 = default(Cmd4Parser.seqOfBankvarnames_return);
+            Cmd3Parser.stringInQuotes_return stringInQuotes228 = default(Cmd3Parser.stringInQuotes_return);
+            Cmd3Parser.seqOfBankvarnames_return seqOfBankvarnames230 = default(Cmd3Parser.seqOfBankvarnames_return);
+            Cmd3Parser.stringInQuotes_return stringInQuotes232 = default(Cmd3Parser.stringInQuotes_return);
+            Cmd3Parser.seqOfBankvarnames_return seqOfBankvarnames234 = default(Cmd3Parser.seqOfBankvarnames_return);
 
             object TRACE227_tree=null;
             object TRACE229_tree=null;

@@ -19,19 +19,19 @@ using IAstRuleReturnScope = Antlr.Runtime.IRuleReturnScope;
 using RewriteRuleITokenStream = Antlr.Runtime.Tree.RewriteRuleTokenStream;
 namespace  Gekko 
 {
-	public partial class Cmd4Parser : Parser
+	public partial class Cmd3Parser : Parser
     {
         #region Now follows: writeOpt1
         // $ANTLR start "writeOpt1"
         // grather.g:686:1: writeOpt1 : ( ISNOTQUAL | leftAngle2 localOptions RIGHTANGLE -> ^( ASTOPT1 localOptions ) | leftAngle2 ( writeOpt1h )* ( SEMICOLON localOptions )? RIGHTANGLE -> ( writeOpt1h )* ( localOptions )? | leftAngleNo2 ( dates )? ( writeOpt1h )* ( SEMICOLON localOptions )? RIGHTANGLE -> ^( ASTDATES_TYPE2 ( dates )? ) ( writeOpt1h )* ( localOptions )? );
-        public Cmd4Parser.writeOpt1_return writeOpt1() // throws RecognitionException [1]
+        public Cmd3Parser.writeOpt1_return writeOpt1() // throws RecognitionException [1]
         {   
             // Parses the option block of a write command. There are four forms: a bare ISNOTQUAL,
             // angle brackets holding only local options, angle brackets holding file-format
             // options with optional local options after a semicolon, and a leftAngleNo2 opener
             // that may also take a date range. Under backtracking it only checks whether the input
             // matches and builds no tree.
-            Cmd4Parser.writeOpt1_return retval = new Cmd4Parser.writeOpt1_return();
+            Cmd3Parser.writeOpt1_return retval = new Cmd3Parser.writeOpt1_return();
             retval.Start = input.LT(1);
             // The start position is the memoization key. It is recorded in the finally block so
             // that a later speculative attempt at the same position can reuse the outcome.
@@ -44,23 +44,23 @@ namespace  Gekko
             IToken RIGHTANGLE8323 = null;
             IToken SEMICOLON8332 = null;
             IToken RIGHTANGLE8336 = null;
-            Cmd4Parser.leftAngle2_return leftAngle28312 = default(Cmd4Parser.leftAngle2_return);
+            Cmd3Parser.leftAngle2_return leftAngle28312 = default(Cmd3Parser.leftAngle2_return);
 
-            Cmd4Parser.localOptions_return localOptions8313 = default(Cmd4Parser.localOptions_return);
+            Cmd3Parser.localOptions_return localOptions8313 = default(Cmd3Parser.localOptions_return);
 
-            Cmd4Parser.leftAngle2_return leftAngle28317 = default(Cmd4Parser.leftAngle2_return);
+            Cmd3Parser.leftAngle2_return leftAngle28317 = default(Cmd3Parser.leftAngle2_return);
 
-            Cmd4Parser.writeOpt1h_return writeOpt1h8320 = default(Cmd4Parser.writeOpt1h_return);
+            Cmd3Parser.writeOpt1h_return writeOpt1h8320 = default(Cmd3Parser.writeOpt1h_return);
 
-            Cmd4Parser.localOptions_return localOptions8324 = default(Cmd4Parser.localOptions_return);
+            Cmd3Parser.localOptions_return localOptions8324 = default(Cmd3Parser.localOptions_return);
 
-            Cmd4Parser.leftAngleNo2_return leftAngleNo28331 = default(Cmd4Parser.leftAngleNo2_return);
+            Cmd3Parser.leftAngleNo2_return leftAngleNo28331 = default(Cmd3Parser.leftAngleNo2_return);
 
-            Cmd4Parser.dates_return dates8333 = default(Cmd4Parser.dates_return);
+            Cmd3Parser.dates_return dates8333 = default(Cmd3Parser.dates_return);
 
-            Cmd4Parser.writeOpt1h_return writeOpt1h8334 = default(Cmd4Parser.writeOpt1h_return);
+            Cmd3Parser.writeOpt1h_return writeOpt1h8334 = default(Cmd3Parser.writeOpt1h_return);
 
-            Cmd4Parser.localOptions_return localOptions8337 = default(Cmd4Parser.localOptions_return);
+            Cmd3Parser.localOptions_return localOptions8337 = default(Cmd3Parser.localOptions_return);
 
 
             object ISNOTQUAL8311_tree=null;

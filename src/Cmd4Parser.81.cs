@@ -15,11 +15,6 @@ namespace Gekko
 {
 public partial class Cmd4Parser : Parser
 {
-    public class reset_return : ParserRuleReturnScope
-    {
-        private object tree;
-        public override object Tree { get { return tree; } set { tree = (object)value; } }
-    };
 
     // $ANTLR start "reset"
     public Cmd4Parser.reset_return reset()
@@ -106,11 +101,6 @@ public partial class Cmd4Parser : Parser
     }
     // $ANTLR end "reset"
 
-    public class return2_return : ParserRuleReturnScope
-    {
-        private object tree;
-        public override object Tree { get { return tree; } set { tree = (object)value; } }
-    };
 
     // $ANTLR start "return2"
     public Cmd4Parser.return2_return return2()
@@ -234,11 +224,6 @@ public partial class Cmd4Parser : Parser
     }
     // $ANTLR end "return2"
 
-    public class truncate_return : ParserRuleReturnScope
-    {
-        private object tree;
-        public override object Tree { get { return tree; } set { tree = (object)value; } }
-    };
 
     // $ANTLR start "truncate"
     // Cmd4.g:6188:1: truncate : truncate2 -> ^( ASTTRUNCATE['ASTTRUNCATE¤' + $truncate2.text] truncate2 ) ;
@@ -333,11 +318,6 @@ public partial class Cmd4Parser : Parser
     }
     // $ANTLR end "truncate"
 
-    public class truncate2_return : ParserRuleReturnScope
-    {
-        private object tree;
-        public override object Tree { get { return tree; } set { tree = (object)value; } }
-    };
 
     // $ANTLR start "truncate2"
     // Cmd4.g:6194:1: truncate2 : TRUNCATE ( truncateOpt1 )? seqOfBankvarnames -> ^( ASTPLACEHOLDER[\"ASTPLACEHOLDER\"] ^( ASTOPT_[\"ASTOPT_\"] ( truncateOpt1 )? ) ) seqOfBankvarnames ;
@@ -482,11 +462,6 @@ public partial class Cmd4Parser : Parser
     }
     // $ANTLR end "truncate2"
 
-    public class truncateOpt1_return : ParserRuleReturnScope
-    {
-        private object tree;
-        public override object Tree { get { return tree; } set { tree = (object)value; } }
-    };
 
     // $ANTLR start "truncateOpt1"
     // Cmd4.g:6202:1: truncateOpt1 : ( ISNOTQUAL | leftAngle2 localOptions RIGHTANGLE -> ^( ASTOPT1 localOptions ) | leftAngle ( truncateOpt1h )? ( SEMICOLON localOptions )? RIGHTANGLE -> ( truncateOpt1h )? ( localOptions )? );

@@ -16,21 +16,20 @@ using ITree 	= Antlr.Runtime.Tree.ITree;
 using Token 	= Antlr.Runtime.IToken;
 
 using System.Collections.Generic;
-using Gekko.Parser.Gek;
 
-public partial class Cmd4Parser : Antlr.Runtime.Parser
+public partial class Cmd3Parser : Antlr.Runtime.Parser
 {
 
     // $ANTLR start "truncateOpt1h"
     // Cmd4.g:18:1: truncateOpt1h : dates -> ^( ASTDATES dates ) ;
-    public Cmd4Parser.truncateOpt1h_return truncateOpt1h() // throws RecognitionException [1]
+    public Cmd3Parser.truncateOpt1h_return truncateOpt1h() // throws RecognitionException [1]
     {   
-        Cmd4Parser.truncateOpt1h_return retval = new Cmd4Parser.truncateOpt1h_return();
+        Cmd3Parser.truncateOpt1h_return retval = new Cmd3Parser.truncateOpt1h_return();
         retval.Start = input.LT(1);
         int truncateOpt1h_StartIndex = input.Index();
         object root_0 = null;
 
-        Cmd4Parser.dates_return dates1 = default(Cmd4Parser.dates_return);
+        Cmd3Parser.dates_return dates1 = default(Cmd3Parser.dates_return);
 
 
         RewriteRuleSubtreeStream stream_dates = new RewriteRuleSubtreeStream(adaptor,"rule dates");
@@ -124,15 +123,15 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser
 
     // $ANTLR start "xedit"
     // Cmd4.g:39:1: xedit : XEDIT fileNameStar -> ^( ASTXEDIT ^( ASTHANDLEFILENAME fileNameStar ) ) ;
-    public Cmd4Parser.xedit_return xedit() // throws RecognitionException [1]
+    public Cmd3Parser.xedit_return xedit() // throws RecognitionException [1]
     {   
-        Cmd4Parser.xedit_return retval = new Cmd4Parser.xedit_return();
+        Cmd3Parser.xedit_return retval = new Cmd3Parser.xedit_return();
         retval.Start = input.LT(1);
         int xedit_StartIndex = input.Index();
         object root_0 = null;
 
         Token XEDIT2 = default(Token);
-        Cmd4Parser.fileNameStar_return fileNameStar3 = default(Cmd4Parser.fileNameStar_return);
+        Cmd3Parser.fileNameStar_return fileNameStar3 = default(Cmd3Parser.fileNameStar_return);
 
 
         object XEDIT2_tree=null;
@@ -230,17 +229,17 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser
 
     // $ANTLR start "x12a"
     // Cmd4.g:188:1: x12a : X12A (x12aOpt1 )? seqOfBankvarnames -> ^( ASTX12A ^( ASTPLACEHOLDER ^( ASTOPT_ ( x12aOpt1 )? ) ) seqOfBankvarnames ) ;
-    public Cmd4Parser.x12a_return x12a() // throws RecognitionException [1]
+    public Cmd3Parser.x12a_return x12a() // throws RecognitionException [1]
     {   
-        Cmd4Parser.x12a_return retval = new Cmd4Parser.x12a_return();
+        Cmd3Parser.x12a_return retval = new Cmd3Parser.x12a_return();
         retval.Start = input.LT(1);
         int x12a_StartIndex = input.Index();
         object root_0 = null;
 
         Token X12A4 = default(Token);
-        Cmd4Parser.x12aOpt1_return x12aOpt15 = default(Cmd4Parser.x12aOpt1_return);
+        Cmd3Parser.x12aOpt1_return x12aOpt15 = default(Cmd3Parser.x12aOpt1_return);
 
-        Cmd4Parser.seqOfBankvarnames_return seqOfBankvarnames6 = default(Cmd4Parser.seqOfBankvarnames_return);
+        Cmd3Parser.seqOfBankvarnames_return seqOfBankvarnames6 = default(Cmd3Parser.seqOfBankvarnames_return);
 
 
         object X12A4_tree=null;

@@ -11,16 +11,6 @@ namespace  Gekko
 {
 public partial class Cmd4Parser : Parser
 {
-    /// <summary>
-    /// Result of x12aOpt1. The Tree property holds the rewritten syntax tree that later stages
-    /// read. While backtracking it stays null on success, because tree building runs only when
-    /// state.backtracking is 0.
-    /// </summary>
-    public class x12aOpt1_return : ParserRuleReturnScope
-    {
-        private object tree;
-        public override object Tree { get { return tree; } set { tree = value; } } 
-    }
 
     // $ANTLR start "x12aOpt1"
     // Cmd4.g3:452:1: x12aOpt1 : ( ISNOTQUAL | leftAngle2 localOptions RIGHTANGLE -> ^( ASTOPT1 localOptions ) | leftAngle2 ( x12aOpt1h )* ( SEMICOLON localOptions )? RIGHTANGLE -> ( x12aOpt1h )* ( localOptions )? | leftAngleNo2 ( dates )? ( x12aOpt1h )* ( SEMICOLON localOptions )? RIGHTANGLE -> ^( ASTDATES dates ) ( x12aOpt1h )* ( localOptions )? );
@@ -496,14 +486,6 @@ public partial class Cmd4Parser : Parser
         return retval;
     }
 
-    /// <summary>
-    /// Result of x12aOpt1h. It holds one ASTOPT_STRING_PARAM or ASTOPT_STRING_BANK subtree.
-    /// </summary>
-    public class x12aOpt1h_return : ParserRuleReturnScope
-    {
-        private object tree;
-        public override object Tree { get { return tree; } set { tree = value; } } 
-    }
 
     // $ANTLR start "x12aOpt1h"
     // Cmd4.g3:474:6: x12aOpt1h : ( PARAM EQUAL expression -> ^( ASTOPT_STRING_PARAM expression ) | BANK EQUAL name -> ^( ASTOPT_STRING_BANK name ) );

@@ -12,21 +12,21 @@ using Antlr.Runtime.Tree;
 
 namespace  Gekko 
 {
-public partial class Cmd4Parser : Parser
+public partial class Cmd3Parser : Parser
 {
     // $ANTLR start "fileNameFirstPart"
-    public Cmd4Parser.fileNameFirstPart_return fileNameFirstPart()
+    public Cmd3Parser.fileNameFirstPart_return fileNameFirstPart()
     {
-        Cmd4Parser.fileNameFirstPart_return retval = new Cmd4Parser.fileNameFirstPart_return();
+        Cmd3Parser.fileNameFirstPart_return retval = new Cmd3Parser.fileNameFirstPart_return();
         retval.Start = input.LT(1);
         int fileNameFirstPart_StartIndex = input.Index();
         object root_0 = null;
 
-        Cmd4Parser.fileNameFirstPart1_return fileNameFirstPart1 = default(Cmd4Parser.fileNameFirstPart1_return);
+        Cmd3Parser.fileNameFirstPart1_return fileNameFirstPart1 = default(Cmd3Parser.fileNameFirstPart1_return);
 
-        Cmd4Parser.fileNameFirstPart2_return fileNameFirstPart2 = default(Cmd4Parser.fileNameFirstPart2_return);
+        Cmd3Parser.fileNameFirstPart2_return fileNameFirstPart2 = default(Cmd3Parser.fileNameFirstPart2_return);
 
-        Cmd4Parser.fileNameFirstPart3_return fileNameFirstPart3 = default(Cmd4Parser.fileNameFirstPart3_return);
+        Cmd3Parser.fileNameFirstPart3_return fileNameFirstPart3 = default(Cmd3Parser.fileNameFirstPart3_return);
 
 
     try 
@@ -140,19 +140,19 @@ public partial class Cmd4Parser : Parser
 
     // $ANTLR start "fileNameFirstPart1"
     // fileNameFirstPart1 : name COLON slashHelper1 fileNamePart -> ^( ASTFILENAMEFIRST1 name fileNamePart ) ;
-    public Cmd4Parser.fileNameFirstPart1_return fileNameFirstPart1() // throws RecognitionException [1]
+    public Cmd3Parser.fileNameFirstPart1_return fileNameFirstPart1() // throws RecognitionException [1]
     {   
-        Cmd4Parser.fileNameFirstPart1_return retval = new Cmd4Parser.fileNameFirstPart1_return();
+        Cmd3Parser.fileNameFirstPart1_return retval = new Cmd3Parser.fileNameFirstPart1_return();
         retval.Start = input.LT(1);
         int fileNameFirstPart1_StartIndex = input.Index();
         object root_0 = null;
 
         IToken COLON114 = null;
-        Cmd4Parser.name_return name112 = default(Cmd4Parser.name_return);
+        Cmd3Parser.name_return name112 = default(Cmd3Parser.name_return);
 
-        Cmd4Parser.slashHelper1_return slashHelper113 = default(Cmd4Parser.slashHelper1_return);
+        Cmd3Parser.slashHelper1_return slashHelper113 = default(Cmd3Parser.slashHelper1_return);
 
-        Cmd4Parser.fileNamePart_return fileNamePart115 = default(Cmd4Parser.fileNamePart_return);
+        Cmd3Parser.fileNamePart_return fileNamePart115 = default(Cmd3Parser.fileNamePart_return);
 
 
         object COLON114_tree=null;
@@ -254,16 +254,16 @@ public partial class Cmd4Parser : Parser
 
     // $ANTLR start "fileNameFirstPart2"
     // fileNameFirstPart2 : slashHelper2 fileNamePart -> ^( ASTFILENAMEFIRST2 fileNamePart ) ;
-    public Cmd4Parser.fileNameFirstPart2_return fileNameFirstPart2() // throws RecognitionException [1]
+    public Cmd3Parser.fileNameFirstPart2_return fileNameFirstPart2() // throws RecognitionException [1]
     {   
-        Cmd4Parser.fileNameFirstPart2_return retval = new Cmd4Parser.fileNameFirstPart2_return();
+        Cmd3Parser.fileNameFirstPart2_return retval = new Cmd3Parser.fileNameFirstPart2_return();
         retval.Start = input.LT(1);
         int fileNameFirstPart2_StartIndex = input.Index();
         object root_0 = null;
 
-        Cmd4Parser.slashHelper2_return slashHelper2116 = default(Cmd4Parser.slashHelper2_return);
+        Cmd3Parser.slashHelper2_return slashHelper2116 = default(Cmd3Parser.slashHelper2_return);
 
-        Cmd4Parser.fileNamePart_return fileNamePart117 = default(Cmd4Parser.fileNamePart_return);
+        Cmd3Parser.fileNamePart_return fileNamePart117 = default(Cmd3Parser.fileNamePart_return);
 
 
         RewriteRuleSubtreeStream stream_slashHelper2 = new RewriteRuleSubtreeStream(adaptor,"rule slashHelper2");
@@ -352,14 +352,14 @@ public partial class Cmd4Parser : Parser
 
     // $ANTLR start "fileNameFirstPart3"
     // fileNameFirstPart3 : fileNamePart -> ^( ASTFILENAMEFIRST3 fileNamePart ) ;
-    public Cmd4Parser.fileNameFirstPart3_return fileNameFirstPart3() // throws RecognitionException [1]
+    public Cmd3Parser.fileNameFirstPart3_return fileNameFirstPart3() // throws RecognitionException [1]
     {   
-        Cmd4Parser.fileNameFirstPart3_return retval = new Cmd4Parser.fileNameFirstPart3_return();
+        Cmd3Parser.fileNameFirstPart3_return retval = new Cmd3Parser.fileNameFirstPart3_return();
         retval.Start = input.LT(1);
         int fileNameFirstPart3_StartIndex = input.Index();
         object root_0 = null;
 
-        Cmd4Parser.fileNamePart_return fileNamePart118 = default(Cmd4Parser.fileNamePart_return);
+        Cmd3Parser.fileNamePart_return fileNamePart118 = default(Cmd3Parser.fileNamePart_return);
 
 
         RewriteRuleSubtreeStream stream_fileNamePart = new RewriteRuleSubtreeStream(adaptor,"rule fileNamePart");
@@ -441,18 +441,18 @@ public partial class Cmd4Parser : Parser
 
     // $ANTLR start "fileNamePart"
     // fileNamePart : fileNamePartHelper ( GLUEDOT DOT fileNamePartHelper )* -> ^( ASTFILENAMEPART ( fileNamePartHelper )+ ) ;
-    public Cmd4Parser.fileNamePart_return fileNamePart() // throws RecognitionException [1]
+    public Cmd3Parser.fileNamePart_return fileNamePart() // throws RecognitionException [1]
     {   
-        Cmd4Parser.fileNamePart_return retval = new Cmd4Parser.fileNamePart_return();
+        Cmd3Parser.fileNamePart_return retval = new Cmd3Parser.fileNamePart_return();
         retval.Start = input.LT(1);
         int fileNamePart_StartIndex = input.Index();
         object root_0 = null;
 
         IToken GLUEDOT120 = null;
         IToken DOT121 = null;
-        Cmd4Parser.fileNamePartHelper_return fileNamePartHelper119 = default(Cmd4Parser.fileNamePartHelper_return);
+        Cmd3Parser.fileNamePartHelper_return fileNamePartHelper119 = default(Cmd3Parser.fileNamePartHelper_return);
 
-        Cmd4Parser.fileNamePartHelper_return fileNamePartHelper122 = default(Cmd4Parser.fileNamePartHelper_return);
+        Cmd3Parser.fileNamePartHelper_return fileNamePartHelper122 = default(Cmd3Parser.fileNamePartHelper_return);
 
 
         object GLUEDOT120_tree=null;
@@ -580,18 +580,18 @@ public partial class Cmd4Parser : Parser
 
     // $ANTLR start "fileNamePartHelper"
     // fileNamePartHelper : ( name | identDigit | doubleDot -> ^( ASTPARENTDIRECTORY ) );
-    public Cmd4Parser.fileNamePartHelper_return fileNamePartHelper() // throws RecognitionException [1]
+    public Cmd3Parser.fileNamePartHelper_return fileNamePartHelper() // throws RecognitionException [1]
     {   
-        Cmd4Parser.fileNamePartHelper_return retval = new Cmd4Parser.fileNamePartHelper_return();
+        Cmd3Parser.fileNamePartHelper_return retval = new Cmd3Parser.fileNamePartHelper_return();
         retval.Start = input.LT(1);
         int fileNamePartHelper_StartIndex = input.Index();
         object root_0 = null;
 
-        Cmd4Parser.name_return name123 = default(Cmd4Parser.name_return);
+        Cmd3Parser.name_return name123 = default(Cmd3Parser.name_return);
 
-        Cmd4Parser.identDigit_return identDigit124 = default(Cmd4Parser.identDigit_return);
+        Cmd3Parser.identDigit_return identDigit124 = default(Cmd3Parser.identDigit_return);
 
-        Cmd4Parser.doubleDot_return doubleDot125 = default(Cmd4Parser.doubleDot_return);
+        Cmd3Parser.doubleDot_return doubleDot125 = default(Cmd3Parser.doubleDot_return);
 
 
         RewriteRuleSubtreeStream stream_doubleDot = new RewriteRuleSubtreeStream(adaptor,"rule doubleDot");
@@ -748,9 +748,9 @@ public partial class Cmd4Parser : Parser
 
     // $ANTLR start "slashHelper1"
     // slashHelper1 : ( DIV | GLUEBACKSLASH ) ;
-    public Cmd4Parser.slashHelper1_return slashHelper1() // throws RecognitionException [1]
+    public Cmd3Parser.slashHelper1_return slashHelper1() // throws RecognitionException [1]
     {   
-        Cmd4Parser.slashHelper1_return retval = new Cmd4Parser.slashHelper1_return();
+        Cmd3Parser.slashHelper1_return retval = new Cmd3Parser.slashHelper1_return();
         retval.Start = input.LT(1);
         int slashHelper1_StartIndex = input.Index();
         object root_0 = null;

@@ -13,13 +13,13 @@ using Antlr.Runtime.Tree;
 
 namespace  Gekko 
 {
-public partial class Cmd4Parser : Parser
+public partial class Cmd3Parser : Parser
 {
 	// $ANTLR start "starGlueRight"
 	// E:\\Utveckling\\GekkoVusion\\Project_0\\Statement\\Cmd4\\Cmd4.g:108:1: starGlueRight : STAR GLUESTAR ;
-	public Cmd4Parser.starGlueRight_return starGlueRight() // throws RecognitionException [1]
+	public Cmd3Parser.starGlueRight_return starGlueRight() // throws RecognitionException [1]
 	{   
-		Cmd4Parser.starGlueRight_return retval = new Cmd4Parser.starGlueRight_return();
+		Cmd3Parser.starGlueRight_return retval = new Cmd3Parser.starGlueRight_return();
 		retval.Start = input.LT(1);
 		int starGlueRight_StartIndex = input.Index();
 		object root_0 = null;
@@ -94,9 +94,9 @@ public partial class Cmd4Parser : Parser
 
 	// $ANTLR start "starNoGlue"
 	// E:\\Utveckling\\GekkoVusion\\Project_0\\Statement\\Cmd4\\Cmd4.g:112:1: starNoGlue : STAR ;
-	public Cmd4Parser.starNoGlue_return starNoGlue() // throws RecognitionException [1]
+	public Cmd3Parser.starNoGlue_return starNoGlue() // throws RecognitionException [1]
 	{   
-		Cmd4Parser.starNoGlue_return retval = new Cmd4Parser.starNoGlue_return();
+		Cmd3Parser.starNoGlue_return retval = new Cmd3Parser.starNoGlue_return();
 		retval.Start = input.LT(1);
 		int starNoGlue_StartIndex = input.Index();
 		object root_0 = null;
@@ -152,9 +152,9 @@ public partial class Cmd4Parser : Parser
 
 	// $ANTLR start "stars"
 	// E:\\Utveckling\\GekkoVusion\\Project_0\\Statement\\Cmd4\\Cmd4.g:115:1: stars : ( GLUESTAR )? STARS ( GLUESTAR )? ;
-	public Cmd4Parser.stars_return stars() // throws RecognitionException [1]
+	public Cmd3Parser.stars_return stars() // throws RecognitionException [1]
 	{   
-		Cmd4Parser.stars_return retval = new Cmd4Parser.stars_return();
+		Cmd3Parser.stars_return retval = new Cmd3Parser.stars_return();
 		retval.Start = input.LT(1);
 		int stars_StartIndex = input.Index();
 		object root_0 = null;
@@ -266,9 +266,9 @@ public partial class Cmd4Parser : Parser
 
 	// $ANTLR start "triplestars"
 	// E:\\Utveckling\\GekkoVusion\\Project_0\\Statement\\Cmd4\\Cmd4.g:118:1: triplestars : ( GLUESTAR )? TRIPLESTARS ( GLUESTAR )? ;
-	public Cmd4Parser.triplestars_return triplestars() // throws RecognitionException [1]
+	public Cmd3Parser.triplestars_return triplestars() // throws RecognitionException [1]
 	{   
-		Cmd4Parser.triplestars_return retval = new Cmd4Parser.triplestars_return();
+		Cmd3Parser.triplestars_return retval = new Cmd3Parser.triplestars_return();
 		retval.Start = input.LT(1);
 		int triplestars_StartIndex = input.Index();
 		object root_0 = null;
@@ -377,9 +377,9 @@ public partial class Cmd4Parser : Parser
 
 	// $ANTLR start "question"
 	// E:\\Utveckling\\GekkoVusion\\Project_0\\Statement\\Cmd4\\Cmd4.g:122:1: question : ( GLUESTAR )? QUESTION ( GLUESTAR )? ;
-	public Cmd4Parser.question_return question() // throws RecognitionException [1]
+	public Cmd3Parser.question_return question() // throws RecognitionException [1]
 	{   
-		Cmd4Parser.question_return retval = new Cmd4Parser.question_return();
+		Cmd3Parser.question_return retval = new Cmd3Parser.question_return();
 		retval.Start = input.LT(1);
 		int question_StartIndex = input.Index();
 		object root_0 = null;
@@ -488,9 +488,9 @@ public partial class Cmd4Parser : Parser
 
 	// $ANTLR start "questionGlueBoth"
 	// E:\\Utveckling\\GekkoVusion\\Project_0\\Statement\\Cmd4\\Cmd4.g:125:1: questionGlueBoth : GLUESTAR QUESTION GLUESTAR ;
-	public Cmd4Parser.questionGlueBoth_return questionGlueBoth() // throws RecognitionException [1]
+	public Cmd3Parser.questionGlueBoth_return questionGlueBoth() // throws RecognitionException [1]
 	{   
-		Cmd4Parser.questionGlueBoth_return retval = new Cmd4Parser.questionGlueBoth_return();
+		Cmd3Parser.questionGlueBoth_return retval = new Cmd3Parser.questionGlueBoth_return();
 		retval.Start = input.LT(1);
 		int questionGlueBoth_StartIndex = input.Index();
 		object root_0 = null;
@@ -554,9 +554,9 @@ public partial class Cmd4Parser : Parser
 
 	// $ANTLR start "questionGlueLeft"
 	// E:\\Utveckling\\GekkoVusion\\Project_0\\Statement\\Cmd4\\Cmd4.g:130:1: questionGlueLeft : GLUESTAR QUESTION ;
-	public Cmd4Parser.questionGlueLeft_return questionGlueLeft() // throws RecognitionException [1]
+	public Cmd3Parser.questionGlueLeft_return questionGlueLeft() // throws RecognitionException [1]
 	{   
-		Cmd4Parser.questionGlueLeft_return retval = new Cmd4Parser.questionGlueLeft_return();
+		Cmd3Parser.questionGlueLeft_return retval = new Cmd3Parser.questionGlueLeft_return();
 		retval.Start = input.LT(1);
 		int questionGlueLeft_StartIndex = input.Index();
 		object root_0 = null;
@@ -616,9 +616,9 @@ public partial class Cmd4Parser : Parser
 
 	// $ANTLR start "questionGlueRight"
 	// E:\\Utveckling\\GekkoVusion\\Project_0\\Statement\\Cmd4\\Cmd4.g:133:1: questionGlueRight : QUESTION GLUESTAR ;
-	public Cmd4Parser.questionGlueRight_return questionGlueRight() // throws RecognitionException [1]
+	public Cmd3Parser.questionGlueRight_return questionGlueRight() // throws RecognitionException [1]
 	{   
-		Cmd4Parser.questionGlueRight_return retval = new Cmd4Parser.questionGlueRight_return();
+		Cmd3Parser.questionGlueRight_return retval = new Cmd3Parser.questionGlueRight_return();
 		retval.Start = input.LT(1);
 		int questionGlueRight_StartIndex = input.Index();
 		object root_0 = null;
@@ -679,9 +679,9 @@ public partial class Cmd4Parser : Parser
 
 	// $ANTLR start "questionNoGlue"
 	// E:\\Utveckling\\GekkoVusion\\Project_0\\Statement\\Cmd4\\Cmd4.g:136:1: questionNoGlue : QUESTION ;
-	public Cmd4Parser.questionNoGlue_return questionNoGlue() // throws RecognitionException [1]
+	public Cmd3Parser.questionNoGlue_return questionNoGlue() // throws RecognitionException [1]
 	{   
-		Cmd4Parser.questionNoGlue_return retval = new Cmd4Parser.questionNoGlue_return();
+		Cmd3Parser.questionNoGlue_return retval = new Cmd3Parser.questionNoGlue_return();
 		retval.Start = input.LT(1);
 		int questionNoGlue_StartIndex = input.Index();
 		object root_0 = null;
@@ -737,9 +737,9 @@ public partial class Cmd4Parser : Parser
 
 	// $ANTLR start "date2"
 	// E:\\Utveckling\\GekkoVusion\\Project_0\\Statement\\Cmd4\\Cmd4.g:139:1: date2 : ( Integer | DateDef );
-	public Cmd4Parser.date2_return date2() // throws RecognitionException [1]
+	public Cmd3Parser.date2_return date2() // throws RecognitionException [1]
 	{   
-		Cmd4Parser.date2_return retval = new Cmd4Parser.date2_return();
+		Cmd3Parser.date2_return retval = new Cmd3Parser.date2_return();
 		retval.Start = input.LT(1);
 		int date2_StartIndex = input.Index();
 		object root_0 = null;
@@ -811,14 +811,14 @@ public partial class Cmd4Parser : Parser
 
 	// $ANTLR start "ident"
 	// E:\\Utveckling\\GekkoVusion\\Project_0\\Statement\\Cmd4\\Cmd4.g:143:1: ident : ident2 -> ^( ASTIDENT ident2 ) ;
-	public Cmd4Parser.ident_return ident() // throws RecognitionException [1]
+	public Cmd3Parser.ident_return ident() // throws RecognitionException [1]
 	{   
-		Cmd4Parser.ident_return retval = new Cmd4Parser.ident_return();
+		Cmd3Parser.ident_return retval = new Cmd3Parser.ident_return();
 		retval.Start = input.LT(1);
 		int ident_StartIndex = input.Index();
 		object root_0 = null;
 
-		Cmd4Parser.ident2_return ident2206 = default(Cmd4Parser.ident2_return);
+		Cmd3Parser.ident2_return ident2206 = default(Cmd3Parser.ident2_return);
 
 		RewriteRuleSubtreeStream stream_ident2 = new RewriteRuleSubtreeStream(adaptor,"rule ident2");
 		try 

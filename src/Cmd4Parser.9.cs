@@ -1,6 +1,6 @@
 namespace Gekko
 {
-    public partial class Cmd4Parser
+    public partial class Cmd3Parser
     {
         /// <summary>
         /// Token types that can begin a name segment after a glued wildcard, used as the fourth
@@ -25,9 +25,9 @@ namespace Gekko
                 || tokenType == Ident;
         }
 
-        public Cmd4Parser.wildcardIndexer7_return wildcardIndexer7()
+        public Cmd3Parser.wildcardIndexer7_return wildcardIndexer7()
         {
-            Cmd4Parser.wildcardIndexer7_return result = new Cmd4Parser.wildcardIndexer7_return();
+            Cmd3Parser.wildcardIndexer7_return result = new Cmd3Parser.wildcardIndexer7_return();
             ((Antlr.Runtime.RuleReturnScope)result).Start = this.input.LT(1);
             // This is the input index at rule entry. It is handed to Memoize as the start position
             // for the cached result, not used as a depth.
@@ -51,7 +51,7 @@ namespace Gekko
                     case 1:
                         {
                             this.PushFollow(FOLLOW_stars_in_wildcardIndexer722778);
-                            Cmd4Parser.stars_return stars = this.stars();
+                            Cmd3Parser.stars_return stars = this.stars();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
@@ -78,7 +78,7 @@ namespace Gekko
                         {
                             obj = this.adaptor.GetNilNode();
                             this.PushFollow(FOLLOW_name7_in_wildcardIndexer722815);
-                            Cmd4Parser.name7_return name71 = this.name7();
+                            Cmd3Parser.name7_return name71 = this.name7();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
@@ -105,14 +105,14 @@ namespace Gekko
                                 if (alt37 != 1)
                                     break;
                                 this.PushFollow(FOLLOW_wildSymbolMiddle_in_wildcardIndexer722818);
-                                Cmd4Parser.wildSymbolMiddle_return symbolMiddleReturn = this.wildSymbolMiddle();
+                                Cmd3Parser.wildSymbolMiddle_return symbolMiddleReturn = this.wildSymbolMiddle();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
                                 if (this.state.backtracking == 0)
                                     this.adaptor.AddChild(obj, (object)((Antlr.Runtime.RuleReturnScope)symbolMiddleReturn).Tree);
                                 this.PushFollow(FOLLOW_name7_in_wildcardIndexer722820);
-                                Cmd4Parser.name7_return name72 = this.name7();
+                                Cmd3Parser.name7_return name72 = this.name7();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -128,7 +128,7 @@ namespace Gekko
                             if (num1 == 1)
                             {
                                 this.PushFollow(FOLLOW_wildSymbolEnd_in_wildcardIndexer722824);
-                                Cmd4Parser.wildSymbolEnd_return symbolEndReturn = this.wildSymbolEnd();
+                                Cmd3Parser.wildSymbolEnd_return symbolEndReturn = this.wildSymbolEnd();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -141,7 +141,7 @@ namespace Gekko
                         {
                             obj = this.adaptor.GetNilNode();
                             this.PushFollow(FOLLOW_name7_in_wildcardIndexer722840);
-                            Cmd4Parser.name7_return name73 = this.name7();
+                            Cmd3Parser.name7_return name73 = this.name7();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
@@ -150,7 +150,7 @@ namespace Gekko
                             // In this alternative the end segment is required. A name with no
                             // trailing wildcard does not reach this branch.
                             this.PushFollow(FOLLOW_wildSymbolEnd_in_wildcardIndexer722842);
-                            Cmd4Parser.wildSymbolEnd_return symbolEndReturn1 = this.wildSymbolEnd();
+                            Cmd3Parser.wildSymbolEnd_return symbolEndReturn1 = this.wildSymbolEnd();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
@@ -162,14 +162,14 @@ namespace Gekko
                         {
                             obj = this.adaptor.GetNilNode();
                             this.PushFollow(FOLLOW_wildSymbolStart_in_wildcardIndexer722857);
-                            Cmd4Parser.wildSymbolStart_return symbolStartReturn = this.wildSymbolStart();
+                            Cmd3Parser.wildSymbolStart_return symbolStartReturn = this.wildSymbolStart();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
                             if (this.state.backtracking == 0)
                                 this.adaptor.AddChild(obj, (object)((Antlr.Runtime.RuleReturnScope)symbolStartReturn).Tree);
                             this.PushFollow(FOLLOW_name7_in_wildcardIndexer722859);
-                            Cmd4Parser.name7_return name74 = this.name7();
+                            Cmd3Parser.name7_return name74 = this.name7();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
@@ -195,14 +195,14 @@ namespace Gekko
                                 if (alt78 != 1)
                                     break;
                                 this.PushFollow(FOLLOW_wildSymbolMiddle_in_wildcardIndexer722862);
-                                Cmd4Parser.wildSymbolMiddle_return symbolMiddleReturn = this.wildSymbolMiddle();
+                                Cmd3Parser.wildSymbolMiddle_return symbolMiddleReturn = this.wildSymbolMiddle();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
                                 if (this.state.backtracking == 0)
                                     this.adaptor.AddChild(obj, (object)((Antlr.Runtime.RuleReturnScope)symbolMiddleReturn).Tree);
                                 this.PushFollow(FOLLOW_name7_in_wildcardIndexer722864);
-                                Cmd4Parser.name7_return name72 = this.name7();
+                                Cmd3Parser.name7_return name72 = this.name7();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -215,7 +215,7 @@ namespace Gekko
                             if (num1 == 1)
                             {
                                 this.PushFollow(FOLLOW_wildSymbolEnd_in_wildcardIndexer722868);
-                                Cmd4Parser.wildSymbolEnd_return symbolEndReturn = this.wildSymbolEnd();
+                                Cmd3Parser.wildSymbolEnd_return symbolEndReturn = this.wildSymbolEnd();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -228,7 +228,7 @@ namespace Gekko
                         {
                             obj = this.adaptor.GetNilNode();
                             this.PushFollow(FOLLOW_wildSymbolFree_in_wildcardIndexer722884);
-                            Cmd4Parser.wildSymbolFree_return symbolFreeReturn = this.wildSymbolFree();
+                            Cmd3Parser.wildSymbolFree_return symbolFreeReturn = this.wildSymbolFree();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
@@ -266,9 +266,9 @@ namespace Gekko
             return result;
         }
 
-        public Cmd4Parser.wildcard7_return wildcard7()
+        public Cmd3Parser.wildcard7_return wildcard7()
         {
-            Cmd4Parser.wildcard7_return result = new Cmd4Parser.wildcard7_return();
+            Cmd3Parser.wildcard7_return result = new Cmd3Parser.wildcard7_return();
             ((Antlr.Runtime.RuleReturnScope)result).Start = this.input.LT(1);
             int ruleNestingLevel = this.input.Index();
             object obj = (object)null;
@@ -290,7 +290,7 @@ namespace Gekko
                     case 1:
                         {
                             this.PushFollow(FOLLOW_triplestars_in_wildcard722918);
-                            Cmd4Parser.triplestars_return triplestars = this.triplestars();
+                            Cmd3Parser.triplestars_return triplestars = this.triplestars();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
@@ -313,7 +313,7 @@ namespace Gekko
                     case 2:
                         {
                             this.PushFollow(FOLLOW_stars_in_wildcard722935);
-                            Cmd4Parser.stars_return stars = this.stars();
+                            Cmd3Parser.stars_return stars = this.stars();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
@@ -343,7 +343,7 @@ namespace Gekko
                             if (num1 == 1)
                             {
                                 this.PushFollow(FOLLOW_sigil_in_wildcard722961);
-                                Cmd4Parser.sigil_return sigilReturn = this.sigil();
+                                Cmd3Parser.sigil_return sigilReturn = this.sigil();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -351,7 +351,7 @@ namespace Gekko
                                     this.adaptor.AddChild(obj, (object)((Antlr.Runtime.RuleReturnScope)sigilReturn).Tree);
                             }
                             this.PushFollow(FOLLOW_name7_in_wildcard722964);
-                            Cmd4Parser.name7_return name71 = this.name7();
+                            Cmd3Parser.name7_return name71 = this.name7();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
@@ -376,14 +376,14 @@ namespace Gekko
                                 if (alt49 != 1)
                                     break;
                                 this.PushFollow(FOLLOW_wildSymbolMiddle_in_wildcard722967);
-                                Cmd4Parser.wildSymbolMiddle_return symbolMiddleReturn = this.wildSymbolMiddle();
+                                Cmd3Parser.wildSymbolMiddle_return symbolMiddleReturn = this.wildSymbolMiddle();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
                                 if (this.state.backtracking == 0)
                                     this.adaptor.AddChild(obj, (object)((Antlr.Runtime.RuleReturnScope)symbolMiddleReturn).Tree);
                                 this.PushFollow(FOLLOW_name7_in_wildcard722969);
-                                Cmd4Parser.name7_return name72 = this.name7();
+                                Cmd3Parser.name7_return name72 = this.name7();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -404,7 +404,7 @@ namespace Gekko
                             if (num5 == 1)
                             {
                                 this.PushFollow(FOLLOW_wildSymbolEnd_in_wildcard722973);
-                                Cmd4Parser.wildSymbolEnd_return symbolEndReturn = this.wildSymbolEnd();
+                                Cmd3Parser.wildSymbolEnd_return symbolEndReturn = this.wildSymbolEnd();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -420,7 +420,7 @@ namespace Gekko
                             if (num6 == 1)
                             {
                                 this.PushFollow(FOLLOW_freq7_in_wildcard722976);
-                                Cmd4Parser.freq7_return freq7Return = this.freq7();
+                                Cmd3Parser.freq7_return freq7Return = this.freq7();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -441,7 +441,7 @@ namespace Gekko
                             if (num7 == 1)
                             {
                                 this.PushFollow(FOLLOW_sigil_in_wildcard722992);
-                                Cmd4Parser.sigil_return sigilReturn = this.sigil();
+                                Cmd3Parser.sigil_return sigilReturn = this.sigil();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -449,14 +449,14 @@ namespace Gekko
                                     this.adaptor.AddChild(obj, (object)((Antlr.Runtime.RuleReturnScope)sigilReturn).Tree);
                             }
                             this.PushFollow(FOLLOW_name7_in_wildcard722995);
-                            Cmd4Parser.name7_return name73 = this.name7();
+                            Cmd3Parser.name7_return name73 = this.name7();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
                             if (this.state.backtracking == 0)
                                 this.adaptor.AddChild(obj, (object)((Antlr.Runtime.RuleReturnScope)name73).Tree);
                             this.PushFollow(FOLLOW_wildSymbolEnd_in_wildcard722997);
-                            Cmd4Parser.wildSymbolEnd_return symbolEndReturn1 = this.wildSymbolEnd();
+                            Cmd3Parser.wildSymbolEnd_return symbolEndReturn1 = this.wildSymbolEnd();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
@@ -471,7 +471,7 @@ namespace Gekko
                             if (num9 == 1)
                             {
                                 this.PushFollow(FOLLOW_freq7_in_wildcard722999);
-                                Cmd4Parser.freq7_return freq7Return = this.freq7();
+                                Cmd3Parser.freq7_return freq7Return = this.freq7();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -493,7 +493,7 @@ namespace Gekko
                             if (num11 == 1)
                             {
                                 this.PushFollow(FOLLOW_sigilNoGlue_in_wildcard723015);
-                                Cmd4Parser.sigilNoGlue_return sigilNoGlueReturn = this.sigilNoGlue();
+                                Cmd3Parser.sigilNoGlue_return sigilNoGlueReturn = this.sigilNoGlue();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -501,14 +501,14 @@ namespace Gekko
                                     this.adaptor.AddChild(obj, (object)((Antlr.Runtime.RuleReturnScope)sigilNoGlueReturn).Tree);
                             }
                             this.PushFollow(FOLLOW_wildSymbolStart_in_wildcard723018);
-                            Cmd4Parser.wildSymbolStart_return symbolStartReturn = this.wildSymbolStart();
+                            Cmd3Parser.wildSymbolStart_return symbolStartReturn = this.wildSymbolStart();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
                             if (this.state.backtracking == 0)
                                 this.adaptor.AddChild(obj, (object)((Antlr.Runtime.RuleReturnScope)symbolStartReturn).Tree);
                             this.PushFollow(FOLLOW_name7_in_wildcard723020);
-                            Cmd4Parser.name7_return name74 = this.name7();
+                            Cmd3Parser.name7_return name74 = this.name7();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
@@ -530,14 +530,14 @@ namespace Gekko
                                 if (alt90 != 1)
                                     break;
                                 this.PushFollow(FOLLOW_wildSymbolMiddle_in_wildcard723023);
-                                Cmd4Parser.wildSymbolMiddle_return symbolMiddleReturn = this.wildSymbolMiddle();
+                                Cmd3Parser.wildSymbolMiddle_return symbolMiddleReturn = this.wildSymbolMiddle();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
                                 if (this.state.backtracking == 0)
                                     this.adaptor.AddChild(obj, (object)((Antlr.Runtime.RuleReturnScope)symbolMiddleReturn).Tree);
                                 this.PushFollow(FOLLOW_name7_in_wildcard723025);
-                                Cmd4Parser.name7_return name72 = this.name7();
+                                Cmd3Parser.name7_return name72 = this.name7();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -557,7 +557,7 @@ namespace Gekko
                             if (num5 == 1)
                             {
                                 this.PushFollow(FOLLOW_wildSymbolEnd_in_wildcard723029);
-                                Cmd4Parser.wildSymbolEnd_return symbolEndReturn = this.wildSymbolEnd();
+                                Cmd3Parser.wildSymbolEnd_return symbolEndReturn = this.wildSymbolEnd();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -570,7 +570,7 @@ namespace Gekko
                             if (num6 == 1)
                             {
                                 this.PushFollow(FOLLOW_freq7_in_wildcard723032);
-                                Cmd4Parser.freq7_return freq7Return = this.freq7();
+                                Cmd3Parser.freq7_return freq7Return = this.freq7();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -591,7 +591,7 @@ namespace Gekko
                             if (num13 == 1)
                             {
                                 this.PushFollow(FOLLOW_sigilNoGlue_in_wildcard723048);
-                                Cmd4Parser.sigilNoGlue_return sigilNoGlueReturn = this.sigilNoGlue();
+                                Cmd3Parser.sigilNoGlue_return sigilNoGlueReturn = this.sigilNoGlue();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;
@@ -599,7 +599,7 @@ namespace Gekko
                                     this.adaptor.AddChild(obj, (object)((Antlr.Runtime.RuleReturnScope)sigilNoGlueReturn).Tree);
                             }
                             this.PushFollow(FOLLOW_wildSymbolFree_in_wildcard723051);
-                            Cmd4Parser.wildSymbolFree_return symbolFreeReturn = this.wildSymbolFree();
+                            Cmd3Parser.wildSymbolFree_return symbolFreeReturn = this.wildSymbolFree();
                             this.state.followingStackPointer--;
                             if (this.state.failed)
                                 return result;
@@ -613,7 +613,7 @@ namespace Gekko
                             if (num15 == 1)
                             {
                                 this.PushFollow(FOLLOW_freq7_in_wildcard723053);
-                                Cmd4Parser.freq7_return freq7Return = this.freq7();
+                                Cmd3Parser.freq7_return freq7Return = this.freq7();
                                 this.state.followingStackPointer--;
                                 if (this.state.failed)
                                     return result;

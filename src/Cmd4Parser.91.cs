@@ -1070,33 +1070,7 @@ namespace Gekko
             }
         }
 
-        /// <summary>
-        /// Succeeds when the next input is a name.
-        /// </summary>
-        public void synpred1493_Cmd4_fragment()
-        {
-            this.PushFollow(FOLLOW_name_in_synpred1493_Cmd462637);
-            this.name();
-            this.state.followingStackPointer--;
-            if (this.state.failed)
-            {
-                return;
-            }
-        }
 
-        /// <summary>
-        /// Succeeds when the next input is an identDigit.
-        /// </summary>
-        public void synpred1494_Cmd4_fragment()
-        {
-            this.PushFollow(FOLLOW_identDigit_in_synpred1494_Cmd462649);
-            this.identDigit();
-            this.state.followingStackPointer--;
-            if (this.state.failed)
-            {
-                return;
-            }
-        }
 
         /// <summary>
         /// Single-token probes for the frequency letters D, P, M, Q, MP and N. Each one succeeds
@@ -1231,35 +1205,8 @@ namespace Gekko
 
         }
 
-        public void synpred1529_Cmd4_fragment()
-        {
-            this.Match(this.input, Cmd4Parser.GLUESTAR, FOLLOW_GLUESTAR_in_synpred1529_Cmd464195);
-            if (this.state.failed)
-            {
-                return;
-            }
 
-        }
 
-        public void synpred1531_Cmd4_fragment()
-        {
-            this.Match(this.input, Cmd4Parser.GLUESTAR, FOLLOW_GLUESTAR_in_synpred1531_Cmd464228);
-            if (this.state.failed)
-            {
-                return;
-            }
-
-        }
-
-        public void synpred1533_Cmd4_fragment()
-        {
-            this.Match(this.input, Cmd4Parser.GLUESTAR, FOLLOW_GLUESTAR_in_synpred1533_Cmd464265);
-            if (this.state.failed)
-            {
-                return;
-            }
-
-        }
 
         /// <summary>
         /// Runs the fragment speculatively and reports whether it matched, leaving the input where

@@ -7,7 +7,7 @@ using IDictionary	= System.Collections.IDictionary;
 using Hashtable 	= System.Collections.Hashtable;
 
 using Antlr.Runtime.Tree;
-public partial class Cmd4Parser : Parser
+public partial class Cmd3Parser : Parser
 {
     public static readonly BitSet FOLLOW_ISNOTQUAL_in_eeOpt138242 = new BitSet(new ulong[]{2048UL});
     public static readonly BitSet FOLLOW_leftAngleNo2_in_eeOpt138253 = new BitSet(new ulong[]{13835195597698012378UL, 18427874957727214841UL, 1048575UL});
@@ -33,8 +33,8 @@ public partial class Cmd4Parser : Parser
         object root_0 = null;
         Antlr.Runtime.IToken ISNOTQUAL1 = null;
         Antlr.Runtime.IToken RIGHTANGLE23 = null;
-        Cmd4Parser.leftAngleNo2_return leftAngleNo211 = default(Cmd4Parser.leftAngleNo2_return);
-        Cmd4Parser.dates_return dates22 = default(Cmd4Parser.dates_return);
+        Cmd3Parser.leftAngleNo2_return leftAngleNo211 = default(Cmd3Parser.leftAngleNo2_return);
+        Cmd3Parser.dates_return dates22 = default(Cmd3Parser.dates_return);
         object ISNOTQUAL1_tree = null;
         object RIGHTANGLE23_tree = null;
         RewriteRuleTokenStream stream_RIGHTANGLE = new RewriteRuleTokenStream(this.adaptor, "token RIGHTANGLE");
@@ -198,8 +198,8 @@ public partial class Cmd4Parser : Parser
         int eeHelper_StartIndex = this.input.Index();
         object root_0 = null;
         Antlr.Runtime.IToken COMMA225 = null;
-        Cmd4Parser.eeHelper2_return eeHelper224 = default(Cmd4Parser.eeHelper2_return);
-        Cmd4Parser.eeHelper2_return eeHelper226 = default(Cmd4Parser.eeHelper2_return);
+        Cmd3Parser.eeHelper2_return eeHelper224 = default(Cmd3Parser.eeHelper2_return);
+        Cmd3Parser.eeHelper2_return eeHelper226 = default(Cmd3Parser.eeHelper2_return);
         object COMMA225_tree = null;
         RewriteRuleTokenStream stream_COMMA2 = new RewriteRuleTokenStream(this.adaptor, "token COMMA2");
         RewriteRuleSubtreeStream stream_eeHelper2 = new RewriteRuleSubtreeStream(this.adaptor, "rule eeHelper2");
@@ -313,8 +313,8 @@ public partial class Cmd4Parser : Parser
         ((RuleReturnScope)(retval)).Start = (object)this.input.LT(1);
         int eeHelper2_StartIndex = this.input.Index();
         object root_0 = null;
-        Cmd4Parser.indexerExpression_return indexerExpression227 = default(Cmd4Parser.indexerExpression_return);
-        Cmd4Parser.eeOpt1_return eeOpt12 = default(Cmd4Parser.eeOpt1_return);
+        Cmd3Parser.indexerExpression_return indexerExpression227 = default(Cmd3Parser.indexerExpression_return);
+        Cmd3Parser.eeOpt1_return eeOpt12 = default(Cmd3Parser.eeOpt1_return);
         RewriteRuleSubtreeStream stream_indexerExpression = new RewriteRuleSubtreeStream(this.adaptor, "rule indexerExpression");
         RewriteRuleSubtreeStream stream_eeOpt1 = new RewriteRuleSubtreeStream(this.adaptor, "rule eeOpt1");
         try {
@@ -489,8 +489,8 @@ public partial class Cmd4Parser : Parser
         int findmissingdata_StartIndex = this.input.Index();
         object root_0 = null;
         Antlr.Runtime.IToken FINDMISSINGDATA229 = null;
-        Cmd4Parser.findmissingdataOpt1_return findmissingdataOpt1230 = default(Cmd4Parser.findmissingdataOpt1_return);
-        Cmd4Parser.seqOfBankvarnames_return seqOfBankvarnames231 = default(Cmd4Parser.seqOfBankvarnames_return);
+        Cmd3Parser.findmissingdataOpt1_return findmissingdataOpt1230 = default(Cmd3Parser.findmissingdataOpt1_return);
+        Cmd3Parser.seqOfBankvarnames_return seqOfBankvarnames231 = default(Cmd3Parser.seqOfBankvarnames_return);
         object FINDMISSINGDATA229_tree = null;
         RewriteRuleTokenStream stream_FINDMISSINGDATA = new RewriteRuleTokenStream(this.adaptor, "token FINDMISSINGDATA");
         RewriteRuleSubtreeStream stream_findmissingdataOpt1 = new RewriteRuleSubtreeStream(this.adaptor, "rule findmissingdataOpt1");
