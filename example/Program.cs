@@ -1,36 +1,56 @@
-// The start: lexes a file of commands (the path given, or standard input when none) with
-// Cmd3Lexer and prints each token the parser would see: type name, text and line.
+// The start: reads a file of commands (the path given, or standard input when none), lexes it with
+// Cmd3Lexer and parses it, printing the tree and the syntax errors.
+//   example [file]            Cmd3Parser.start(): the statements of the current grammar
+//   example --startc [file]   Cmd3Parser.startC()
+//   example --tokens [file]   each token the parser would see: type name, text and line
 using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using Antlr.Runtime;
+using Antlr.Runtime.Tree;
 using Gekko;
 
-static class Program
+public static class Program
 {
     static int Main(string[] args)
     {
-        string text = args.Length > 0 ? File.ReadAllText(args[0]) : Console.In.ReadToEnd();
+        string mode = args.Length > 0 && args[0].StartsWith("--") ? args[0] : "";
+        string path = args.Length > (mode == "" ? 0 : 1) ? args[args.Length - 1] : null;
+        string text = path != null ? File.ReadAllText(path) : Console.In.ReadToEnd();
         Cmd3Lexer lexer = new Cmd3Lexer(new ANTLRStringStream(text));
-        CommonTokenStream tokens = new CommonTokenStream(lexer);
-        Dictionary<int, string> names = TokenNames();
-        while (tokens.LA(1) != Token.EOF)
+        int errors;
+        if (mode == "--tokens")
         {
-            IToken t = tokens.LT(1);
-            string name;
-            if (!names.TryGetValue(t.Type, out name)) name = t.Type.ToString();
-            Console.WriteLine("{0,-22} {1,-24} line {2}", name, "'" + t.Text + "'", t.Line);
-            tokens.Consume();
+            CommonTokenStream tokens = new CommonTokenStream(lexer);
+            Dictionary<int, string> names = TokenNames(typeof(Cmd3Lexer));
+            while (tokens.LA(1) != Token.EOF)
+            {
+                IToken t = tokens.LT(1);
+                string name;
+                if (!names.TryGetValue(t.Type, out name)) name = t.Type.ToString();
+                Console.WriteLine("{0,-22} {1,-24} line {2}", name, "'" + t.Text + "'", t.Line);
+                tokens.Consume();
+            }
+            errors = 0;
         }
-        return lexer.NumberOfSyntaxErrors == 0 ? 0 : 1;
+        else
+        {
+            Cmd3Parser parser = new Cmd3Parser(new CommonTokenStream(lexer));
+            object tree = mode == "--startc" ? parser.startC().Tree : parser.start().Tree;
+            Console.WriteLine(tree == null ? "nil" : ((ITree)tree).ToStringTree());
+            errors = parser.NumberOfSyntaxErrors;
+        }
+        errors += lexer.NumberOfSyntaxErrors;
+        if (errors > 0) Console.WriteLine("{0} syntax error(s)", errors);
+        return errors == 0 ? 0 : 1;
     }
 
-    // Token type to name, from the lexer's token constants (the numbers of the parser's vocabulary).
-    static Dictionary<int, string> TokenNames()
+    // Token type to name, from a recognizer's token constants.
+    public static Dictionary<int, string> TokenNames(Type recognizer)
     {
         Dictionary<int, string> names = new Dictionary<int, string>();
-        foreach (FieldInfo f in typeof(Cmd3Lexer).GetFields(BindingFlags.Public | BindingFlags.Static))
+        foreach (FieldInfo f in recognizer.GetFields(BindingFlags.Public | BindingFlags.Static))
         {
             if (f.IsLiteral && f.FieldType == typeof(int)) names[(int)f.GetRawConstantValue()] = f.Name;
         }

@@ -17,6 +17,57 @@ namespace Gekko
             {
                 get { return "expr2 : ( SEMICOLON -> | analyze SEMICOLON ! | accept SEMICOLON ! | checkoff SEMICOLON ! | clear SEMICOLON ! | close SEMICOLON ! | clone SEMICOLON ! | cls SEMICOLON ! | copy SEMICOLON ! | collapse SEMICOLON ! | compare SEMICOLON ! | count SEMICOLON ! | create SEMICOLON ! | date SEMICOLON ! | delete SEMICOLON ! | disp SEMICOLON ! | doc SEMICOLON ! | edit SEMICOLON ! | xedit SEMICOLON ! | endo SEMICOLON ! | exo SEMICOLON ! | exit SEMICOLON ! | findmissingdata SEMICOLON ! | for2 | proceduredef SEMICOLON ! | functiondef SEMICOLON ! | genr SEMICOLON -> ^( ASTMETA genr ) | gekko SEMICOLON ! | goto2 SEMICOLON ! | hdg SEMICOLON ! | help SEMICOLON ! | if2 | index SEMICOLON ! | ini SEMICOLON ! | interpolate SEMICOLON ! | itershow SEMICOLON ! | download SEMICOLON ! | library SEMICOLON ! | list SEMICOLON ! | lock_ SEMICOLON ! | matrix SEMICOLON ! | mem SEMICOLON ! | mode SEMICOLON ! | model SEMICOLON ! | name2 SEMICOLON ! | ols SEMICOLON ! | open SEMICOLON ! | option SEMICOLON ! | pause SEMICOLON ! | pipe SEMICOLON ! | sheetImport SEMICOLON ! | prt SEMICOLON ! | splice SEMICOLON ! | r_file SEMICOLON ! | r_export SEMICOLON ! | r_run SEMICOLON ! | read SEMICOLON ! | rebase SEMICOLON ! | rename SEMICOLON ! | restart SEMICOLON ! | reset SEMICOLON ! | return2 SEMICOLON ! | run SEMICOLON ! | series SEMICOLON ! | show SEMICOLON ! | sim SEMICOLON ! | sign SEMICOLON ! | smooth SEMICOLON ! | stamp SEMICOLON ! | stop SEMICOLON ! | string2 SEMICOLON ! | sys SEMICOLON ! | table SEMICOLON ! | translate SEMICOLON ! | label2 SEMICOLON ! | test SEMICOLON ! | tell SEMICOLON ! | time SEMICOLON ! | timefilter SEMICOLON ! | truncate SEMICOLON ! | tuple SEMICOLON ! | udvalg SEMICOLON ! | unfix SEMICOLON ! | unlock_ SEMICOLON ! | unswap SEMICOLON ! | val SEMICOLON ! | vers SEMICOLON ! | write SEMICOLON ! | x12a SEMICOLON ! | procedure SEMICOLON ! );"; }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    int LA2 = input.LA(2);
+                    if (LA1 == SEMICOLON) return 1;
+                    if (LA1 == GENR || (LA2 == EQUAL && LA1 != LEFTPAREN && LA1 != GLUE)) return 27;
+                    switch (LA1)
+                    {
+                        case ANALYZE: return 2; case ACCEPT: return 3; case CHECKOFF: return 4; case CLEAR: return 5; case CLOSE: return 6;
+                        case CLONE: return 7; case CLS: return 8; case COPY: return 9; case COLLAPSE: return 10; case COMPARE: return 11;
+                        case COUNT: return 12; case CREATE: return 13; case DATE: return 14; case DELETE: return 15; case DISP: return 16;
+                        case DOC: return 17; case EDIT: return 18; case XEDIT: return 19; case ENDO: return 20; case EXO: return 21;
+                        case EXIT: return 22; case FINDMISSINGDATA: return 23; case FOR: return 24; case PROCEDURE: return 25; case FUNCTION: return 26;
+                        case GEKKO: return 28; case GOTO: return 29; case HDG: return 30; case HELP: return 31; case IF: return 32;
+                        case INDEX: return 33; case INI: return 34; case INTERPOLATE: return 35; case ITERSHOW: return 36; case DOWNLOAD: return 37;
+                        case LIBRARY: return 38; case LIST: return 39; case LOCK_: return 40; case MAT: case MATRIX: return 41; case MEM: return 42;
+                        case MODE: return 43; case MODEL: return 44; case NAME: return 45; case OLS: return 46; case OPEN: return 47;
+                        case OPTION: return 48; case PAUSE: return 49; case PIPE: return 50; case SHEET: return 51; case PRT: return 52;
+                        case SPLICE: return 53; case R_FILE: return 54; case R_EXPORT: return 55; case R_RUN: return 56; case READ: return 57;
+                        case REBASE: return 58; case RENAME: return 59; case RESTART: return 60; case RESET: return 61; case RETURN: return 62;
+                        case RUN: return 63; case SHOW: return 65; case SIM: return 66; case SIGN: return 67; case SMOOTH: return 68;
+                        case STAMP: return 69; case STOP: return 70; case STRING2: return 71; case SYS: return 72; case TABLE: return 73;
+                        case TRANSLATE: return 74; case LABEL: return 75; case TEST: return 76; case TELL: return 77; case TIME: return 78;
+                        case TIMEFILTER: return 79; case TRUNCATE: return 80; case LEFTPAREN: return 81; case UDVALG: return 82; case UNFIX: return 83;
+                        case UNLOCK_: return 84; case UNSWAP: return 85; case VAL: return 86; case VERS: return 87; case WRITE: return 88;
+                        case X12A: return 89;
+                    }
+                    if (LA1 == GLUE && LA2 == LEFTPAREN) return 81;
+                    bool assignment = false;
+                    for (int i = 2; ; i++)
+                    {
+                        int t = input.LA(i);
+                        if (t == SEMICOLON || t == Token.EOF) break;
+                        if (t == EQUAL || t == DOLLAR || t == QUESTION) { assignment = true; break; }
+                    }
+                    if (LA1 == SERIES) return assignment ? 27 : 64;
+                    if (assignment) return 27;
+                    if (LA1 == Ident) return 90;
+                    NoViableAltException nvae = new NoViableAltException(Description, decisionNumber, 0, input);
+                    Error(nvae);
+                    throw nvae;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
         }
 
         protected class DFA28 : DFA
@@ -62,6 +113,34 @@ namespace Gekko
             {
                 get { return "64:5: ( -> | genr2 ( seriesOpt1 )? listItemsUpd2 EQUAL updDataComplicated -> ^( ASTUPD listItemsUpd2 ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataComplicated ) | genr2 ( seriesOpt1 )? listItemsUpd2 EQUAL updDataSimple -> ^( ASTUPD listItemsUpd2 ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataSimple ) | genr2 ( seriesOpt1 )? listItemsUpd EQUAL updDataComplicated2 -> ^( ASTUPD listItemsUpd ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataComplicated2 ) | genr4 ( seriesOpt1 )? listItemsUpd EQUAL updDataSimple2 -> ^( ASTUPD listItemsUpd ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataSimple2 ) | genr3 ( seriesOpt1 )? listItemsUpd EQUAL updDataComplicated -> ^( ASTUPD listItemsUpd ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataComplicated ) | genr3 ( seriesOpt1 )? listItemsUpd EQUAL updDataSimple -> ^( ASTUPD listItemsUpd ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataSimple ) | genr2 seriesOpt1Cheat listItemsUpd EQUAL updDataComplicated -> ^( ASTUPD listItemsUpd ^( ASTOPT_ seriesOpt1Cheat ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataComplicated ) | genr2 seriesOpt1Cheat listItemsUpd EQUAL updDataSimple -> ^( ASTUPD listItemsUpd ^( ASTOPT_ seriesOpt1Cheat ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataSimple ) | genr2 ( seriesOpt1 )? listItemsUpd updOperatorDollar updDataComplicated -> ^( ASTUPD listItemsUpd ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR updOperatorDollar ) updDataComplicated ) | genr2 ( seriesOpt1 )? listItemsUpd updOperatorDollar updDataSimple -> ^( ASTUPD listItemsUpd ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR updOperatorDollar ) updDataSimple ) | genr2 ( leftAngle ( dates )? RIGHTANGLE )? listName leftBracketGlue expression RIGHTBRACKET EQUAL expression ( REP star )* -> ^( ASTGENRLISTINDEXER[$EQUAL, \"ASTGENRLISTINDEXER\"] ^( ASTDATES ( dates )? ) listName expression expression ) | genr2 listName leftBracketGlue expression RIGHTBRACKET leftBracketGlue expression RIGHTBRACKET EQUAL expression ( REP star )* -> ^( ASTGENRLISTINDEXER2[$EQUAL, \"ASTGENRLISTINDEXER2\"] listName expression expression expression ) | genr2 ( leftAngle ( dates )? RIGHTANGLE )? scalarWithBank EQUAL expression ( REP star )* -> ^( ASTGENR[$EQUAL, \"ASTGENR\"] ^( ASTDATES ( dates )? ) scalarWithBank expression ) | genr2 ( leftAngle ( dates )? RIGHTANGLE )? ident leftParenGlue scalarWithBank RIGHTPAREN EQUAL expression ( REP star )* -> ^( ASTGENRLHSFUNCTION[$EQUAL, \"ASTGENRLHSFUNCTION\"] ^( ASTDATES ( dates )? ) scalarWithBank expression ) | genr2 scalarWithBank leftBracketGlue expression RIGHTBRACKET EQUAL expression ( REP star )* -> ^( ASTGENRINDEXER[$EQUAL, \"ASTGENRINDEXER\"] scalarWithBank expression expression ) | genr2 ( leftAngle ( dates )? RIGHTANGLE )? nameWithBank EQUAL expression ( REP star )* -> ^( ASTGENR[$EQUAL, \"ASTGENR\"] ^( ASTDATES ( dates )? ) nameWithBank expression ) | genr2 ( leftAngle ( dates )? RIGHTANGLE )? ident leftParenGlue nameWithBank RIGHTPAREN EQUAL expression ( REP star )* -> ^( ASTGENRLHSFUNCTION[$EQUAL, \"ASTGENRLHSFUNCTION\"] ^( ASTDATES ( dates )? ) nameWithBank expression ident ) | genr2 nameWithBank leftBracketGlue expression RIGHTBRACKET EQUAL expression ( REP star )* -> ^( ASTGENRINDEXER[$EQUAL, \"ASTGENRINDEXER\"] nameWithBank expression expression ) | genr2 question -> ASTSERIESQUESTION )"; }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    if (LA1 == SEMICOLON || LA1 == Token.EOF) return 1;
+                    int s = specialStateTransitionHandler(this, 0, input);
+                    int alt = s >= 5 && s <= 7 ? s - 3 : s;
+                    if (alt >= 2 && alt <= 4) return alt;
+                    if (LA1 == SERIES)
+                    {
+                        input.Mark();
+                        int s1;
+                        try { s1 = specialStateTransitionHandler(this, 1, input); } catch (NoViableAltException) { s1 = -1; }
+                        if (s1 < 0) ((Cmd2Parser)recognizer).state.failed = false;
+                        if (s1 == 21) return 6;
+                        if (s1 == 22) return 7;
+                    }
+                    if (LA1 == GENR && alt == 20 && input.LA(2) != QUESTION && input.LA(2) != GLUESTAR) return 5;
+                    return alt;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
         }
 
         protected class DFA121 : DFA
@@ -71,6 +150,19 @@ namespace Gekko
             {
                 this.recognizer = recognizer;
                 this.decisionNumber = 121;
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    return specialStateTransitionHandler(this, 0, input) == 1 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
             }
         }
 
@@ -82,6 +174,19 @@ namespace Gekko
                 this.recognizer = recognizer;
                 this.decisionNumber = 125;
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    return specialStateTransitionHandler(this, 0, input) == 1 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
         }
 
         protected class DFA140 : DFA
@@ -92,6 +197,19 @@ namespace Gekko
                 this.recognizer = recognizer;
                 this.decisionNumber = 140;
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    return specialStateTransitionHandler(this, 0, input) == 17 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
         }
 
         protected class DFA146 : DFA
@@ -101,6 +219,19 @@ namespace Gekko
             {
                 this.recognizer = recognizer;
                 this.decisionNumber = 146;
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    return specialStateTransitionHandler(this, 0, input) == 22 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
             }
         }
 
@@ -117,6 +248,20 @@ namespace Gekko
             {
                 get { return "3016:5: ( modelItem4 | modelItem3 | modelItem2 | modelItem1 )"; }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int s = specialStateTransitionHandler(this, 0, input);
+                    return s >= 17 && s <= 19 ? s - 16 : 4;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
         }
 
         protected class DFA190 : DFA
@@ -126,6 +271,19 @@ namespace Gekko
             {
                 this.recognizer = recognizer;
                 this.decisionNumber = 190;
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    return specialStateTransitionHandler(this, 0, input) == 17 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
             }
         }
 
@@ -141,6 +299,19 @@ namespace Gekko
             override public string Description
             {
                 get { return "1223:75: ( dates )?"; }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    return input.LA(1) == IMPORT ? 2 : 1;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
             }
         }
 
@@ -172,6 +343,19 @@ namespace Gekko
                 this.recognizer = recognizer;
                 this.decisionNumber = 238;
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    return specialStateTransitionHandler(this, 0, input) == 1 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
         }
 
         protected class DFA280 : DFA
@@ -186,6 +370,20 @@ namespace Gekko
             override public string Description
             {
                 get { return "( dates )?"; }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    if (input.LA(1) == RIGHTANGLE) return 2;
+                    return specialStateTransitionHandler(this, 0, input) == 1 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
             }
         }
 
@@ -207,6 +405,19 @@ namespace Gekko
                 this.recognizer = recognizer;
                 this.decisionNumber = 301;
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    return specialStateTransitionHandler(this, 0, input) == 1 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
         }
 
         protected class DFA772 : DFA
@@ -216,6 +427,19 @@ namespace Gekko
             {
                 this.recognizer = recognizer;
                 this.decisionNumber = 772;
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    return specialStateTransitionHandler(this, 0, input) == 5 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
             }
         }
 
@@ -227,6 +451,19 @@ namespace Gekko
                 this.recognizer = recognizer;
                 this.decisionNumber = 776;
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    return specialStateTransitionHandler(this, 0, input) == 18 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
         }
 
         protected class DFA777 : DFA
@@ -237,6 +474,19 @@ namespace Gekko
                 this.recognizer = recognizer;
                 this.decisionNumber = 777;
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    return specialStateTransitionHandler(this, 0, input) == 1 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
         }
 
         protected class DFA943 : DFA
@@ -246,6 +496,19 @@ namespace Gekko
             {
                 this.recognizer = recognizer;
                 this.decisionNumber = 943;
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    return specialStateTransitionHandler(this, 0, input) == 18 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
             }
         }
 

@@ -34,6 +34,7 @@ namespace Gekko
         public static readonly BitSet FOLLOW_nameCurly_in_cname24195;
         public static readonly BitSet FOLLOW_cname_in_nameOrCname24551;
         public static readonly BitSet FOLLOW_name_in_nameOrCname24563;
+        public static readonly BitSet FOLLOW_cname_in_synpred160_Cmd424551;
 
         public class sigil_return : ParserRuleReturnScope
         {
@@ -1083,6 +1084,25 @@ namespace Gekko
             return retval;
         }
         // $ANTLR end "nameOrCname"
+
+        // $ANTLR start synpred160_Cmd4
+        // Joined from Cmd4Parser.88.cs, where only Cmd4Parser held it; nameOrCname is its only caller.
+        public void synpred160_Cmd4_fragment()
+        {
+            // Cmd4.g:1750:4: ( cname )
+            // Cmd4.g:1750:5: cname
+            {
+                // Tries cname speculatively so the caller can tell it apart from alternatives that
+                // begin with the same tokens.
+                PushFollow(FOLLOW_cname_in_synpred160_Cmd424551);
+                cname();
+
+                state.followingStackPointer--;
+                if (state.failed) return;
+
+            }
+        }
+        // $ANTLR end synpred160_Cmd4
 
         /// <summary>
         /// Speculative wrapper for fragment 160 (cname), used by nameOrCname.

@@ -48,6 +48,18 @@ namespace Gekko
                     return "3086:1: decompWhere1 : ( seqOfBankvarnamesOnly1 | expression );";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 4, 16 },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -75,6 +87,18 @@ namespace Gekko
                 {
                     return "3090:1: decompLink1 : ( decompVar1 -> ^( ASTDECOMPLINK1 decompVar1 ) | decompVar2 -> ^( ASTDECOMPLINK1 decompVar2 ) );";
                 }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { ASTLOCALOPTIONS, ASTDECOMPENDO },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
             }
         }
 
@@ -107,6 +131,18 @@ namespace Gekko
                     return "3097:24: ( dates )?";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 1, ASTPARENTDIRECTORY },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -138,6 +174,20 @@ namespace Gekko
                     return "3099:1: decompOpt1h : ( DYN ( EQUAL yesNo )? -> ^( ASTOPT_STRING_DYN ( yesNo )? ) | COUNT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_COUNT ( yesNo )? ) | NAMES ( EQUAL yesNo )? -> ^( ASTOPT_STRING_NAMES ( yesNo )? ) | MISSING EQUAL name -> ^( ASTOPT_STRING_MISSING name ) | ERRORS ( EQUAL yesNo )? -> ^( ASTOPT_STRING_ERRORS ( yesNo )? ) | SHARES ( EQUAL yesNo )? -> ^( ASTOPT_STRING_SHARES ( yesNo )? ) | SORT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_SORT ( yesNo )? ) | IGNORE ( EQUAL expression )? -> ^( ASTOPT_VAL_IGNORE expression ) | PLOT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PLOT ( yesNo )? ) | EXPAND ( EQUAL yesNo )? -> ^( ASTOPT_STRING_EXPAND ( yesNo )? ) | name -> ^( ASTOPT_STRING_PRTCODE name ) );";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int LA1 = input.LA(1);
+                if (LA1 == MISSING && input.LA(2) == EQUAL) return 4;
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0, 1, 2, 3, 4, 5, 6, 7, 8 },
+                    new int[] { 7, 3, 6, 10, 8, 1, 2, 9, 5 },
+                    new int[] { ASTDECOMPLINK1, ASTDECOMPWHERE2, ASTDECOMPFROM, ASTDECOMPENDO, ASTDECOMPCOLS, ASTDECOMPROWS, ASTDECOMPGROUP1, ASTDECOMPGROUP1c, ASTDECOMPGROUP1d, ASTDECOMPLINK },
+                    new int[] { 1, 2, 3, 5, 6, 7, 8, 9, 10, 11 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -164,6 +214,18 @@ namespace Gekko
                 {
                     return "3127:24: ( dates )?";
                 }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 1, ASTDECOMPTYPE },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
             }
         }
 
@@ -193,6 +255,18 @@ namespace Gekko
                     return "3319:1: blockOpt1h : ( TIME dates -> ^( ASTDATES_BLOCK ( dates )? ) | ( OPTION )? optionType1 -> ^( ASTBLOCKOPTION optionType1 ) | ( OPTION )? optionType2 -> ^( ASTBLOCKOPTION optionType2 ) );";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0, 1 },
+                    new int[] { 1, 2 },
+                    new int[] { ASTDECOMPLINK1, ASTDECOMPWHERE2, ASTDECOMPLINK },
+                    new int[] { 1, 2, 3 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -219,6 +293,18 @@ namespace Gekko
                 {
                     return "3425:42: ( dates )?";
                 }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 1, 6 },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
             }
         }
 
@@ -248,6 +334,18 @@ namespace Gekko
                     return "3439:42: ( name )?";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 15, 3 },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -275,6 +373,18 @@ namespace Gekko
                 {
                     return "3446:1: olsOpt1h : ( dates -> ^( ASTDATES dates ) | CONSTANT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_CONSTANT ( yesNo )? ) | DUMP ( EQUAL fileName )? -> ^( ASTOPT_STRING_DUMP ( fileName )? ) | DUMPOPTIONS EQUAL expression -> ^( ASTOPT_STRING_DUMPOPTIONS expression ) | XTREND EQUAL seqOfBankvarnames -> ^( ASTOPT_LIST_XTREND seqOfBankvarnames ) | XFLAT EQUAL seqOfBankvarnames -> ^( ASTOPT_LIST_XFLAT seqOfBankvarnames ) );";
                 }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0, 1, 2, 3, 4 },
+                    new int[] { 1, 1, 1, 1, 1 },
+                    new int[] { 1, 20, 21, ASTLOCALOPTIONS, ASTFORTYPE2, 24 },
+                    new int[] { 1, 2, 3, 4, 5, 6 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
             }
         }
 
@@ -306,6 +416,45 @@ namespace Gekko
                     return "3461:1: openOpt1h : ( TSD ( EQUAL yesNo )? -> ^( ASTOPT_STRING_TSD ( yesNo )? ) | TSDX ( EQUAL yesNo )? -> ^( ASTOPT_STRING_TSDX ( yesNo )? ) | GBK ( EQUAL yesNo )? -> ^( ASTOPT_STRING_GBK ( yesNo )? ) | GDX ( EQUAL yesNo )? -> ^( ASTOPT_STRING_GDX ( yesNo )? ) | GDXOPT EQUAL expression -> ^( ASTOPT_STRING_GDXOPT expression ) | PCIM ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PCIM ( yesNo )? ) | CSV ( EQUAL yesNo )? -> ^( ASTOPT_STRING_CSV ( yesNo )? ) | SDF ( EQUAL yesNo )? -> ^( ASTOPT_STRING_SDF ( yesNo )? ) | PRN ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PRN ( yesNo )? ) | PX ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PX ( yesNo )? ) | XLS ( EQUAL yesNo )? -> ^( ASTOPT_STRING_XLS ( yesNo )? ) | XLSX ( EQUAL yesNo )? -> ^( ASTOPT_STRING_XLSX ( yesNo )? ) | ARROW ( EQUAL yesNo )? -> ^( ASTOPT_STRING_ARROW ( yesNo )? ) | PARQUET ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PARQUET ( yesNo )? ) | COLS ( EQUAL yesNo )? -> ^( ASTOPT_STRING_COLS ( yesNo )? ) | PRIM ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PRIM ( yesNo )? ) | FIRST ( EQUAL yesNo )? -> ^( ASTOPT_STRING_FIRST ( yesNo )? ) | SEC ( EQUAL yesNo )? -> ^( ASTOPT_STRING_SEC ( yesNo )? ) | LAST ( EQUAL yesNo )? -> ^( ASTOPT_STRING_LAST ( yesNo )? ) | EDIT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_EDIT ( yesNo )? ) | REF ( EQUAL yesNo )? -> ^( ASTOPT_STRING_REF ( yesNo )? ) | PROT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PROT ( yesNo )? ) | EDIT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_EDIT ( yesNo )? ) | SAVE ( EQUAL yesNo )? -> ^( ASTOPT_STRING_SAVE ( yesNo )? ) | POS EQUAL expression -> ^( ASTOPT_VAL_POS expression ) | CREATE ( EQUAL yesNo )? -> ^( ASTOPT_STRING_CREATE ( yesNo )? ) | TRACE ( EQUAL yesNo )? -> ^( ASTOPT_STRING_TRACE ( yesNo )? ) | CLEAR ( EQUAL yesNo )? -> ^( ASTOPT_STRING_CLEAR ( yesNo )? ) );";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int LA1 = input.LA(1);
+                if (LA1 == TSD) return 1;
+                if (LA1 == TSDX) return 2;
+                if (LA1 == GBK) return 3;
+                if (LA1 == GDX) return 4;
+                if (LA1 == GDXOPT) return 5;
+                if (LA1 == PCIM) return 6;
+                if (LA1 == CSV) return 7;
+                if (LA1 == SDF) return 8;
+                if (LA1 == PRN) return 9;
+                if (LA1 == PX) return 10;
+                if (LA1 == XLS) return 11;
+                if (LA1 == XLSX) return 12;
+                if (LA1 == ARROW) return 13;
+                if (LA1 == PARQUET) return 14;
+                if (LA1 == COLS) return 15;
+                if (LA1 == PRIM) return 16;
+                if (LA1 == FIRST) return 17;
+                if (LA1 == SEC) return 18;
+                if (LA1 == LAST) return 19;
+                if (LA1 == REF) return 21;
+                if (LA1 == PROT) return 22;
+                if (LA1 == SAVE) return 24;
+                if (LA1 == POS) return 25;
+                if (LA1 == CREATE) return 26;
+                if (LA1 == TRACE) return 27;
+                if (LA1 == CLEAR) return 28;
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 20 },
+                    new int[] { ASTARGS, ASTCOLON },
+                    new int[] { 20, 23 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -332,6 +481,18 @@ namespace Gekko
                 {
                     return "3572:24: ( dates )?";
                 }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 1, ASTOPT_STRING_CLEAR },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
             }
         }
 
@@ -361,6 +522,18 @@ namespace Gekko
                     return "3673:1: linetypeHelper : ( LINESPOINTS -> ASTLINESPOINTS | LINES -> ASTLINES | BOXES -> ASTBOXES | FILLEDCURVES -> ASTFILLEDCURVES | STEPS -> ASTSTEPS | POINTS -> ASTPOINTS | DOTS -> ASTDOTS | IMPULSES -> ASTIMPULSES | expression );";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0, 1, 2, 3, 4, 5, 6, 7 },
+                    new int[] { 7, 6, 1, 3, 8, 5, 4, 2 },
+                    new int[] { 10, 11, 12, 13, 14, 15, 16, 17, 9 },
+                    new int[] { 1, 2, 3, 4, 5, 6, 7, 8, 9 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -389,6 +562,18 @@ namespace Gekko
                     return "3806:66: ( rebaseDate1 )?";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 16, 15 },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -415,6 +600,18 @@ namespace Gekko
                 {
                     return "3846:24: ( dates )?";
                 }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 1, 38 },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
             }
         }
 
@@ -443,6 +640,13 @@ namespace Gekko
                     return "3911:24: ( dates )?";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int LA1 = input.LA(1);
+                if (LA1 == IMPORT) return 2;
+                return 1;
+            }
         }
 
         /// <summary>
@@ -469,6 +673,18 @@ namespace Gekko
                 {
                     return "3943:24: ( dates )?";
                 }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 1, 7 },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
             }
         }
 
@@ -503,6 +719,20 @@ namespace Gekko
                     return "4004:1: table : ( TABLE name EQUAL NEW TABLE leftParenGlue ')' -> ^( ASTNEWTABLE name ) | TABLE name GLUEDOT DOT PRINT leftParenGlue ( expression )? ')' -> ^( ASTTABLEPRINT name ( expression )? ) | tableCurrow SETTOPBORDER leftParenGlue expression ',' expression ')' -> ^( ASTTABLESETTOPBORDER tableCurrow CURROW expression expression ) | tableCurrow SETBOTTOMBORDER leftParenGlue expression ',' expression ')' -> ^( ASTTABLESETBOTTOMBORDER tableCurrow CURROW expression expression ) | tableCurrow SETLEFTBORDER leftParenGlue expression ')' -> ^( ASTTABLESETLEFTBORDER tableCurrow CURROW expression ) | tableCurrow SETLEFTBORDER leftParenGlue expression ',' expression ')' -> ^( ASTTABLESETLEFTBORDER tableCurrow CURROW expression expression ) | tableCurrow SETRIGHTBORDER leftParenGlue expression ')' -> ^( ASTTABLESETRIGHTBORDER tableCurrow CURROW expression ) | tableCurrow SETRIGHTBORDER leftParenGlue expression ',' expression ')' -> ^( ASTTABLESETRIGHTBORDER tableCurrow CURROW expression expression ) | tableCurrow HIDELEFTBORDER leftParenGlue expression ')' -> ^( ASTTABLEHIDELEFTBORDER tableCurrow CURROW expression ) | tableCurrow HIDERIGHTBORDER leftParenGlue expression ')' -> ^( ASTTABLEHIDERIGHTBORDER tableCurrow CURROW expression ) | tableCurrow SHOWBORDERS leftParenGlue ')' -> ^( ASTTABLESHOWBORDERS tableCurrow CURROW ) | tableCurrow NEXT leftParenGlue ')' -> ^( ASTTABLENEXT tableCurrow ) | tableCurrow SETTEXT leftParenGlue expression ',' expression ')' -> ^( ASTTABLESETTEXT tableCurrow CURROW expression expression ) | tableCurrow ALIGNLEFT leftParenGlue expression ')' -> ^( ASTTABLEALIGNLEFT tableCurrow CURROW expression ) | tableCurrow ALIGNCENTER leftParenGlue expression ')' -> ^( ASTTABLEALIGNCENTER tableCurrow CURROW expression ) | tableCurrow ALIGNRIGHT leftParenGlue expression ')' -> ^( ASTTABLEALIGNRIGHT tableCurrow CURROW expression ) | tableCurrow MERGECOLS leftParenGlue expression ',' expression ')' -> ^( ASTTABLEMERGECOLS tableCurrow CURROW expression expression ) | tableCurrow SETDATES leftParenGlue expression ',' expression ',' expression ')' -> ^( ASTTABLESETDATES tableCurrow CURROW expression expression expression ) | tableCurrow SETVALUES leftParenGlue expression ',' expression ',' expression ',' expression ',' expression ',' expression ',' expression ')' -> ^( ASTTABLESETVALUES tableCurrow expression expression expression ^( ASTTABLESETVALUESELEMENT expression ASTPLACEHOLDER ASTPLACEHOLDER ) expression expression expression ) | TABLE ( tableOpt1 )? fileName -> ^( ASTTABLE ( tableOpt1 )? ^( ASTHANDLEFILENAME fileName ) ) | MENUTABLE ( tableOpt1 )? fileName -> ^( ASTMENUTABLE ( tableOpt1 )? ^( ASTHANDLEFILENAME fileName ) ) );";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int LA1 = input.LA(1);
+                if (LA1 == MENUTABLE) return 21;
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22 },
+                    new int[] { 1, 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -530,6 +760,18 @@ namespace Gekko
                     return "4032:24: ( dates )?";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 1, 18 },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -556,6 +798,18 @@ namespace Gekko
                 {
                     return "4119:24: ( dates )?";
                 }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 1, 29 },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
             }
         }
 
@@ -588,6 +842,38 @@ namespace Gekko
                     return "4217:1: optionType1 : ( DATABANK FILE GBK INTERNAL ( EQUAL )? fileName -> ^( ASTPLACEHOLDER DATABANK ) ^( ASTPLACEHOLDER FILE ) ^( ASTPLACEHOLDER GBK ) ^( ASTPLACEHOLDER INTERNAL ) fileName | FOLDER BANK ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER BANK ) fileName | FOLDER BANK1 ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER BANK1 ) fileName | FOLDER BANK2 ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER BANK2 ) fileName | FOLDER COMMAND ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER COMMAND ) fileName | FOLDER COMMAND1 ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER COMMAND1 ) fileName | FOLDER COMMAND2 ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER COMMAND2 ) fileName | FOLDER HELP ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER HELP ) fileName | FOLDER MENU ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER MENU ) fileName | FOLDER MODEL ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER MODEL ) fileName | FOLDER PIPE ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER PIPE ) fileName | FOLDER TABLE ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER TABLE ) fileName | FOLDER TABLE1 ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER TABLE1 ) fileName | FOLDER TABLE2 ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER TABLE2 ) fileName | FOLDER WORKING ( EQUAL )? fileName -> ^( ASTPLACEHOLDER FOLDER ) ^( ASTPLACEHOLDER WORKING ) fileName | GAMS EXE FOLDER ( EQUAL )? fileName -> ^( ASTPLACEHOLDER GAMS ) ^( ASTPLACEHOLDER EXE ) ^( ASTPLACEHOLDER FOLDER ) fileName | INTERFACE REMOTE FILE ( EQUAL )? fileName -> ^( ASTPLACEHOLDER INTERFACE ) ^( ASTPLACEHOLDER REMOTE ) ^( ASTPLACEHOLDER FILE ) fileName | MENU STARTFILE ( EQUAL )? fileName -> ^( ASTPLACEHOLDER MENU ) ^( ASTPLACEHOLDER STARTFILE ) fileName | PLOT USING ( EQUAL )? fileName -> ^( ASTPLACEHOLDER PLOT ) ^( ASTPLACEHOLDER USING ) fileName | PYTHON EXE FOLDER ( EQUAL )? fileName -> ^( ASTPLACEHOLDER PYTHON ) ^( ASTPLACEHOLDER EXE ) ^( ASTPLACEHOLDER FOLDER ) fileName | R EXE FOLDER ( EQUAL )? fileName -> ^( ASTPLACEHOLDER R ) ^( ASTPLACEHOLDER EXE ) ^( ASTPLACEHOLDER FOLDER ) fileName );";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int LA1 = input.LA(1);
+                if (LA1 == DATABANK) return 1;
+                if (LA1 == FOLDER)
+                {
+                    int LA2 = input.LA(2);
+                    if (LA2 == BANK) return 2;
+                    if (LA2 == BANK1) return 3;
+                    if (LA2 == BANK2) return 4;
+                    if (LA2 == COMMAND) return 5;
+                    if (LA2 == COMMAND1) return 6;
+                    if (LA2 == COMMAND2) return 7;
+                    if (LA2 == HELP) return 8;
+                    if (LA2 == MENU) return 9;
+                    if (LA2 == MODEL) return 10;
+                    if (LA2 == PIPE) return 11;
+                    if (LA2 == TABLE) return 12;
+                    if (LA2 == TABLE1) return 13;
+                    if (LA2 == TABLE2) return 14;
+                    if (LA2 == WORKING) return 15;
+                }
+                if (LA1 == GAMS) return 16;
+                if (LA1 == INTERFACE) return 17;
+                if (LA1 == MENU) return 18;
+                if (LA1 == PLOT) return 19;
+                if (LA1 == PYTHON) return 20;
+                if (LA1 == R) return 21;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -619,6 +905,18 @@ namespace Gekko
                     return "()+ loopback of 4251:27: ( ident )+";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 16, 1 },
+                    new int[] { 1, 2 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -648,6 +946,18 @@ namespace Gekko
                     return "4292:1: fileName : ( name ':' fileNamePart -> ^( ASTLIBRARYNAME name fileNamePart ) | fileNameFirstPart ( slashHelper1 fileNamePart )* -> ^( ASTFILENAME fileNameFirstPart ( fileNamePart )* ) | expression -> ^( ASTFILENAME expression ) );";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0, 2 },
+                    new int[] { 1, 2 },
+                    new int[] { 20, 3, 10 },
+                    new int[] { 1, 2, 3 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -674,6 +984,20 @@ namespace Gekko
                 {
                     return "4296:1: fileNameFirstPart : ( fileNameFirstPart1 | fileNameFirstPart2 | fileNameFirstPart3 );";
                 }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int LA1 = input.LA(1);
+                if (LA1 == 1425 || LA1 == 1463) return 2;
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0 },
+                    new int[] { 1 },
+                    new int[] { 10, 4 },
+                    new int[] { 1, 3 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
             }
         }
 
@@ -703,6 +1027,18 @@ namespace Gekko
                     return "4317:1: exportType : ( D -> ASTOPD | P -> ASTOPP | M -> ASTOPM | Q -> ASTOPQ | MP -> ASTOPMP | N -> ASTOPN | expression );";
                 }
             }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0, 1, 2, 3, 4, 5 },
+                    new int[] { 6, 1, 3, 4, 5, 2 },
+                    new int[] { 8, 9, ASTDECOMPGROUP, ASTDECOMPLINK, ASTDECOMPLINK1, ASTDECOMPWHERE2, 7 },
+                    new int[] { 1, 2, 3, 4, 5, 6, 7 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
+            }
         }
 
         /// <summary>
@@ -730,6 +1066,18 @@ namespace Gekko
                 {
                     return "4333:1: yesNo : ( yes | no | name | expression );";
                 }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
+                    new int[] { 0, 1, 2 },
+                    new int[] { 1, 2, 3 },
+                    new int[] { ASTDECOMPCOLS, ASTDECOMPGROUP1, ASTDECOMPROWS, 5 },
+                    new int[] { 1, 2, 3, 4 });
+                if (alt > 0) return alt;
+                NoViableAlt(0, input);
+                return 0;
             }
         }
     }

@@ -52,6 +52,19 @@ public partial class Cmd2Parser : Parser
                 /// 2616:21.
                 /// </summary>
                 public override string Description { get { return "2616:21: ( dates )?"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    if (input.LA(1) == RIGHTANGLE) return 2;
+                    return specialStateTransitionHandler(this, 0, input) == 1 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -80,6 +93,24 @@ public partial class Cmd2Parser : Parser
                 /// the first token before choosing.
                 /// </summary>
                 public override string Description { get { return "2618:1: writeOpt1h : ( TSD ( EQUAL yesNo )? -> ^( ASTOPT_STRING_TSD ( yesNo )? ) | TSDX ( EQUAL yesNo )? -> ^( ASTOPT_STRING_TSDX ( yesNo )? ) | GBK ( EQUAL yesNo )? -> ^( ASTOPT_STRING_GBK ( yesNo )? ) | GDX ( EQUAL yesNo )? -> ^( ASTOPT_STRING_GDX ( yesNo )? ) | GDXOPT EQUAL expression -> ^( ASTOPT_STRING_GDXOPT expression ) | TSP ( EQUAL yesNo )? -> ^( ASTOPT_STRING_TSP ( yesNo )? ) | CSV ( EQUAL yesNo )? -> ^( ASTOPT_STRING_CSV ( yesNo )? ) | PRN ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PRN ( yesNo )? ) | R ( EQUAL yesNo )? -> ^( ASTOPT_STRING_R ( yesNo )? ) | XLS ( EQUAL yesNo )? -> ^( ASTOPT_STRING_XLS ( yesNo )? ) | XLSX ( EQUAL yesNo )? -> ^( ASTOPT_STRING_XLSX ( yesNo )? ) | CAPS ( EQUAL yesNo )? -> ^( ASTOPT_STRING_CAPS ( yesNo )? ) | GNUPLOT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_GNUPLOT ( yesNo )? ) | SERIES EQUAL exportType -> ^( ASTOPT_STRING_SERIES exportType ) | SERIES -> ^( ASTOPT_STRING_SERIES ASTOPN ) | COLS ( EQUAL yesNo )? -> ^( ASTOPT_STRING_COLS ( yesNo )? ) | ALL ( EQUAL yesNo )? -> ^( ASTOPT_STRING_ALL ( yesNo )? ) );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    switch (input.LA(1))
+                    {
+                        case TSD: return 1; case TSDX: return 2; case GBK: return 3; case GDX: return 4; case GDXOPT: return 5; case TSP: return 6;
+                        case CSV: return 7; case PRN: return 8; case R: return 9; case XLS: return 10; case XLSX: return 11; case CAPS: return 12; case GNUPLOT: return 13;
+                        case SERIES: return input.LA(2) == EQUAL ? 14 : 15; case COLS: return 16; case ALL: return 17;
+                    }
+                    NoViableAltException nvae = new NoViableAltException(Description, decisionNumber, 0, input); Error(nvae); throw nvae;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
     protected class DFA355 : DFA
@@ -105,6 +136,21 @@ public partial class Cmd2Parser : Parser
                 /// letters apart from the start of an expression.
                 /// </summary>
                 public override string Description { get { return "2639:1: exportType : ( D -> ASTOPD | P -> ASTOPP | M -> ASTOPM | Q -> ASTOPQ | MP -> ASTOPMP | N -> ASTOPN | expression );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int k;
+                    switch (input.LA(1)) { case D: k = 0; break; case MP: k = 1; break; case N: k = 2; break; case Q: k = 3; break; case M: k = 4; break; case P: k = 5; break; default: return 7; }
+                    int s = specialStateTransitionHandler(this, k, input);
+                    return s >= 8 && s <= 13 ? s - 7 : 7;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -128,6 +174,19 @@ public partial class Cmd2Parser : Parser
                 /// This decides whether the optional OR keyword at 2663:7 is present.
                 /// </summary>
                 public override string Description { get { return "2663:7: ( OR )?"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    if (input.LA(1) != OR) return 2;
+                    return specialStateTransitionHandler(this, 0, input) == 18 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
     protected class DFA365 : DFA
@@ -153,6 +212,20 @@ public partial class Cmd2Parser : Parser
                 /// more than the next token.
                 /// </summary>
                 public override string Description { get { return "()* loopback of 2668:6: ( ( AND )? lbla= logicalNot -> ^( ASTAND $logicalAnd $lbla) )*"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    if (LA1 == Token.EOF || LA1 == SEMICOLON || LA1 == RIGHTPAREN) return 2;
+                    return specialStateTransitionHandler(this, 0, input) == 21 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -179,6 +252,19 @@ public partial class Cmd2Parser : Parser
                 /// This decides whether the optional AND keyword at 2668:7 is present.
                 /// </summary>
                 public override string Description { get { return "2668:7: ( AND )?"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    if (input.LA(1) != AND) return 2;
+                    return specialStateTransitionHandler(this, 0, input) == 18 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -204,6 +290,19 @@ public partial class Cmd2Parser : Parser
                 /// logicalAtom.
                 /// </summary>
                 public override string Description { get { return "2671:1: logicalNot : ( NOT logicalAtom -> ^( ASTNOT logicalAtom ) | logicalAtom );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    if (input.LA(1) != NOT) return 2;
+                    return specialStateTransitionHandler(this, 0, input) == 17 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -228,6 +327,21 @@ public partial class Cmd2Parser : Parser
                 /// of a comparison. The table has to look ahead far enough to tell which.
                 /// </summary>
                 public override string Description { get { return "2675:1: logicalAtom : ( expression ifOperator expression -> ^( ASTCOMPARE ifOperator expression expression ) | leftParen logicalOr rightParen | listWithIndexer );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    if (LA1 == LEFTPAREN || (LA1 == GLUE && input.LA(2) == LEFTPAREN)) return specialStateTransitionHandler(this, 0, input) == 16 ? 2 : 1;
+                    if (LA1 == HASH) return specialStateTransitionHandler(this, 2, input) == 17 ? 3 : 1;
+                    return 1;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
     protected class DFA406 : DFA
@@ -251,6 +365,25 @@ public partial class Cmd2Parser : Parser
                 /// alternatives, because the other has identical input.
                 /// </summary>
                 public override string Description { get { return "2709:1: openOpt1h : ( TSD ( EQUAL yesNo )? -> ^( ASTOPT_STRING_TSD ( yesNo )? ) | TSDX ( EQUAL yesNo )? -> ^( ASTOPT_STRING_TSDX ( yesNo )? ) | GBK ( EQUAL yesNo )? -> ^( ASTOPT_STRING_GBK ( yesNo )? ) | GDX ( EQUAL yesNo )? -> ^( ASTOPT_STRING_GDX ( yesNo )? ) | GDXOPT EQUAL expression -> ^( ASTOPT_STRING_GDXOPT expression ) | PCIM ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PCIM ( yesNo )? ) | CSV ( EQUAL yesNo )? -> ^( ASTOPT_STRING_CSV ( yesNo )? ) | PRN ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PRN ( yesNo )? ) | PX ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PX ( yesNo )? ) | XLS ( EQUAL yesNo )? -> ^( ASTOPT_STRING_XLS ( yesNo )? ) | XLSX ( EQUAL yesNo )? -> ^( ASTOPT_STRING_XLSX ( yesNo )? ) | COLS ( EQUAL yesNo )? -> ^( ASTOPT_STRING_COLS ( yesNo )? ) | PRIM ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PRIM ( yesNo )? ) | FIRST ( EQUAL yesNo )? -> ^( ASTOPT_STRING_FIRST ( yesNo )? ) | SEC ( EQUAL yesNo )? -> ^( ASTOPT_STRING_SEC ( yesNo )? ) | LAST ( EQUAL yesNo )? -> ^( ASTOPT_STRING_LAST ( yesNo )? ) | EDIT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_EDIT ( yesNo )? ) | REF ( EQUAL yesNo )? -> ^( ASTOPT_STRING_REF ( yesNo )? ) | PROT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PROT ( yesNo )? ) | EDIT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_EDIT ( yesNo )? ) | SAVE ( EQUAL yesNo )? -> ^( ASTOPT_STRING_SAVE ( yesNo )? ) | POS EQUAL expression -> ^( ASTOPT_VAL_POS expression ) );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    switch (input.LA(1))
+                    {
+                        case TSD: return 1; case TSDX: return 2; case GBK: return 3; case GDX: return 4; case GDXOPT: return 5; case PCIM: return 6; case CSV: return 7;
+                        case PRN: return 8; case PX: return 9; case XLS: return 10; case XLSX: return 11; case COLS: return 12; case PRIM: return 13; case FIRST: return 14;
+                        case SEC: return 15; case LAST: return 16; case REF: return 18; case PROT: return 19; case SAVE: return 21; case POS: return 22;
+                        case EDIT: return specialStateTransitionHandler(this, 0, input) == 23 ? 20 : 17;
+                    }
+                    NoViableAltException nvae = new NoViableAltException(Description, decisionNumber, 0, input); Error(nvae); throw nvae;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -275,6 +408,22 @@ public partial class Cmd2Parser : Parser
                 /// starts with CONSTANT, DUMP or DUMPOPTIONS.
                 /// </summary>
                 public override string Description { get { return "2734:1: olsOpt1h : ( dates -> ^( ASTDATES dates ) | CONSTANT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_CONSTANT ( yesNo )? ) | DUMP ( EQUAL fileName )? -> ^( ASTOPT_STRING_DUMP ( fileName )? ) | DUMPOPTIONS EQUAL expression -> ^( ASTOPT_STRING_DUMPOPTIONS expression ) );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    if (LA1 == DUMPOPTIONS) return 4;
+                    if (LA1 == CONSTANT) return specialStateTransitionHandler(this, 0, input) == 19 ? 2 : 1;
+                    if (LA1 == DUMP) return specialStateTransitionHandler(this, 1, input) == 20 ? 3 : 1;
+                    return 1;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
     protected class DFA434 : DFA
@@ -299,6 +448,21 @@ public partial class Cmd2Parser : Parser
                 /// table sees whether a wildcard or a range follows.
                 /// </summary>
                 public override string Description { get { return "2767:1: indexerAlone : ( ( leftBracketNoGlue | leftBracketNoGlueWild ) wildcard RIGHTBRACKET -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ) ^( ASTWILDCARD wildcard ) ) | ( name COLON )? wildcard -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ( name )? ) ^( ASTWILDCARD wildcard ) ) | leftBracketNoGlue range RIGHTBRACKET -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ) range ) | ( name COLON )? range -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ( name )? ) range ) );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    if (LA1 == LEFTBRACKETWILD) return 1;
+                    if (LA1 == LEFTBRACKET) return specialStateTransitionHandler(this, 0, input) == 14 ? 3 : 1;
+                    return specialStateTransitionHandler(this, 1, input) == 7 ? 2 : 4;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
     protected class DFA476 : DFA
@@ -322,6 +486,22 @@ public partial class Cmd2Parser : Parser
                 /// this decision needs lookahead beyond the first token.
                 /// </summary>
                 public override string Description { get { return "2825:1: listItemWildRange : ( wildcardWithBank -> wildcardWithBank | rangeWithBank -> rangeWithBank | expression -> expression | identDigit -> ^( ASTGENERIC1 identDigit ) );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int s;
+                    try { s = specialStateTransitionHandler(this, 0, input); } catch (NoViableAltException) { s = -1; }
+                    if (s < 0) ((Cmd2Parser)recognizer).state.failed = false;
+                    switch (s) { case 10: return 1; case 21: return 2; case 13: return 3; }
+                    return 4;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
     protected class DFA523 : DFA
@@ -345,6 +525,26 @@ public partial class Cmd2Parser : Parser
                 /// through to updOperator, so the token after the operator decides the choice.
                 /// </summary>
                 public override string Description { get { return "2965:1: updOperatorDollar : ( EQUAL DOLLAR -> ASTUPDOPERATOREQUALDOLLAR | star DOLLAR -> ASTUPDOPERATORSTARDOLLAR | HAT DOLLAR -> ASTUPDOPERATORHATDOLLAR | PLUS DOLLAR -> ASTUPDOPERATORPLUSDOLLAR | hash DOLLAR -> ASTUPDOPERATORHASHDOLLAR | percentSimple DOLLAR -> ASTUPDOPERATORPERCENTDOLLAR | updOperator );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    int k = 2;
+                    if (LA1 == GLUESTAR || LA1 == STAR) { k = 1; if (input.LA(k) == GLUESTAR) k++; if (input.LA(k) == STAR) k++; if (input.LA(k) == GLUESTAR) k++; }
+                    if (input.LA(k) == DOLLAR)
+                    {
+                        if (LA1 == EQUAL) return 1; if (LA1 == GLUESTAR || LA1 == STAR) return 2; if (LA1 == HAT) return 3;
+                        if (LA1 == PLUS) return 4; if (LA1 == HASH) return 5; if (LA1 == PERCENT) return 6;
+                    }
+                    return 7;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -369,6 +569,23 @@ public partial class Cmd2Parser : Parser
                 /// This is the loop exit for repeated nameHelper2 at 3005:45.
                 /// </summary>
                 public override string Description { get { return "()* loopback of 3005:45: ( nameHelper2 )*"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    if (LA1 == Token.EOF || LA1 == SEMICOLON) return 2;
+                    int s;
+                    try { s = specialStateTransitionHandler(this, 0, input); } catch (NoViableAltException) { s = -1; }
+                    if (s < 0) ((Cmd2Parser)recognizer).state.failed = false;
+                    return s == 241 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -394,6 +611,23 @@ public partial class Cmd2Parser : Parser
                 /// binary PLUS or MINUS from one that starts the next element.
                 /// </summary>
                 public override string Description { get { return "()* loopback of 3087:54: ( ( PLUS | MINUS ) multiplicativeExpression )*"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    if (LA1 != PLUS && LA1 != MINUS) return 2;
+                    int s;
+                    try { s = specialStateTransitionHandler(this, 0, input); } catch (NoViableAltException) { s = -1; }
+                    if (s < 0) ((Cmd2Parser)recognizer).state.failed = false;
+                    return s == 228 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -418,6 +652,23 @@ public partial class Cmd2Parser : Parser
                 /// This is the loop exit for repeated starHelper powerExpression terms.
                 /// </summary>
                 public override string Description { get { return "()* loopback of 3089:45: ( starHelper powerExpression )*"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    if (LA1 == Token.EOF || LA1 == SEMICOLON || LA1 == RIGHTPAREN || LA1 == COMMA2) return 2;
+                    int s;
+                    try { s = specialStateTransitionHandler(this, 0, input); } catch (NoViableAltException) { s = -1; }
+                    if (s < 0) ((Cmd2Parser)recognizer).state.failed = false;
+                    return s == 229 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -444,6 +695,37 @@ public partial class Cmd2Parser : Parser
                 /// decisions.
                 /// </summary>
                 public override string Description { get { return "3106:1: value : ( function | nameOrListOrScalarWithBank | listName | scalarName | Integer -> ^( ASTINTEGER Integer ) | double2 -> double2 | date2 -> ^( ASTDATE2 date2 ) | StringInQuotes -> ^( ASTSTRINGINQUOTES StringInQuotes ) | listFile | matrixCol | ( leftBracketNoGlue | leftBracketNoGlueWild ) indexerExpressionHelper RIGHTBRACKET -> ^( ASTINDEXERALONE indexerExpressionHelper ) );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    // special states: 4 Integer, 3 HASH, 2 PERCENT, 0 a name; 5 (alternative 10) when 0 fits none
+                    int LA1 = input.LA(1);
+                    if (LA1 == Double) return 6;
+                    if (LA1 == DateDef) return 7;
+                    if (LA1 == StringInQuotes) return 8;
+                    if (LA1 == LEFTBRACKET || LA1 == LEFTBRACKETWILD) return 11;
+                    if (LA1 == AT) return 2;
+                    int k = LA1 == Integer ? 4 : LA1 == HASH ? 3 : LA1 == PERCENT ? 2 : 0;
+                    int s;
+                    try { s = specialStateTransitionHandler(this, k, input); } catch (NoViableAltException) { s = -1; }
+                    if (s < 0) ((Cmd2Parser)recognizer).state.failed = false;
+                    if (k == 4) return s == 9 ? 7 : 5;
+                    if (k == 3) return s == 3 ? 2 : s == 11 ? 9 : 3;
+                    if (k == 2) return s == 3 ? 2 : 4;
+                    if (s == 14) return 1;
+                    if (s == 3) return 2;
+                    input.Mark();
+                    try { s = specialStateTransitionHandler(this, 5, input); } catch (NoViableAltException) { s = -1; }
+                    if (s < 0) ((Cmd2Parser)recognizer).state.failed = false;
+                    return s == 18 ? 10 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -469,6 +751,23 @@ public partial class Cmd2Parser : Parser
                 /// doubleDot form allows an empty expression on either side of doubleDot.
                 /// </summary>
                 public override string Description { get { return "3131:1: indexerExpressionHelper : ( range -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ) range ) | wildcard -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ) ^( ASTWILDCARD wildcard ) ) | expressionOrNothing doubleDot expressionOrNothing -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ) expressionOrNothing expressionOrNothing ) | expression -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ) expression ) | PLUS expression -> ^( ASTINDEXERELEMENTPLUS ^( ASTINDEXERELEMENTBANK ) expression ) );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    if (input.LA(1) == PLUS) return 5;
+                    int s;
+                    try { s = specialStateTransitionHandler(this, 0, input); } catch (NoViableAltException) { s = -1; }
+                    if (s < 0) ((Cmd2Parser)recognizer).state.failed = false;
+                    switch (s) { case 24: return 1; case 8: return 2; case 21: return 3; }
+                    return 4;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -494,6 +793,23 @@ public partial class Cmd2Parser : Parser
                 /// the left, or between two identDigits.
                 /// </summary>
                 public override string Description { get { return "3145:1: copyWildcard : ( star -> ^( ASTCOPYWILDCARD1 ) | starGlueRight identDigit -> ^( ASTCOPYWILDCARD2 identDigit ) | identDigit starGlueLeft -> ^( ASTCOPYWILDCARD3 identDigit ) | identDigit starGlueBoth identDigit -> ^( ASTCOPYWILDCARD4 identDigit identDigit ) );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    if (LA1 == STAR || LA1 == GLUESTAR) return (LA1 == STAR && input.LA(2) == GLUESTAR && input.LA(3) != STAR && input.LA(3) != SEMICOLON && input.LA(3) != Token.EOF) ? 2 : 1;
+                    int k = 2;
+                    if (input.LA(k) == GLUESTAR) k++;
+                    if (input.LA(k) == STAR) k++;
+                    return input.LA(k) == GLUESTAR ? 4 : 3;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -520,6 +836,23 @@ public partial class Cmd2Parser : Parser
                 /// the first alternative.
                 /// </summary>
                 public override string Description { get { return "3153:1: wildcard : ( identDigit wildSymbolEnd | identDigit ( wildSymbolMiddle identDigit )+ ( wildSymbolEnd )? | wildSymbolStart identDigit ( wildSymbolMiddle identDigit )* ( wildSymbolEnd )? | wildSymbolFree );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    if (LA1 == STAR || LA1 == QUESTION) return (input.LA(2) == GLUESTAR || input.LA(2) == GLUE) ? 3 : 4;
+                    int s;
+                    try { s = specialStateTransitionHandler(this, 0, input); } catch (NoViableAltException) { s = -1; }
+                    if (s < 0) ((Cmd2Parser)recognizer).state.failed = false;
+                    return s == 26 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -545,6 +878,19 @@ public partial class Cmd2Parser : Parser
                 /// parenthesised expression, so the table looks ahead for COMMA2.
                 /// </summary>
                 public override string Description { get { return "3181:1: functionH1 : ( expression | leftParenNoGlue expression ( COMMA2 expression )* RIGHTPAREN -> ^( ASTEXPRESSIONTUPLE ( expression )+ ) );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    if (input.LA(1) != LEFTPAREN) return 1;
+                    return specialStateTransitionHandler(this, 0, input) == 1 ? 1 : 2;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 
@@ -571,6 +917,26 @@ public partial class Cmd2Parser : Parser
                 /// ASTBANK node.
                 /// </summary>
                 public override string Description { get { return "3190:1: nameOrListOrScalarWithBank : ( name bankColon nameWithDot -> ^( ASTNAMEWITHBANK ^( ASTBANK name ) nameWithDot ) | name bankColon listName -> ^( ASTLISTWITHBANK ^( ASTBANK name ) listName ) | name bankColon scalarName -> ^( ASTNAMEWITHBANK ^( ASTBANK name ) scalarName ) | scalarName bankColon nameWithDot -> ^( ASTNAMEWITHBANK ^( ASTBANK scalarName ) nameWithDot ) | scalarName bankColon listName -> ^( ASTLISTWITHBANK ^( ASTBANK scalarName ) listName ) | scalarName bankColon scalarName -> ^( ASTNAMEWITHBANK ^( ASTBANK scalarName ) scalarName ) | AT GLUE nameWithDot -> ^( ASTNAMEWITHBANK ^( ASTBANK ASTAT ) nameWithDot ) | AT GLUE listName -> ^( ASTLISTWITHBANK ^( ASTBANK ASTAT ) listName ) | AT GLUE scalarName -> ^( ASTNAMEWITHBANK ^( ASTBANK ASTAT ) scalarName ) | nameWithDot -> ^( ASTNAMEWITHBANK ^( ASTBANK ) nameWithDot ) );"; } }
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    int LA1 = input.LA(1);
+                    if (LA1 == AT)
+                    {
+                        int a = specialStateTransitionHandler(this, 4, input);
+                        return a >= 13 && a <= 15 ? a - 6 : 7;
+                    }
+                    int s = specialStateTransitionHandler(this, LA1 == PERCENT ? 2 : 0, input);
+                    switch (s) { case 6: return 1; case 7: return 2; case 8: return 3; case 10: return 4; case 11: return 5; case 12: return 6; }
+                    return 10;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
     }
 
 

@@ -41,7 +41,7 @@ namespace Antlr.Runtime
         public const int DEFAULT_TOKEN_CHANNEL = Token.DEFAULT_CHANNEL;
         public const int HIDDEN = Token.HIDDEN_CHANNEL;
 
-        protected internal RecognizerSharedState state;
+        public RecognizerSharedState state;
 
         public BaseRecognizer()
         {
