@@ -2,6 +2,7 @@
 // Cmd3Lexer and parses it, printing the tree and the syntax errors.
 //   example [file]            Cmd3Parser.start(): the statements of the current grammar
 //   example --startc [file]   Cmd3Parser.startC()
+//   example --cmd2 [file]     Cmd2Parser.expr2(), called until the end of the input, one tree a statement
 //   example --tokens [file]   each token the parser would see: type name, text and line
 using System;
 using System.Collections.Generic;
@@ -34,6 +35,18 @@ public static class Program
             }
             errors = 0;
         }
+        else if (mode == "--cmd2")
+        {
+            Cmd2Parser parser = new Cmd2Parser(new CommonTokenStream(new Cmd2Tokens(lexer)));
+            while (parser.TokenStream.LA(1) != Token.EOF)
+            {
+                int before = parser.TokenStream.Index();
+                object tree = parser.expr2().Tree;
+                Console.WriteLine(tree == null ? "nil" : ((ITree)tree).ToStringTree());
+                if (parser.TokenStream.Index() == before) parser.TokenStream.Consume();
+            }
+            errors = parser.NumberOfSyntaxErrors;
+        }
         else
         {
             Cmd3Parser parser = new Cmd3Parser(new CommonTokenStream(lexer));
@@ -55,5 +68,38 @@ public static class Program
             if (f.IsLiteral && f.FieldType == typeof(int)) names[(int)f.GetRawConstantValue()] = f.Name;
         }
         return names;
+    }
+}
+
+// Cmd3Lexer's tokens with each type renamed by token name into Cmd2Parser's constants; a token
+// whose name Cmd2's vocabulary lacks becomes the invalid token type, which the parser reports.
+public class Cmd2Tokens : ITokenSource
+{
+    readonly ITokenSource lexer;
+    readonly Dictionary<int, int> types = new Dictionary<int, int>();
+
+    public Cmd2Tokens(ITokenSource lexer)
+    {
+        this.lexer = lexer;
+        Dictionary<string, int> cmd2 = new Dictionary<string, int>();
+        foreach (KeyValuePair<int, string> e in Program.TokenNames(typeof(Cmd2Parser))) cmd2[e.Value] = e.Key;
+        foreach (KeyValuePair<int, string> e in Program.TokenNames(typeof(Cmd3Lexer)))
+        {
+            int type;
+            types[e.Key] = cmd2.TryGetValue(e.Value, out type) ? type : Token.INVALID_TOKEN_TYPE;
+        }
+    }
+
+    public IToken NextToken()
+    {
+        IToken t = lexer.NextToken();
+        int type;
+        if (t.Type != Token.EOF && types.TryGetValue(t.Type, out type)) t.Type = type;
+        return t;
+    }
+
+    public string SourceName
+    {
+        get { return lexer.SourceName; }
     }
 }

@@ -54,11 +54,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 4, 16 },
-                    new int[] { 1, 2 });
+                    new int[] { 4 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -94,11 +93,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { ASTLOCALOPTIONS, ASTDECOMPENDO },
-                    new int[] { 1, 2 });
+                    new int[] { ASTLOCALOPTIONS },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -137,11 +135,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 1, ASTPARENTDIRECTORY },
-                    new int[] { 1, 2 });
+                    new int[] { 1 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -182,11 +179,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0, 1, 2, 3, 4, 5, 6, 7, 8 },
                     new int[] { 7, 3, 6, 10, 8, 1, 2, 9, 5 },
-                    new int[] { ASTDECOMPLINK1, ASTDECOMPWHERE2, ASTDECOMPFROM, ASTDECOMPENDO, ASTDECOMPCOLS, ASTDECOMPROWS, ASTDECOMPGROUP1, ASTDECOMPGROUP1c, ASTDECOMPGROUP1d, ASTDECOMPLINK },
-                    new int[] { 1, 2, 3, 5, 6, 7, 8, 9, 10, 11 });
+                    new int[] { ASTDECOMPLINK1, ASTDECOMPWHERE2, ASTDECOMPFROM, ASTDECOMPENDO, ASTDECOMPCOLS, ASTDECOMPROWS, ASTDECOMPGROUP1, ASTDECOMPGROUP1c, ASTDECOMPGROUP1d },
+                    new int[] { 1, 2, 3, 5, 6, 7, 8, 9, 10 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 11;
             }
         }
 
@@ -221,11 +217,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 1, ASTDECOMPTYPE },
-                    new int[] { 1, 2 });
+                    new int[] { 1 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -261,11 +256,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0, 1 },
                     new int[] { 1, 2 },
-                    new int[] { ASTDECOMPLINK1, ASTDECOMPWHERE2, ASTDECOMPLINK },
-                    new int[] { 1, 2, 3 });
+                    new int[] { ASTDECOMPLINK1, ASTDECOMPWHERE2 },
+                    new int[] { 1, 2 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 3;
             }
         }
 
@@ -300,11 +294,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 1, 6 },
-                    new int[] { 1, 2 });
+                    new int[] { 1 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -340,11 +333,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 15, 3 },
-                    new int[] { 1, 2 });
+                    new int[] { 15 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -380,11 +372,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0, 1, 2, 3, 4 },
                     new int[] { 1, 1, 1, 1, 1 },
-                    new int[] { 1, 20, 21, ASTLOCALOPTIONS, ASTFORTYPE2, 24 },
-                    new int[] { 1, 2, 3, 4, 5, 6 });
+                    new int[] { 1, 20, 21, ASTLOCALOPTIONS, ASTFORTYPE2 },
+                    new int[] { 1, 2, 3, 4, 5 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 6;
             }
         }
 
@@ -488,11 +479,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 1, ASTOPT_STRING_CLEAR },
-                    new int[] { 1, 2 });
+                    new int[] { 1 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -528,11 +518,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0, 1, 2, 3, 4, 5, 6, 7 },
                     new int[] { 7, 6, 1, 3, 8, 5, 4, 2 },
-                    new int[] { 10, 11, 12, 13, 14, 15, 16, 17, 9 },
-                    new int[] { 1, 2, 3, 4, 5, 6, 7, 8, 9 });
+                    new int[] { 10, 11, 12, 13, 14, 15, 16, 17 },
+                    new int[] { 1, 2, 3, 4, 5, 6, 7, 8 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 9;
             }
         }
 
@@ -568,11 +557,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 16, 15 },
-                    new int[] { 1, 2 });
+                    new int[] { 16 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -607,11 +595,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 1, 38 },
-                    new int[] { 1, 2 });
+                    new int[] { 1 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -680,11 +667,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 1, 7 },
-                    new int[] { 1, 2 });
+                    new int[] { 1 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -766,11 +752,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 1, 18 },
-                    new int[] { 1, 2 });
+                    new int[] { 1 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -805,11 +790,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 1, 29 },
-                    new int[] { 1, 2 });
+                    new int[] { 1 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -911,11 +895,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 16, 1 },
-                    new int[] { 1, 2 });
+                    new int[] { 16 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 2;
             }
         }
 
@@ -952,11 +935,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0, 2 },
                     new int[] { 1, 2 },
-                    new int[] { 20, 3, 10 },
-                    new int[] { 1, 2, 3 });
+                    new int[] { 20, 3 },
+                    new int[] { 1, 2 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 3;
             }
         }
 
@@ -993,11 +975,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0 },
                     new int[] { 1 },
-                    new int[] { 10, 4 },
-                    new int[] { 1, 3 });
+                    new int[] { 10 },
+                    new int[] { 1 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 3;
             }
         }
 
@@ -1033,11 +1014,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0, 1, 2, 3, 4, 5 },
                     new int[] { 6, 1, 3, 4, 5, 2 },
-                    new int[] { 8, 9, ASTDECOMPGROUP, ASTDECOMPLINK, ASTDECOMPLINK1, ASTDECOMPWHERE2, 7 },
-                    new int[] { 1, 2, 3, 4, 5, 6, 7 });
+                    new int[] { 8, 9, ASTDECOMPGROUP, ASTDECOMPLINK, ASTDECOMPLINK1, ASTDECOMPWHERE2 },
+                    new int[] { 1, 2, 3, 4, 5, 6 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 7;
             }
         }
 
@@ -1073,11 +1053,10 @@ namespace Gekko
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0, 1, 2 },
                     new int[] { 1, 2, 3 },
-                    new int[] { ASTDECOMPCOLS, ASTDECOMPGROUP1, ASTDECOMPROWS, 5 },
-                    new int[] { 1, 2, 3, 4 });
+                    new int[] { ASTDECOMPCOLS, ASTDECOMPGROUP1, ASTDECOMPROWS },
+                    new int[] { 1, 2, 3 });
                 if (alt > 0) return alt;
-                NoViableAlt(0, input);
-                return 0;
+                return 4;
             }
         }
     }
