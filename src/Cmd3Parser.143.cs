@@ -41,6 +41,9 @@ namespace Gekko
         public static readonly BitSet FOLLOW_date2_in_value19770;
         public static readonly BitSet FOLLOW_StringInQuotes_in_value19786;
         public static readonly BitSet FOLLOW_listFile_in_value19802;
+        public static readonly BitSet FOLLOW_matrix_in_value19812;
+        public static readonly BitSet FOLLOW_list_in_value19814;
+        public static readonly BitSet FOLLOW_map_in_value19816;
         public static readonly BitSet FOLLOW_leftBracketNoGlue_in_value19806;
         public static readonly BitSet FOLLOW_indexerExpressionHelper_in_value19808;
         public static readonly BitSet FOLLOW_RIGHTBRACKET_in_value19810;
@@ -844,33 +847,8 @@ namespace Gekko
             	    return retval;
             	}
             	int alt10 = 2;
-            	int LA10_0 = input.LA(1);
-
-            	if ( (LA10_0 == GLUE) )
-            	{
-            	    int LA10_1 = input.LA(2);
-
-            	    if ( (LA10_1 == LEFTPAREN) )
-            	    {
-            	        alt10 = 1;
-            	    }
-            	    else
-            	    {
-            	        if ( state.backtracking > 0 ) {state.failed = true; return retval;}
-            	        NoViableAltException nvae_d10s1 =
-            	            new NoViableAltException("", 10, 1, input);
-
-            	        throw nvae_d10s1;
-            	    }
-            	}
-            	else if ( (LA10_0 == LEFTPAREN) )
-            	{
-            	    alt10 = 1;
-            	}
-            	else
-            	{
-            	    alt10 = 2;
-            	}
+            	// a parenthesis opens both an expression in parentheses and a list or map value: synpred11 decides
+            	alt10 = dfa7.Predict(input);
             	switch (alt10) 
             	{
             	    case 1 :
@@ -946,7 +924,7 @@ namespace Gekko
         // $ANTLR end "primaryExpression"
 
         // $ANTLR start "value"
-        // value : ( function | bankvarnameIndexer | Integer -> ^( ASTINTEGER Integer ) | double2 | date2 -> ^( ASTDATE2 date2 ) | StringInQuotes -> ^( ASTSTRINGINQUOTES StringInQuotes ) | listFile | leftBracketNoGlue indexerExpressionHelper RIGHTBRACKET -> ^( ASTINDEXERALONE indexerExpressionHelper ) );
+        // value : ( function | bankvarnameIndexer | Integer -> ^( ASTINTEGER Integer ) | double2 | date2 -> ^( ASTDATE2 date2 ) | StringInQuotes -> ^( ASTSTRINGINQUOTES StringInQuotes ) | listFile | leftBracketNoGlue indexerExpressionHelper RIGHTBRACKET -> ^( ASTINDEXERALONE indexerExpressionHelper ) | matrix | list | map );
         public Cmd3Parser.value_return value() // throws RecognitionException [1]
         {
             Cmd3Parser.value_return retval = new Cmd3Parser.value_return();
@@ -964,6 +942,9 @@ namespace Gekko
             Cmd3Parser.listFile_return listFile20 = default(Cmd3Parser.listFile_return);
             Cmd3Parser.leftBracketNoGlue_return leftBracketNoGlue21 = default(Cmd3Parser.leftBracketNoGlue_return);
             Cmd3Parser.indexerExpressionHelper_return indexerExpressionHelper22 = default(Cmd3Parser.indexerExpressionHelper_return);
+            Cmd3Parser.matrix_return matrix24 = default(Cmd3Parser.matrix_return);
+            Cmd3Parser.list_return list25 = default(Cmd3Parser.list_return);
+            Cmd3Parser.map_return map26 = default(Cmd3Parser.map_return);
 
             object Integer16_tree=null;
             object StringInQuotes19_tree=null;
@@ -1032,9 +1013,15 @@ namespace Gekko
             	{
             	    alt11 = 6;
             	}
-            	else if ( (LA11_0 == LEFTBRACKET) )
+            	else if ( (LA11_0 == LEFTBRACKET || LA11_0 == LEFTPAREN) )
             	{
-            	    alt11 = 8;
+            	    // an indexer, a matrix, a list or a map: decision 8's special states hold their synpreds
+            	    switch (dfa8.Predict(input)) { case 10: alt11 = 9; break; case 11: alt11 = 10; break; case 12: alt11 = 11; break; default: alt11 = LA11_0 == LEFTBRACKET ? 8 : 0; break; }
+            	    if ( alt11 == 0 )
+            	    {
+            	        if ( state.backtracking > 0 ) {state.failed = true; return retval;}
+            	        throw new NoViableAltException("", 8, 0, input);
+            	    }
             	}
             	else 
             	{
@@ -1205,6 +1192,42 @@ namespace Gekko
             	        	}
 
             	        	retval.Tree = root_0;retval.Tree = root_0;}
+            	        }
+            	        break;
+            	    case 9 :
+            	        // matrix
+            	        {
+            	        	root_0 = (object)adaptor.GetNilNode();
+
+            	        	PushFollow(FOLLOW_matrix_in_value19812);
+            	        	matrix24 = matrix();
+            	        	state.followingStackPointer--;
+            	        	if (state.failed) return retval;
+            	        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, matrix24.Tree);
+            	        }
+            	        break;
+            	    case 10 :
+            	        // list
+            	        {
+            	        	root_0 = (object)adaptor.GetNilNode();
+
+            	        	PushFollow(FOLLOW_list_in_value19814);
+            	        	list25 = list();
+            	        	state.followingStackPointer--;
+            	        	if (state.failed) return retval;
+            	        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, list25.Tree);
+            	        }
+            	        break;
+            	    case 11 :
+            	        // map
+            	        {
+            	        	root_0 = (object)adaptor.GetNilNode();
+
+            	        	PushFollow(FOLLOW_map_in_value19816);
+            	        	map26 = map();
+            	        	state.followingStackPointer--;
+            	        	if (state.failed) return retval;
+            	        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, map26.Tree);
             	        }
             	        break;
 
