@@ -39,7 +39,7 @@ namespace Gekko
         public static readonly BitSet FOLLOW_Integer_in_value19750;
         public static readonly BitSet FOLLOW_double2_in_value19766;
         public static readonly BitSet FOLLOW_date2_in_value19770;
-        public static readonly BitSet FOLLOW_StringInQuotes_in_value19786;
+        public static readonly BitSet FOLLOW_stringInQuotes_in_value19786;
         public static readonly BitSet FOLLOW_listFile_in_value19802;
         public static readonly BitSet FOLLOW_matrix_in_value19812;
         public static readonly BitSet FOLLOW_list_in_value19814;
@@ -924,7 +924,7 @@ namespace Gekko
         // $ANTLR end "primaryExpression"
 
         // $ANTLR start "value"
-        // value : ( function | bankvarnameIndexer | Integer -> ^( ASTINTEGER Integer ) | double2 | date2 -> ^( ASTDATE2 date2 ) | StringInQuotes -> ^( ASTSTRINGINQUOTES StringInQuotes ) | listFile | leftBracketNoGlue indexerExpressionHelper RIGHTBRACKET -> ^( ASTINDEXERALONE indexerExpressionHelper ) | matrix | list | map );
+        // value : ( function | bankvarnameIndexer | Integer -> ^( ASTINTEGER Integer ) | double2 | date2 -> ^( ASTDATE2 date2 ) | stringInQuotes | listFile | leftBracketNoGlue indexerExpressionHelper RIGHTBRACKET -> ^( ASTINDEXERALONE indexerExpressionHelper ) | matrix | list | map );
         public Cmd3Parser.value_return value() // throws RecognitionException [1]
         {
             Cmd3Parser.value_return retval = new Cmd3Parser.value_return();
@@ -933,7 +933,7 @@ namespace Gekko
             object root_0 = null;
 
             IToken Integer16 = null;
-            IToken StringInQuotes19 = null;
+            Cmd3Parser.stringInQuotes_return stringInQuotes19 = default(Cmd3Parser.stringInQuotes_return);
             IToken RIGHTBRACKET23 = null;
             Cmd3Parser.function_return function14 = default(Cmd3Parser.function_return);
             Cmd3Parser.bankvarnameIndexer_return bankvarnameIndexer15 = default(Cmd3Parser.bankvarnameIndexer_return);
@@ -947,10 +947,8 @@ namespace Gekko
             Cmd3Parser.map_return map26 = default(Cmd3Parser.map_return);
 
             object Integer16_tree=null;
-            object StringInQuotes19_tree=null;
             object RIGHTBRACKET23_tree=null;
             RewriteRuleTokenStream stream_Integer = new RewriteRuleTokenStream(adaptor,"token Integer");
-            RewriteRuleTokenStream stream_StringInQuotes = new RewriteRuleTokenStream(adaptor,"token StringInQuotes");
             RewriteRuleTokenStream stream_RIGHTBRACKET = new RewriteRuleTokenStream(adaptor,"token RIGHTBRACKET");
             RewriteRuleSubtreeStream stream_date2 = new RewriteRuleSubtreeStream(adaptor,"rule date2");
             RewriteRuleSubtreeStream stream_leftBracketNoGlue = new RewriteRuleSubtreeStream(adaptor,"rule leftBracketNoGlue");
@@ -1009,7 +1007,7 @@ namespace Gekko
             	{
             	    alt11 = 5;
             	}
-            	else if ( (LA11_0 == StringInQuotes) )
+            	else if ( (LA11_0 == StringInQuotes || LA11_0 == StringInQuotes1) )
             	{
             	    alt11 = 6;
             	}
@@ -1123,28 +1121,15 @@ namespace Gekko
             	        }
             	        break;
             	    case 6 :
-            	        // StringInQuotes
+            	        // stringInQuotes
             	        {
-            	        	StringInQuotes19=(IToken)Match(input,StringInQuotes,FOLLOW_StringInQuotes_in_value19786); if (state.failed) return retval;
-            	        	if ( state.backtracking == 0 ) stream_StringInQuotes.Add(StringInQuotes19);
-
-            	        	// AST REWRITE
-            	        	if ( state.backtracking == 0 ) {
-            	        	retval.Tree = root_0;
-            	        	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
-
             	        	root_0 = (object)adaptor.GetNilNode();
-            	        	// -> ^( ASTSTRINGINQUOTES StringInQuotes )
-            	        	{
-            	        	    object root_1 = (object)adaptor.GetNilNode();
-            	        	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASTSTRINGINQUOTES, "ASTSTRINGINQUOTES"), root_1);
 
-            	        	    adaptor.AddChild(root_1, stream_StringInQuotes.NextNode());
-
-            	        	    adaptor.AddChild(root_0, root_1);
-            	        	}
-
-            	        	retval.Tree = root_0;retval.Tree = root_0;}
+            	        	PushFollow(FOLLOW_stringInQuotes_in_value19786);
+            	        	stringInQuotes19 = stringInQuotes();
+            	        	state.followingStackPointer--;
+            	        	if (state.failed) return retval;
+            	        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, stringInQuotes19.Tree);
             	        }
             	        break;
             	    case 7 :

@@ -137,6 +137,14 @@ namespace Tests
         }
 
         [Fact]
+        public void AStringMayHoldExpressionsInCurlies()
+        {
+            Assert.Equal("(ASTSTRINGINQUOTES 'ab')", Rhs("s = 'ab';"));
+            Assert.Equal("(ASTSTRINGINQUOTESWITHCURLIES 'a{ (ASTBANKVARNAME ASTPLACEHOLDER (ASTVARNAME (ASTPLACEHOLDER ASTPERCENT) (ASTPLACEHOLDER (ASTIDENT s)) ASTPLACEHOLDER)) }b')",
+                Rhs("s = 'a{%s}b';"));
+        }
+
+        [Fact]
         public void AnElseBlockGetsItsOwnStatements()
         {
             Assert.Equal("(ASTIF (ASTCOMPARE ASTIFOPERATOR5 " + Var("x") + " (ASTINTEGER 2)) (ASTIFSTATEMENTS " + Assign("y", "(ASTINTEGER 3)") + ") " +
