@@ -71,17 +71,19 @@ public static class Program
     }
 }
 
-// Cmd3Lexer's tokens with each type renamed by token name into Cmd2Parser's constants; a token
-// whose name Cmd2's vocabulary lacks becomes the invalid token type, which the parser reports.
+// Cmd3Lexer's tokens with each type renamed by token name into Cmd2Parser's constants. A keyword
+// whose name Cmd2's vocabulary lacks is named by its text (RETURN2, text "return", is RETURN),
+// else it is the Ident that a word is in the older vocabulary; any other token that Cmd2 lacks
+// becomes the invalid token type, which the parser reports.
 public class Cmd2Tokens : ITokenSource
 {
     readonly ITokenSource lexer;
     readonly Dictionary<int, int> types = new Dictionary<int, int>();
+    readonly Dictionary<string, int> cmd2 = new Dictionary<string, int>();
 
     public Cmd2Tokens(ITokenSource lexer)
     {
         this.lexer = lexer;
-        Dictionary<string, int> cmd2 = new Dictionary<string, int>();
         foreach (KeyValuePair<int, string> e in Program.TokenNames(typeof(Cmd2Parser))) cmd2[e.Value] = e.Key;
         foreach (KeyValuePair<int, string> e in Program.TokenNames(typeof(Cmd3Lexer)))
         {
@@ -94,7 +96,12 @@ public class Cmd2Tokens : ITokenSource
     {
         IToken t = lexer.NextToken();
         int type;
-        if (t.Type != Token.EOF && types.TryGetValue(t.Type, out type)) t.Type = type;
+        if (t.Type == Token.EOF || !types.TryGetValue(t.Type, out type)) return t;
+        if (type == Token.INVALID_TOKEN_TYPE && System.Text.RegularExpressions.Regex.IsMatch(t.Text, "^[A-Za-z][A-Za-z0-9_]*$"))
+        {
+            if (!cmd2.TryGetValue(t.Text.ToUpperInvariant(), out type)) type = Cmd2Parser.Ident;
+        }
+        t.Type = type;
         return t;
     }
 

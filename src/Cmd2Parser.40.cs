@@ -56,6 +56,9 @@ namespace Gekko
                         if (t == SEMICOLON || t == Token.EOF) break;
                         if (t == EQUAL || t == DOLLAR || t == QUESTION) { assignment = true; break; }
                     }
+                    // genr's update forms with an operator (genr2 listItemsUpd updOperatorDollar
+                    // updData..., e.g. x * 1.02) hold none of those tokens: try genr itself.
+                    if (!assignment) assignment = GenrViable((Cmd2Parser)recognizer, input);
                     if (LA1 == SERIES) return assignment ? 27 : 64;
                     if (assignment) return 27;
                     if (LA1 == Ident) return 90;
@@ -68,6 +71,27 @@ namespace Gekko
                     input.Rewind(mark);
                 }
             }
+        }
+
+        // Runs genr speculatively (as a synpred wrapper does) and tells whether it matched with
+        // the statement's SEMICOLON next (expr2's alternative 27: genr SEMICOLON).
+        static bool GenrViable(Cmd2Parser p, IIntStream input)
+        {
+            p.state.backtracking++;
+            int start = input.Mark();
+            try
+            {
+                p.genr();
+            }
+            catch (RecognitionException)
+            {
+                p.state.failed = true;
+            }
+            bool success = !p.state.failed && input.LA(1) == SEMICOLON;
+            input.Rewind(start);
+            p.state.backtracking--;
+            p.state.failed = false;
+            return success;
         }
 
         protected class DFA28 : DFA
@@ -114,32 +138,98 @@ namespace Gekko
                 get { return "64:5: ( -> | genr2 ( seriesOpt1 )? listItemsUpd2 EQUAL updDataComplicated -> ^( ASTUPD listItemsUpd2 ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataComplicated ) | genr2 ( seriesOpt1 )? listItemsUpd2 EQUAL updDataSimple -> ^( ASTUPD listItemsUpd2 ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataSimple ) | genr2 ( seriesOpt1 )? listItemsUpd EQUAL updDataComplicated2 -> ^( ASTUPD listItemsUpd ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataComplicated2 ) | genr4 ( seriesOpt1 )? listItemsUpd EQUAL updDataSimple2 -> ^( ASTUPD listItemsUpd ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataSimple2 ) | genr3 ( seriesOpt1 )? listItemsUpd EQUAL updDataComplicated -> ^( ASTUPD listItemsUpd ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataComplicated ) | genr3 ( seriesOpt1 )? listItemsUpd EQUAL updDataSimple -> ^( ASTUPD listItemsUpd ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataSimple ) | genr2 seriesOpt1Cheat listItemsUpd EQUAL updDataComplicated -> ^( ASTUPD listItemsUpd ^( ASTOPT_ seriesOpt1Cheat ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataComplicated ) | genr2 seriesOpt1Cheat listItemsUpd EQUAL updDataSimple -> ^( ASTUPD listItemsUpd ^( ASTOPT_ seriesOpt1Cheat ) ^( ASTUPDOPERATOR ASTUPDOPERATOREQUAL ) updDataSimple ) | genr2 ( seriesOpt1 )? listItemsUpd updOperatorDollar updDataComplicated -> ^( ASTUPD listItemsUpd ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR updOperatorDollar ) updDataComplicated ) | genr2 ( seriesOpt1 )? listItemsUpd updOperatorDollar updDataSimple -> ^( ASTUPD listItemsUpd ^( ASTOPT_ ( seriesOpt1 )? ) ^( ASTUPDOPERATOR updOperatorDollar ) updDataSimple ) | genr2 ( leftAngle ( dates )? RIGHTANGLE )? listName leftBracketGlue expression RIGHTBRACKET EQUAL expression ( REP star )* -> ^( ASTGENRLISTINDEXER[$EQUAL, \"ASTGENRLISTINDEXER\"] ^( ASTDATES ( dates )? ) listName expression expression ) | genr2 listName leftBracketGlue expression RIGHTBRACKET leftBracketGlue expression RIGHTBRACKET EQUAL expression ( REP star )* -> ^( ASTGENRLISTINDEXER2[$EQUAL, \"ASTGENRLISTINDEXER2\"] listName expression expression expression ) | genr2 ( leftAngle ( dates )? RIGHTANGLE )? scalarWithBank EQUAL expression ( REP star )* -> ^( ASTGENR[$EQUAL, \"ASTGENR\"] ^( ASTDATES ( dates )? ) scalarWithBank expression ) | genr2 ( leftAngle ( dates )? RIGHTANGLE )? ident leftParenGlue scalarWithBank RIGHTPAREN EQUAL expression ( REP star )* -> ^( ASTGENRLHSFUNCTION[$EQUAL, \"ASTGENRLHSFUNCTION\"] ^( ASTDATES ( dates )? ) scalarWithBank expression ) | genr2 scalarWithBank leftBracketGlue expression RIGHTBRACKET EQUAL expression ( REP star )* -> ^( ASTGENRINDEXER[$EQUAL, \"ASTGENRINDEXER\"] scalarWithBank expression expression ) | genr2 ( leftAngle ( dates )? RIGHTANGLE )? nameWithBank EQUAL expression ( REP star )* -> ^( ASTGENR[$EQUAL, \"ASTGENR\"] ^( ASTDATES ( dates )? ) nameWithBank expression ) | genr2 ( leftAngle ( dates )? RIGHTANGLE )? ident leftParenGlue nameWithBank RIGHTPAREN EQUAL expression ( REP star )* -> ^( ASTGENRLHSFUNCTION[$EQUAL, \"ASTGENRLHSFUNCTION\"] ^( ASTDATES ( dates )? ) nameWithBank expression ident ) | genr2 nameWithBank leftBracketGlue expression RIGHTBRACKET EQUAL expression ( REP star )* -> ^( ASTGENRINDEXER[$EQUAL, \"ASTGENRINDEXER\"] nameWithBank expression expression ) | genr2 question -> ASTSERIESQUESTION )"; }
             }
 
+            // The tables are gone, so the lookahead the DFA did before its special states is
+            // replayed by the synpreds themselves: an alternative is viable when its synpred
+            // (or, for alternative 5, which has none, its elements) matches and the statement's
+            // SEMICOLON follows (genr's only caller is expr2: genr SEMICOLON). The special states
+            // list the synpreds in alternative order: state 0 gives states 5-7 for alternatives
+            // 2-4 and states 8-19 for alternatives 8-19, state 1 (genr3, i.e. SERIES) gives
+            // states 21-22 for alternatives 6-7; state 0's fallback is alternative 20
+            // (genr2 question). The lowest viable alternative wins, as ANTLR resolves it.
             public override int Predict(IIntStream input)
             {
                 int mark = input.Mark();
                 try
                 {
+                    Cmd2Parser p = (Cmd2Parser)recognizer;
                     int LA1 = input.LA(1);
                     if (LA1 == SEMICOLON || LA1 == Token.EOF) return 1;
-                    int s = specialStateTransitionHandler(this, 0, input);
-                    int alt = s >= 5 && s <= 7 ? s - 3 : s;
-                    if (alt >= 2 && alt <= 4) return alt;
-                    if (LA1 == SERIES)
-                    {
-                        input.Mark();
-                        int s1;
-                        try { s1 = specialStateTransitionHandler(this, 1, input); } catch (NoViableAltException) { s1 = -1; }
-                        if (s1 < 0) ((Cmd2Parser)recognizer).state.failed = false;
-                        if (s1 == 21) return 6;
-                        if (s1 == 22) return 7;
-                    }
-                    if (LA1 == GENR && alt == 20 && input.LA(2) != QUESTION && input.LA(2) != GLUESTAR) return 5;
-                    return alt;
+                    // The special states pick the first alternative whose synpred matches; that pick
+                    // stands when the statement's SEMICOLON follows it, else the scan below decides.
+                    System.Action[] fragments = { null, null, p.synpred202_Cmd2_fragment, p.synpred204_Cmd2_fragment, p.synpred206_Cmd2_fragment, null,
+                        p.synpred210_Cmd2_fragment, p.synpred212_Cmd2_fragment, p.synpred213_Cmd2_fragment, p.synpred214_Cmd2_fragment, p.synpred216_Cmd2_fragment,
+                        p.synpred218_Cmd2_fragment, p.synpred222_Cmd2_fragment, p.synpred224_Cmd2_fragment, p.synpred228_Cmd2_fragment, p.synpred232_Cmd2_fragment,
+                        p.synpred234_Cmd2_fragment, p.synpred238_Cmd2_fragment, p.synpred242_Cmd2_fragment, p.synpred244_Cmd2_fragment };
+                    int s = -1;
+                    try { s = specialStateTransitionHandler(this, LA1 == SERIES ? 1 : 0, input); }
+                    catch (NoViableAltException) { p.state.failed = false; }
+                    input.Rewind(mark);
+                    int first = s >= 5 && s <= 7 ? s - 3 : s >= 8 && s <= 19 ? s : s == 21 ? 6 : s == 22 ? 7 : 0;
+                    if (first > 0 && Viable(p, input, fragments[first])) return first;
+                    if (Viable(p, input, p.synpred202_Cmd2_fragment)) return 2;
+                    if (Viable(p, input, p.synpred204_Cmd2_fragment)) return 3;
+                    if (Viable(p, input, p.synpred206_Cmd2_fragment)) return 4;
+                    if (LA1 == GENR && Viable(p, input, delegate { Alternative5(p); })) return 5;
+                    if (LA1 == SERIES && Viable(p, input, p.synpred210_Cmd2_fragment)) return 6;
+                    if (LA1 == SERIES && Viable(p, input, p.synpred212_Cmd2_fragment)) return 7;
+                    if (Viable(p, input, p.synpred213_Cmd2_fragment)) return 8;
+                    if (Viable(p, input, p.synpred214_Cmd2_fragment)) return 9;
+                    if (Viable(p, input, p.synpred216_Cmd2_fragment)) return 10;
+                    if (Viable(p, input, p.synpred218_Cmd2_fragment)) return 11;
+                    if (Viable(p, input, p.synpred222_Cmd2_fragment)) return 12;
+                    if (Viable(p, input, p.synpred224_Cmd2_fragment)) return 13;
+                    if (Viable(p, input, p.synpred228_Cmd2_fragment)) return 14;
+                    if (Viable(p, input, p.synpred232_Cmd2_fragment)) return 15;
+                    if (Viable(p, input, p.synpred234_Cmd2_fragment)) return 16;
+                    if (Viable(p, input, p.synpred238_Cmd2_fragment)) return 17;
+                    if (Viable(p, input, p.synpred242_Cmd2_fragment)) return 18;
+                    if (Viable(p, input, p.synpred244_Cmd2_fragment)) return 19;
+                    return 20;
                 }
                 finally
                 {
                     input.Rewind(mark);
                 }
+            }
+
+            // Alternative 5 (genr4 ( seriesOpt1 )? listItemsUpd EQUAL updDataSimple2) has no
+            // synpred (the DFA told it by lookahead); its elements, as in genr's case 5.
+            static void Alternative5(Cmd2Parser p)
+            {
+                p.genr4();
+                if (p.state.failed) return;
+                int LA1 = p.input.LA(1);
+                if (LA1 == ISNOTQUAL || (LA1 >= LEFTANGLESPECIAL && LA1 <= LEFTANGLESIMPLE))
+                {
+                    p.seriesOpt1();
+                    if (p.state.failed) return;
+                }
+                p.listItemsUpd();
+                if (p.state.failed) return;
+                p.Match(p.input, EQUAL, null);
+                if (p.state.failed) return;
+                p.updDataSimple2();
+            }
+
+            // Runs one alternative speculatively (as a synpred wrapper does) and tells whether it
+            // matched with the statement's SEMICOLON next.
+            static bool Viable(Cmd2Parser p, IIntStream input, System.Action fragment)
+            {
+                p.state.backtracking++;
+                int start = input.Mark();
+                try
+                {
+                    fragment();
+                }
+                catch (RecognitionException)
+                {
+                    p.state.failed = true;
+                }
+                bool success = !p.state.failed && input.LA(1) == SEMICOLON;
+                input.Rewind(start);
+                p.state.backtracking--;
+                p.state.failed = false;
+                return success;
             }
         }
 

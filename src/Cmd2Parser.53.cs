@@ -412,7 +412,10 @@ public partial class Cmd2Parser : Parser
     // $ANTLR end "function"
 
     // $ANTLR start "ident"
-    // ident : Ident -> ^( ASTIDENT Ident ) ;
+    // ident : ( Ident | the keywords ) -> ^( ASTIDENT ... ) ;
+    // The token set is the one the first commit's decisions test where a name starts (e.g.
+    // Cmd2Parser.7.cs decision 36, grammar.cs decision 143): Ident and every keyword except
+    // ABSOLUTE, DUMPOPTIONS, FALSE, GEOMETRIC, LINEAR, MAT, NEGATE, REPEAT, LIBRARY, SPLINE, TRUE.
     public Cmd2Parser.ident_return ident() // throws RecognitionException [1]
     {   
         Cmd2Parser.ident_return retval = new Cmd2Parser.ident_return();
@@ -420,9 +423,9 @@ public partial class Cmd2Parser : Parser
         int ident_StartIndex = input.Index();
         object root_0 = null;
 
-        IToken Ident1311 = null;
+        IToken set1311 = null;
 
-        object Ident1311_tree=null;
+        object set1311_tree=null;
         RewriteRuleTokenStream stream_Ident = new RewriteRuleTokenStream(adaptor,"token Ident");
         try 
     	{
@@ -430,10 +433,21 @@ public partial class Cmd2Parser : Parser
     	    {
     	    	return retval; 
     	    }
-            // Ident
+            // ( Ident | the keywords )
             {
-                Ident1311=(IToken)Match(input,Ident,FOLLOW_Ident_in_ident63024); if (state.failed) return retval;
-                if ( (state.backtracking==0) ) stream_Ident.Add(Ident1311);
+                set1311 = (IToken)input.LT(1);
+                if ( (input.LA(1) >= PIA && input.LA(1) <= ABS)||(input.LA(1) >= ACCEPT && input.LA(1) <= DUMP)||(input.LA(1) >= EDIT && input.LA(1) <= FAIR)||(input.LA(1) >= FAST && input.LA(1) <= GENR)||(input.LA(1) >= GMULPRT && input.LA(1) <= LEV)||(input.LA(1) >= LINES && input.LA(1) <= MAIN)||(input.LA(1) >= MATRIX && input.LA(1) <= NDIFPRT)||(input.LA(1) >= NEW && input.LA(1) <= REP)||(input.LA(1) >= REPLACE && input.LA(1) <= RUN)||(input.LA(1) >= SEARCH && input.LA(1) <= SPLICE)||(input.LA(1) >= SPLIT && input.LA(1) <= TREL)||(input.LA(1) >= TRUNCATE && input.LA(1) <= ZVAR)||input.LA(1) == Ident ) 
+                {
+                    input.Consume();
+                    if ( (state.backtracking==0) ) stream_Ident.Add(set1311);
+                    state.errorRecovery = false;state.failed = false;
+                }
+                else 
+                {
+                    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
+                    MismatchedSetException mse = new MismatchedSetException(null,input);
+                    throw mse;
+                }
 
 
                 // AST REWRITE
@@ -746,7 +760,6 @@ public partial class Cmd2Parser : Parser
     public static readonly BitSet FOLLOW_COMMA2_in_function63018;
     public static readonly BitSet FOLLOW_functionH1_in_function63020;
     public static readonly BitSet FOLLOW_RIGHTPAREN_in_function63022;
-    public static readonly BitSet FOLLOW_Ident_in_ident63024;
     public static readonly BitSet FOLLOW_Ident_in_identWithoutCommand63026;
     public static readonly BitSet FOLLOW_IF_in_if263028;
     public static readonly BitSet FOLLOW_leftParen_in_if263030;
