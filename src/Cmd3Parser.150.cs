@@ -40,7 +40,7 @@ namespace Gekko
         };
 
         // $ANTLR start "wildcard"
-        // wildcard : ( sigil )? ( identDigit ( wildSymbolMiddle identDigit )+ ( wildSymbolEnd )? | identDigit wildSymbolEnd | wildSymbolStart identDigit ( wildSymbolMiddle identDigit )* ( wildSymbolEnd )? | wildSymbolFree ) ;
+        // wildcard : ( sigil )? ( identDigit ( wildSymbolMiddle identDigit )* ( wildSymbolEnd )? | identDigit wildSymbolEnd | wildSymbolStart identDigit ( wildSymbolMiddle identDigit )* ( wildSymbolEnd )? | wildSymbolFree ) ;
         public Cmd3Parser.wildcard_return wildcard() // throws RecognitionException [1]
         {
             Cmd3Parser.wildcard_return retval = new Cmd3Parser.wildcard_return();
@@ -95,13 +95,13 @@ namespace Gekko
 
                 }
 
-                // ( identDigit ( wildSymbolMiddle identDigit )+ ( wildSymbolEnd )? | identDigit wildSymbolEnd | wildSymbolStart identDigit ( wildSymbolMiddle identDigit )* ( wildSymbolEnd )? | wildSymbolFree )
+                // ( identDigit ( wildSymbolMiddle identDigit )* ( wildSymbolEnd )? | identDigit wildSymbolEnd | wildSymbolStart identDigit ( wildSymbolMiddle identDigit )* ( wildSymbolEnd )? | wildSymbolFree )
                 int alt109 = 4;
                 alt109 = dfa109.Predict(input);
                 switch (alt109)
                 {
                     case 1 :
-                        // identDigit ( wildSymbolMiddle identDigit )+ ( wildSymbolEnd )?
+                        // identDigit ( wildSymbolMiddle identDigit )* ( wildSymbolEnd )?
                         {
                         PushFollow(FOLLOW_identDigit_in_wildcard23825);
                         identDigit2 = identDigit();
@@ -109,10 +109,7 @@ namespace Gekko
                         if (state.failed) return retval;
                         if ( state.backtracking == 0 ) adaptor.AddChild(root_0, identDigit2.Tree);
 
-                        // At least one middle part: a lone identDigit is no wildcard, so that
-                        // varnameOrWildcard, which tries wildcard first, reads a plain name as a varname.
-                        int cnt110=0;
-                        // ( wildSymbolMiddle identDigit )+
+                        // ( wildSymbolMiddle identDigit )*
                         do
                         {
                             int alt110 = 2;
@@ -158,13 +155,8 @@ namespace Gekko
                                     break;
 
                                 default:
-                                    if ( cnt110 >= 1 ) goto loop110;
-                                    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
-                                    EarlyExitException eee110 =
-                                        new EarlyExitException(110, input);
-                                    throw eee110;
+                                    goto loop110;
                             }
-                            cnt110++;
                         } while (true);
 
                         loop110:
