@@ -69,8 +69,6 @@ public partial class Cmd2Parser : Parser
 
 	// $ANTLR start "synpred810_Cmd2"
 	public void synpred810_Cmd2_fragment() {
-		// Stand-in, narrowed: repeats only the leading ( leftBracketNoGlue | leftBracketNoGlueWild ) of the alternative;
-		// the rest (wildcard RIGHTBRACKET) calls wildcard, which has no body in Cmd2Parser yet.
 		// Cmd2.g: 2767:15: ( leftBracketNoGlue | leftBracketNoGlueWild ) wildcard RIGHTBRACKET (alternative 1 of indexerAlone, decision 434)
 		{
 		    // ( leftBracketNoGlue | leftBracketNoGlueWild )
@@ -116,14 +114,18 @@ public partial class Cmd2Parser : Parser
 
 		    }
 
+		    PushFollow(FOLLOW_wildcard_in_synpred810_Cmd244009);
+		    wildcard();
+		    state.followingStackPointer--;
+		    if (state.failed) return ;
+
+		    Match(input,RIGHTBRACKET,FOLLOW_RIGHTBRACKET_in_synpred810_Cmd244011); if (state.failed) return ;
 		}
 	}
 	// $ANTLR end "synpred810_Cmd2"
 
 	// $ANTLR start "synpred812_Cmd2"
 	public void synpred812_Cmd2_fragment() {
-		// Stand-in, narrowed: repeats only the leading ( name COLON )? of the alternative; wildcard has no body
-		// in Cmd2Parser yet, so the alternative's own element is not repeated.
 		// Cmd2.g: 2767: ( name COLON )? wildcard (alternative 2 of indexerAlone, decision 434)
 		{
 		    // ( name COLON )?
@@ -149,6 +151,10 @@ public partial class Cmd2Parser : Parser
 
 		    }
 
+		    PushFollow(FOLLOW_wildcard_in_synpred812_Cmd244046);
+		    wildcard();
+		    state.followingStackPointer--;
+		    if (state.failed) return ;
 		}
 	}
 	// $ANTLR end "synpred812_Cmd2"
@@ -258,11 +264,15 @@ public partial class Cmd2Parser : Parser
 
 	// $ANTLR start "synpred1019_Cmd2"
 	public void synpred1019_Cmd2_fragment() {
-		// Stand-in, narrowed: repeats only identDigit; wildSymbolEnd has no body in Cmd2Parser yet.
 		// Cmd2.g: 3153:13: identDigit wildSymbolEnd (alternative 1 of wildcard, decision 566)
 		{
 		    PushFollow(FOLLOW_identDigit_in_synpred1019_Cmd246502);
 		    identDigit();
+		    state.followingStackPointer--;
+		    if (state.failed) return ;
+
+		    PushFollow(FOLLOW_wildSymbolEnd_in_synpred1019_Cmd246504);
+		    wildSymbolEnd();
 		    state.followingStackPointer--;
 		    if (state.failed) return ;
 		}

@@ -159,7 +159,7 @@ public partial class Cmd2Parser : Parser
                 {
                     int alt1750 = 2;
                     int LA1750_0 = input.LA(1);
-                    if ( (LA1750_0 == DIV || LA1750_0 == BACKSLASH) )
+                    if ( (LA1750_0 == DIV || LA1750_0 == GLUEBACKSLASH) )
                     {
                         alt1750 = 1;
                     }

@@ -101,7 +101,9 @@ public partial class Cmd2Parser : Parser
     // $ANTLR end "double2Helper"
 
     // $ANTLR start "slashHelper1"
-    // slashHelper1 : ( DIV | BACKSLASH );
+    // slashHelper1 : ( DIV | GLUEBACKSLASH );
+    // The backslash is GLUEBACKSLASH, as in the later grammar's slashHelper1: in c:\x\y it touches
+    // the token before it.
     public Cmd2Parser.slashHelper1_return slashHelper1() // throws RecognitionException [1]
     {   
         Cmd2Parser.slashHelper1_return retval = new Cmd2Parser.slashHelper1_return();
@@ -120,14 +122,14 @@ public partial class Cmd2Parser : Parser
     	    {
     	    	return retval; 
     	    }
-            // ( DIV | BACKSLASH )
+            // ( DIV | GLUEBACKSLASH )
             int alt1801 = 2;
             int LA1801_0 = input.LA(1);
             if ( (LA1801_0 == DIV) )
             {
                 alt1801 = 1;
             }
-            else if ( (LA1801_0 == BACKSLASH) )
+            else if ( (LA1801_0 == GLUEBACKSLASH) )
             {
                 alt1801 = 2;
             }
@@ -155,11 +157,11 @@ public partial class Cmd2Parser : Parser
                     }
                     break;
                 case 2 :
-                    // BACKSLASH
+                    // GLUEBACKSLASH
                     {
                         root_0 = (object)adaptor.GetNilNode();
 
-                        BACKSLASH1403=(IToken)Match(input,BACKSLASH,FOLLOW_BACKSLASH_in_slashHelper164008); if (state.failed) return retval;
+                        BACKSLASH1403=(IToken)Match(input,GLUEBACKSLASH,FOLLOW_GLUEBACKSLASH_in_slashHelper164008); if (state.failed) return retval;
                         if ( state.backtracking == 0 )
                         {BACKSLASH1403_tree = (object)adaptor.Create(BACKSLASH1403);
                         	adaptor.AddChild(root_0, BACKSLASH1403_tree);
@@ -376,7 +378,7 @@ public partial class Cmd2Parser : Parser
     public static readonly BitSet FOLLOW_DigitsEDigits_in_double2Helper64002;
     public static readonly BitSet FOLLOW_Double_in_double2Helper64004;
     public static readonly BitSet FOLLOW_DIV_in_slashHelper164006;
-    public static readonly BitSet FOLLOW_BACKSLASH_in_slashHelper164008;
+    public static readonly BitSet FOLLOW_GLUEBACKSLASH_in_slashHelper164008;
     public static readonly BitSet FOLLOW_expression_in_functionH164010;
     public static readonly BitSet FOLLOW_leftParenNoGlue_in_functionH164012;
     public static readonly BitSet FOLLOW_expression_in_functionH164014;

@@ -12,6 +12,7 @@ public partial class Cmd2Parser : Parser
     public static readonly BitSet FOLLOW_expression_in_val91232;
     public static readonly BitSet FOLLOW_VERS_in_vers91234;
     public static readonly BitSet FOLLOW_WRITE_in_write91236;
+    public static readonly BitSet FOLLOW_writeOpt1_in_write91237;
     public static readonly BitSet FOLLOW_fileName_in_write91238;
     public static readonly BitSet FOLLOW_X12A_in_x12a91240;
     public static readonly BitSet FOLLOW_listItems_in_x12a91242;
@@ -222,7 +223,9 @@ public partial class Cmd2Parser : Parser
 	};
 
     // $ANTLR start "write"
-    // write : WRITE fileName -> ^( ASTWRITE ^( ASTHANDLEFILENAME fileName ) ) ;
+    // write : WRITE ( writeOpt1 )? fileName -> ^( ASTWRITE ( writeOpt1 )? ^( ASTHANDLEFILENAME fileName ) ) ;
+    // writeOpt1 is the option rule whose ( dates )? DFA337 decides and whose writeOpt1h DFA354
+    // describes (cmd2parser.37.cs).
     public Cmd2Parser.write_return write() // throws RecognitionException [1]
     {   
         Cmd2Parser.write_return retval = new Cmd2Parser.write_return();
@@ -231,21 +234,47 @@ public partial class Cmd2Parser : Parser
         object root_0 = null;
 
         IToken WRITE4319 = null;
+        Cmd2Parser.writeOpt1_return writeOpt14321 = default(Cmd2Parser.writeOpt1_return);
+
         Cmd2Parser.fileName_return fileName4320 = default(Cmd2Parser.fileName_return);
 
         object WRITE4319_tree=null;
         RewriteRuleTokenStream stream_WRITE = new RewriteRuleTokenStream(adaptor,"token WRITE");
         RewriteRuleSubtreeStream stream_fileName = new RewriteRuleSubtreeStream(adaptor,"rule fileName");
+        RewriteRuleSubtreeStream stream_writeOpt1 = new RewriteRuleSubtreeStream(adaptor,"rule writeOpt1");
         try 
     	{
     	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 199) ) 
     	    {
     	    	return retval; 
     	    }
-            // WRITE fileName
+            // WRITE ( writeOpt1 )? fileName
             {
                 WRITE4319=(IToken)Match(input,WRITE,FOLLOW_WRITE_in_write91236); if (state.failed) return retval;
                 if ( (state.backtracking==0) ) stream_WRITE.Add(WRITE4319);
+
+                // ( writeOpt1 )?
+                int alt1 = 2;
+                int LA1_0 = input.LA(1);
+                if ( (LA1_0 == ISNOTQUAL || (LA1_0 >= LEFTANGLESPECIAL && LA1_0 <= LEFTANGLESIMPLE)) )
+                {
+                    alt1 = 1;
+                }
+                switch (alt1) 
+                {
+                    case 1 :
+                        // writeOpt1
+                        {
+                        	PushFollow(FOLLOW_writeOpt1_in_write91237);
+                        	writeOpt14321 = writeOpt1();
+                        	state.followingStackPointer--;
+                        	if (state.failed) return retval;
+                        	if ( (state.backtracking==0) ) stream_writeOpt1.Add(writeOpt14321.Tree);
+
+                        }
+                        break;
+
+                }
 
                 PushFollow(FOLLOW_fileName_in_write91238);
                 fileName4320 = fileName();
@@ -265,11 +294,19 @@ public partial class Cmd2Parser : Parser
             	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
             	root_0 = (object)adaptor.GetNilNode();
-            	// -> ^( ASTWRITE ^( ASTHANDLEFILENAME fileName ) )
+            	// -> ^( ASTWRITE ( writeOpt1 )? ^( ASTHANDLEFILENAME fileName ) )
             	{
             	    {
             	    object root_1 = (object)adaptor.GetNilNode();
             	    root_1 = (object)adaptor.BecomeRoot((IToken)token("ASTWRITE", ASTWRITE, input.LT(1).Line), root_1);
+
+            	    // ( writeOpt1 )?
+            	    if ( stream_writeOpt1.HasNext() )
+            	    {
+            	        adaptor.AddChild(root_1, stream_writeOpt1.NextTree());
+
+            	    }
+            	    stream_writeOpt1.Reset();
 
             	        {
             	        object root_2 = (object)adaptor.GetNilNode();

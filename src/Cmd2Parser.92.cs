@@ -829,9 +829,9 @@ public partial class Cmd2Parser : Parser
 
 	// $ANTLR start "synpred757_Cmd2"
 	public void synpred757_Cmd2_fragment() {
-		// openOpt1h : ... | GDX ( EQUAL yesNo )? -> ^( ASTOPT_STRING_GDX ( yesNo )? ) | ... ;
+		// openOpt1h : ... | EDIT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_EDIT ( yesNo )? ) | ... ; (alternative 17)
 		{
-		Match(input,GDX,FOLLOW_GDX_in_synpred757_Cmd237226); if (state.failed) return ;
+		Match(input,EDIT,FOLLOW_EDIT_in_synpred757_Cmd237620); if (state.failed) return ;
 
 		// ( EQUAL yesNo )?
 		int alt410 = 2;
@@ -846,9 +846,9 @@ public partial class Cmd2Parser : Parser
 		    case 1 :
 		        // EQUAL yesNo
 		        {
-		            Match(input,EQUAL,FOLLOW_EQUAL_in_synpred757_Cmd237229); if (state.failed) return ;
+		            Match(input,EQUAL,FOLLOW_EQUAL_in_synpred757_Cmd237623); if (state.failed) return ;
 
-		            PushFollow(FOLLOW_yesNo_in_synpred757_Cmd237231);
+		            PushFollow(FOLLOW_yesNo_in_synpred757_Cmd237625);
 		            yesNo();
 		            state.followingStackPointer--;
 		            if (state.failed) return ;
@@ -864,16 +864,34 @@ public partial class Cmd2Parser : Parser
 
 	// $ANTLR start "synpred763_Cmd2"
 	public void synpred763_Cmd2_fragment() {
-		// openOpt1h : ... | GDXOPT EQUAL expression -> ^( ASTOPT_STRING_GDXOPT expression ) | ... ;
+		// openOpt1h : ... | EDIT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_EDIT ( yesNo )? ) | ... ; (alternative 20)
 		{
-		Match(input,GDXOPT,FOLLOW_GDXOPT_in_synpred763_Cmd237254); if (state.failed) return ;
+		Match(input,EDIT,FOLLOW_EDIT_in_synpred763_Cmd237717); if (state.failed) return ;
 
-		Match(input,EQUAL,FOLLOW_EQUAL_in_synpred763_Cmd237256); if (state.failed) return ;
+		// ( EQUAL yesNo )?
+		int alt410 = 2;
+		int LA410_0 = input.LA(1);
 
-		PushFollow(FOLLOW_expression_in_synpred763_Cmd237258);
-		expression();
-		state.followingStackPointer--;
-		if (state.failed) return ;
+		if ( (LA410_0 == EQUAL) )
+		{
+		    alt410 = 1;
+		}
+		switch (alt410) 
+		{
+		    case 1 :
+		        // EQUAL yesNo
+		        {
+		            Match(input,EQUAL,FOLLOW_EQUAL_in_synpred763_Cmd237720); if (state.failed) return ;
+
+		            PushFollow(FOLLOW_yesNo_in_synpred763_Cmd237722);
+		            yesNo();
+		            state.followingStackPointer--;
+		            if (state.failed) return ;
+
+		        }
+		        break;
+
+		}
 
 		}
 	}

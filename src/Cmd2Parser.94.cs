@@ -28,12 +28,12 @@ namespace Gekko
         public static readonly BitSet FOLLOW_EQUAL_in_synpred242_Cmd223454;
         public static readonly BitSet FOLLOW_EQUAL_in_synpred244_Cmd223529;
         public static readonly BitSet FOLLOW_EQUAL_in_synpred327_Cmd226046;
-        public static readonly BitSet FOLLOW_EQUAL_in_synpred757_Cmd237229;
-        public static readonly BitSet FOLLOW_EQUAL_in_synpred763_Cmd237256;
+        public static readonly BitSet FOLLOW_EQUAL_in_synpred757_Cmd237623;
+        public static readonly BitSet FOLLOW_EQUAL_in_synpred763_Cmd237720;
         public static readonly BitSet FOLLOW_EQUAL_in_synpred770_Cmd292206;
         public static readonly BitSet FOLLOW_EQUAL_in_synpred772_Cmd292212;
-        public static readonly BitSet FOLLOW_GDXOPT_in_synpred763_Cmd237254;
-        public static readonly BitSet FOLLOW_GDX_in_synpred757_Cmd237226;
+        public static readonly BitSet FOLLOW_EDIT_in_synpred763_Cmd237717;
+        public static readonly BitSet FOLLOW_EDIT_in_synpred757_Cmd237620;
         public static readonly BitSet FOLLOW_IMPORT_in_synpred355_Cmd227235;
         public static readonly BitSet FOLLOW_Integer_in_synpred993_Cmd245495;
         public static readonly BitSet FOLLOW_MODEL_in_synpred327_Cmd226039;
@@ -103,7 +103,7 @@ namespace Gekko
         public static readonly BitSet FOLLOW_expression_in_synpred549_Cmd231792;
         public static readonly BitSet FOLLOW_expression_in_synpred696_Cmd298602;
         public static readonly BitSet FOLLOW_expression_in_synpred696_Cmd298606;
-        public static readonly BitSet FOLLOW_expression_in_synpred763_Cmd237258;
+        public static readonly BitSet FOLLOW_yesNo_in_synpred763_Cmd237722;
         public static readonly BitSet FOLLOW_expressions_in_synpred196_Cmd222069;
         public static readonly BitSet FOLLOW_expressions_in_synpred818_Cmd238949;
         public static readonly BitSet FOLLOW_expressions_in_synpred823_Cmd239022;
@@ -208,7 +208,7 @@ namespace Gekko
         public static readonly BitSet FOLLOW_updDataSimple_in_synpred218_Cmd222900;
         public static readonly BitSet FOLLOW_updOperatorDollar_in_synpred216_Cmd222843;
         public static readonly BitSet FOLLOW_updOperatorDollar_in_synpred218_Cmd222898;
-        public static readonly BitSet FOLLOW_yesNo_in_synpred757_Cmd237231;
+        public static readonly BitSet FOLLOW_yesNo_in_synpred757_Cmd237625;
         public static readonly BitSet FOLLOW_yesNo_in_synpred770_Cmd292208;
         public static readonly BitSet FOLLOW_name_in_synpred151_Cmd220561;
         public static readonly BitSet FOLLOW_bankColon_in_synpred151_Cmd220563;

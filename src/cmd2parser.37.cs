@@ -846,7 +846,17 @@ public partial class Cmd2Parser : Parser
                     int s;
                     try { s = specialStateTransitionHandler(this, 0, input); } catch (NoViableAltException) { s = -1; }
                     if (s < 0) ((Cmd2Parser)recognizer).state.failed = false;
-                    return s == 26 ? 1 : 2;
+                    if (s != 26) return 2;
+                    // identDigit wildSymbolEnd also matches the front of a*b: alternative 1 stands
+                    // only when no GLUESTAR (a middle symbol's end) follows its end symbol.
+                    Cmd2Parser p = (Cmd2Parser)recognizer;
+                    input.Rewind(mark);
+                    p.state.backtracking++;
+                    try { p.synpred1019_Cmd2_fragment(); } catch (RecognitionException) { p.state.failed = true; }
+                    bool alone = !p.state.failed && input.LA(1) != GLUESTAR;
+                    p.state.backtracking--;
+                    p.state.failed = false;
+                    return alone ? 1 : 2;
                 }
                 finally
                 {
