@@ -213,10 +213,12 @@ public partial class Cmd2Parser : Parser
 
 	// $ANTLR start "synpred959_Cmd2"
 	public void synpred959_Cmd2_fragment() {
-		// Stand-in: the loop body is the rule nameHelper2, which has no body in Cmd2Parser and no text in any
-		// Description, so nothing is repeated: the trial always succeeds.
 		// Cmd2.g: 3005:45: ( nameHelper2 )* (loop body, decision 531)
 		{
+		PushFollow(FOLLOW_nameHelper2_in_synpred959_Cmd297206);
+		nameHelper2();
+		state.followingStackPointer--;
+		if (state.failed) return ;
 		}
 	}
 	// $ANTLR end "synpred959_Cmd2"

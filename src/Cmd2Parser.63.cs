@@ -7,7 +7,7 @@ namespace Gekko
     public partial class Cmd2Parser : Parser
     {
     // $ANTLR start "name"
-    // Cmd2.g: name : ident ;
+    // Cmd2.g: name : ( ident | nameCurly ) ( nameHelper2 )* ;
     public Cmd2Parser.name_return name() // throws RecognitionException [1]
     {   
         Cmd2Parser.name_return retval = new Cmd2Parser.name_return();
@@ -17,21 +17,94 @@ namespace Gekko
 
         Cmd2Parser.ident_return ident1 = default(Cmd2Parser.ident_return);
 
+        Cmd2Parser.nameCurly_return nameCurly2 = default(Cmd2Parser.nameCurly_return);
+
+        Cmd2Parser.nameHelper2_return nameHelper23 = default(Cmd2Parser.nameHelper2_return);
+
+
         try 
     	{
     	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 292) ) 
     	    {
     	    	return retval; 
     	    }
-            // ident
+            // ( ident | nameCurly ) ( nameHelper2 )*
             {
             	root_0 = (object)adaptor.GetNilNode();
 
-            	PushFollow(FOLLOW_ident_in_name97202);
-            	ident1 = ident();
-            	state.followingStackPointer--;
-            	if (state.failed) return retval;
-            	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ident1.Tree);
+            	// ( ident | nameCurly )
+            	int alt530 = 2;
+            	int LA530_0 = input.LA(1);
+
+            	if ( ((LA530_0 >= PIA && LA530_0 <= ABS) || (LA530_0 >= ACCEPT && LA530_0 <= DUMP) || (LA530_0 >= EDIT && LA530_0 <= FAIR) || (LA530_0 >= FAST && LA530_0 <= GENR) || (LA530_0 >= GMULPRT && LA530_0 <= LEV) || (LA530_0 >= LINES && LA530_0 <= MAIN) || (LA530_0 >= MATRIX && LA530_0 <= NDIFPRT) || (LA530_0 >= NEW && LA530_0 <= REP) || (LA530_0 >= REPLACE && LA530_0 <= RUN) || (LA530_0 >= SEARCH && LA530_0 <= SPLICE) || (LA530_0 >= SPLIT && LA530_0 <= TREL) || (LA530_0 >= TRUNCATE && LA530_0 <= ZVAR) || LA530_0 == Ident) )
+            	{
+            	    alt530 = 1;
+            	}
+            	else if ( (LA530_0 == LEFTCURLY) )
+            	{
+            	    alt530 = 2;
+            	}
+            	else 
+            	{
+            	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
+            	    NoViableAltException nvae_d530s0 =
+            	        new NoViableAltException("", 530, 0, input);
+
+            	    throw nvae_d530s0;
+            	}
+            	switch (alt530) 
+            	{
+            	    case 1 :
+            	        // ident
+            	        {
+            	        	PushFollow(FOLLOW_ident_in_name97202);
+            	        	ident1 = ident();
+            	        	state.followingStackPointer--;
+            	        	if (state.failed) return retval;
+            	        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, ident1.Tree);
+            	        }
+            	        break;
+            	    case 2 :
+            	        // nameCurly
+            	        {
+            	        	PushFollow(FOLLOW_nameCurly_in_name97204);
+            	        	nameCurly2 = nameCurly();
+            	        	state.followingStackPointer--;
+            	        	if (state.failed) return retval;
+            	        	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, nameCurly2.Tree);
+            	        }
+            	        break;
+
+            	}
+
+            	// ( nameHelper2 )*
+            	// This loop is decision 531 (DFA531, "( nameHelper2 )*"), whose special state asks
+            	// synpred959 whether a nameHelper2 follows.
+            	do 
+            	{
+            	    int alt531 = 2;
+            	    alt531 = dfa531.Predict(input);
+            	    switch (alt531) 
+            		{
+            			case 1 :
+            			    // nameHelper2
+            			    {
+            			    	PushFollow(FOLLOW_nameHelper2_in_name97206);
+            			    	nameHelper23 = nameHelper2();
+            			    	state.followingStackPointer--;
+            			    	if (state.failed) return retval;
+            			    	if ( state.backtracking == 0 ) adaptor.AddChild(root_0, nameHelper23.Tree);
+            			    }
+            			    break;
+
+            			default:
+            			    goto loop531;
+            	    }
+            	} while (true);
+
+            	loop531:
+            		;	// Stops C# compiler whining that label 'loop531' has no statements
+
             }
 
             retval.Stop = input.LT(-1);
@@ -1162,6 +1235,9 @@ namespace Gekko
     // $ANTLR end "expressionOrNothing"
 
     public static readonly BitSet FOLLOW_ident_in_name97202;
+    public static readonly BitSet FOLLOW_nameCurly_in_name97204;
+    public static readonly BitSet FOLLOW_nameHelper2_in_name97206;
+    public static readonly BitSet FOLLOW_nameHelper2_in_synpred959_Cmd297206;
     public static readonly BitSet FOLLOW_name_in_nameWithDot97402;
     public static readonly BitSet FOLLOW_GLUEDOT_in_nameWithDot97404;
     public static readonly BitSet FOLLOW_DOT_in_nameWithDot97406;

@@ -96,7 +96,16 @@ namespace Tests
                 "(ASTOPTION (ASTPLACEHOLDER freq) (ASTIDENT q))",
                 "(ASTTIME (ASTINTEGER 2000) (ASTINTEGER 2010))",
                 "(ASTIF (ASTCOMPARE ASTIFOPERATOR5 " + Name("x") + " (ASTINTEGER 1)) (ASTIFSTATEMENTS " + Print("x") + ") (ASTELSESTATEMENTS " + Print("y") + "))",
-            }, Parse("option freq q;\ntime 2000 2010;\nif (x > 1); prt x; else; prt y; end;\n"));
+                "(ASTWRITE (ASTOPT1 ASTOPT_STRING_TSD) (ASTHANDLEFILENAME (ASTFILENAME (ASTFILENAMEFIRST3 (ASTFILENAMEPART (ASTIDENT f))))))",
+                "(ASTOPEN (ASTOPT_ ASTOPT_STRING_EDIT) (ASTOPENHELPER (ASTHANDLEFILENAME (ASTFILENAME (ASTFILENAMEFIRST3 (ASTFILENAMEPART (ASTIDENT b))))) ASTAS))",
+            }, Parse("option freq q;\ntime 2000 2010;\nif (x > 1); prt x; else; prt y; end;\nwrite <tsd> f;\nopen <edit> b;\n"));
+        }
+
+        [Fact]
+        public void ANameMayHoldCurlies()
+        {
+            Assert.Equal("(ASTPRT (ASTPRTOPTION ASTDATES) (ASTPRTELEMENTS (ASTPRTELEMENT (ASTNAMEWITHBANK ASTBANK (ASTNAMEWITHDOT (ASTIDENT a) (ASTCURLY " + Name("s") + ") (ASTIDENTDIGIT (ASTIDENT b)))))))",
+                Parse("prt a{s}b;")[0]);
         }
     }
 }
