@@ -8,7 +8,6 @@ namespace Gekko
     {
     // $ANTLR start "indexerExpressionHelper"
     // Cmd2.g: indexerExpressionHelper : ( range -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ) range ) | wildcard -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ) ^( ASTWILDCARD wildcard ) ) | expressionOrNothing doubleDot expressionOrNothing -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ) expressionOrNothing expressionOrNothing ) | expression -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ) expression ) | PLUS expression -> ^( ASTINDEXERELEMENTPLUS ^( ASTINDEXERELEMENTBANK ) expression ) );
-    // alternative 2 ( wildcard ) is left out: no rule wildcard is written yet; the other cases keep their numbers
     public Cmd2Parser.indexerExpressionHelper_return indexerExpressionHelper() // throws RecognitionException [1]
     {   
         Cmd2Parser.indexerExpressionHelper_return retval = new Cmd2Parser.indexerExpressionHelper_return();
@@ -16,32 +15,35 @@ namespace Gekko
         int indexerExpressionHelper_StartIndex = input.Index();
         object root_0 = null;
 
-        IToken PLUS6 = null;
+        IToken PLUS7 = null;
         Cmd2Parser.range_return range1 = default(Cmd2Parser.range_return);
 
-        Cmd2Parser.expressionOrNothing_return expressionOrNothing2 = default(Cmd2Parser.expressionOrNothing_return);
+        Cmd2Parser.wildcard_return wildcard2 = default(Cmd2Parser.wildcard_return);
 
-        Cmd2Parser.doubleDot_return doubleDot3 = default(Cmd2Parser.doubleDot_return);
+        Cmd2Parser.expressionOrNothing_return expressionOrNothing3 = default(Cmd2Parser.expressionOrNothing_return);
 
-        Cmd2Parser.expressionOrNothing_return expressionOrNothing4 = default(Cmd2Parser.expressionOrNothing_return);
+        Cmd2Parser.doubleDot_return doubleDot4 = default(Cmd2Parser.doubleDot_return);
 
-        Cmd2Parser.expression_return expression5 = default(Cmd2Parser.expression_return);
+        Cmd2Parser.expressionOrNothing_return expressionOrNothing5 = default(Cmd2Parser.expressionOrNothing_return);
 
-        Cmd2Parser.expression_return expression7 = default(Cmd2Parser.expression_return);
+        Cmd2Parser.expression_return expression6 = default(Cmd2Parser.expression_return);
 
-        object PLUS6_tree=null;
+        Cmd2Parser.expression_return expression8 = default(Cmd2Parser.expression_return);
+
+        object PLUS7_tree=null;
         RewriteRuleTokenStream stream_PLUS = new RewriteRuleTokenStream(adaptor,"token PLUS");
         RewriteRuleSubtreeStream stream_doubleDot = new RewriteRuleSubtreeStream(adaptor,"rule doubleDot");
         RewriteRuleSubtreeStream stream_expression = new RewriteRuleSubtreeStream(adaptor,"rule expression");
         RewriteRuleSubtreeStream stream_expressionOrNothing = new RewriteRuleSubtreeStream(adaptor,"rule expressionOrNothing");
         RewriteRuleSubtreeStream stream_range = new RewriteRuleSubtreeStream(adaptor,"rule range");
+        RewriteRuleSubtreeStream stream_wildcard = new RewriteRuleSubtreeStream(adaptor,"rule wildcard");
         try 
     	{
     	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 297) ) 
     	    {
     	    	return retval; 
     	    }
-            // range | expressionOrNothing doubleDot expressionOrNothing | expression | PLUS expression
+            // range | wildcard | expressionOrNothing doubleDot expressionOrNothing | expression | PLUS expression
             int alt2821 = 5;
             alt2821 = dfa559.Predict(input);
             switch (alt2821) 
@@ -90,24 +92,76 @@ namespace Gekko
                     	retval.Tree = root_0;retval.Tree = root_0;}
                     }
                     break;
+                case 2 :
+                    // wildcard
+                    {
+                    	PushFollow(FOLLOW_wildcard_in_indexerExpressionHelper98203);
+                    	wildcard2 = wildcard();
+                    	state.followingStackPointer--;
+                    	if (state.failed) return retval;
+                    	if ( state.backtracking == 0 ) stream_wildcard.Add(wildcard2.Tree);
+
+
+                    	// AST REWRITE
+                    	// elements:          wildcard
+                    	// token labels:      
+                    	// rule labels:       retval
+                    	// token list labels: 
+                    	// rule list labels:  
+                    	// wildcard labels: 
+                    	if ( (state.backtracking==0) ) {
+                    	retval.Tree = root_0;
+                    	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
+
+                    	root_0 = (object)adaptor.GetNilNode();
+                    	// -> ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ) ^( ASTWILDCARD wildcard ) )
+                    	{
+                    	    // ^( ASTINDEXERELEMENT ^( ASTINDEXERELEMENTBANK ) ^( ASTWILDCARD wildcard ) )
+                    	    {
+                    	    object root_1 = (object)adaptor.GetNilNode();
+                    	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASTINDEXERELEMENT, "ASTINDEXERELEMENT"), root_1);
+
+                    	        // ^( ASTINDEXERELEMENTBANK )
+                    	        {
+                    	        object root_2 = (object)adaptor.GetNilNode();
+                    	        root_2 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASTINDEXERELEMENTBANK, "ASTINDEXERELEMENTBANK"), root_2);
+
+                    	        adaptor.AddChild(root_1, root_2);
+                    	        }
+                    	        // ^( ASTWILDCARD wildcard )
+                    	        {
+                    	        object root_2 = (object)adaptor.GetNilNode();
+                    	        root_2 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASTWILDCARD, "ASTWILDCARD"), root_2);
+
+                    	        adaptor.AddChild(root_2, stream_wildcard.NextTree());
+
+                    	        adaptor.AddChild(root_1, root_2);
+                    	        }
+                    	    adaptor.AddChild(root_0, root_1);
+                    	    }
+                    	}
+
+                    	retval.Tree = root_0;retval.Tree = root_0;}
+                    }
+                    break;
                 case 3 :
                     // expressionOrNothing doubleDot expressionOrNothing
                     {
                     	PushFollow(FOLLOW_expressionOrNothing_in_indexerExpressionHelper98204);
-                    	expressionOrNothing2 = expressionOrNothing();
+                    	expressionOrNothing3 = expressionOrNothing();
                     	state.followingStackPointer--;
                     	if (state.failed) return retval;
-                    	if ( state.backtracking == 0 ) stream_expressionOrNothing.Add(expressionOrNothing2.Tree);
+                    	if ( state.backtracking == 0 ) stream_expressionOrNothing.Add(expressionOrNothing3.Tree);
                     	PushFollow(FOLLOW_doubleDot_in_indexerExpressionHelper98206);
-                    	doubleDot3 = doubleDot();
+                    	doubleDot4 = doubleDot();
                     	state.followingStackPointer--;
                     	if (state.failed) return retval;
-                    	if ( state.backtracking == 0 ) stream_doubleDot.Add(doubleDot3.Tree);
+                    	if ( state.backtracking == 0 ) stream_doubleDot.Add(doubleDot4.Tree);
                     	PushFollow(FOLLOW_expressionOrNothing_in_indexerExpressionHelper98208);
-                    	expressionOrNothing4 = expressionOrNothing();
+                    	expressionOrNothing5 = expressionOrNothing();
                     	state.followingStackPointer--;
                     	if (state.failed) return retval;
-                    	if ( state.backtracking == 0 ) stream_expressionOrNothing.Add(expressionOrNothing4.Tree);
+                    	if ( state.backtracking == 0 ) stream_expressionOrNothing.Add(expressionOrNothing5.Tree);
 
 
                     	// AST REWRITE
@@ -149,10 +203,10 @@ namespace Gekko
                     // expression
                     {
                     	PushFollow(FOLLOW_expression_in_indexerExpressionHelper98210);
-                    	expression5 = expression();
+                    	expression6 = expression();
                     	state.followingStackPointer--;
                     	if (state.failed) return retval;
-                    	if ( state.backtracking == 0 ) stream_expression.Add(expression5.Tree);
+                    	if ( state.backtracking == 0 ) stream_expression.Add(expression6.Tree);
 
 
                     	// AST REWRITE
@@ -192,13 +246,13 @@ namespace Gekko
                 case 5 :
                     // PLUS expression
                     {
-                    	PLUS6=(IToken)Match(input,PLUS,FOLLOW_PLUS_in_indexerExpressionHelper98212); if (state.failed) return retval;
-                    	if ( state.backtracking == 0 ) stream_PLUS.Add(PLUS6);
+                    	PLUS7=(IToken)Match(input,PLUS,FOLLOW_PLUS_in_indexerExpressionHelper98212); if (state.failed) return retval;
+                    	if ( state.backtracking == 0 ) stream_PLUS.Add(PLUS7);
                     	PushFollow(FOLLOW_expression_in_indexerExpressionHelper98214);
-                    	expression7 = expression();
+                    	expression8 = expression();
                     	state.followingStackPointer--;
                     	if (state.failed) return retval;
-                    	if ( state.backtracking == 0 ) stream_expression.Add(expression7.Tree);
+                    	if ( state.backtracking == 0 ) stream_expression.Add(expression8.Tree);
 
 
                     	// AST REWRITE
@@ -808,6 +862,8 @@ namespace Gekko
     // $ANTLR end "ifOperator"
 
     public static readonly BitSet FOLLOW_range_in_indexerExpressionHelper98202;
+    public static readonly BitSet FOLLOW_wildcard_in_indexerExpressionHelper98203;
+    public static readonly BitSet FOLLOW_wildcard_in_synpred1006_Cmd298203;
     public static readonly BitSet FOLLOW_expressionOrNothing_in_indexerExpressionHelper98204;
     public static readonly BitSet FOLLOW_doubleDot_in_indexerExpressionHelper98206;
     public static readonly BitSet FOLLOW_expressionOrNothing_in_indexerExpressionHelper98208;

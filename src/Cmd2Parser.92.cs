@@ -532,9 +532,8 @@ public partial class Cmd2Parser : Parser
 	// $ANTLR start "synpred1006_Cmd2"
 	public void synpred1006_Cmd2_fragment() {
 		{
-
-		    PushFollow(FOLLOW_logicalAtom_in_logicalNot98406);
-		    logicalAtom();
+		    PushFollow(FOLLOW_wildcard_in_synpred1006_Cmd298203);
+		    wildcard();
 		    state.followingStackPointer--;
 		    if (state.failed) return ;
 
