@@ -5418,8 +5418,8 @@ public partial class Cmd3Parser : Parser
     // $ANTLR start "functionStatements"
     // functionStatements : ( statements2 )* ;
     // Built from: synpred629 (statements2 at 39557, between functionArgTime and objectFunctionNaked) and its callers,
-    // which wrap its list of statements (ASTIFSTATEMENTS, ASTFOR, ASTBLOCKSTATEMENTS ...). The loop goes on while
-    // a statement can start here and synpred629 holds; END, ELSE and ELSEIF end it.
+    // which wrap its list of statements (ASTIFSTATEMENTS, ASTFOR, ASTBLOCKSTATEMENTS ...). The loop decides through
+    // DFA378 (its special states check synpred629); END, ELSE and ELSEIF end it.
     public Cmd3Parser.functionStatements_return functionStatements() // throws RecognitionException [1]
     {   
         Cmd3Parser.functionStatements_return retval = new Cmd3Parser.functionStatements_return();
@@ -5443,13 +5443,8 @@ public partial class Cmd3Parser : Parser
                 do 
                 {
                     int alt11 = 2;
-                    int LA11_0 = input.LA(1);
-                    
-                    if ( LA11_0 != EOF && LA11_0 != END && LA11_0 != ELSE && LA11_0 != ELSEIF && (synpred629_Cmd3()) )
-                    {
-                        alt11 = 1;
-                    }
-                    
+                    alt11 = dfa378.Predict(input);
+
                     switch (alt11) 
                     {
                         case 1 :

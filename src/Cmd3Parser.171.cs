@@ -142,75 +142,7 @@ public partial class Cmd3Parser : Parser
     	    }
             // ( DYN ( EQUAL yesNo )? -> ^( ASTOPT_STRING_DYN ( yesNo )? ) | COUNT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_COUNT ( yesNo )? ) | NAMES ( EQUAL yesNo )? -> ^( ASTOPT_STRING_NAMES ( yesNo )? ) | MISSING EQUAL name -> ^( ASTOPT_STRING_MISSING name ) | ERRORS ( EQUAL yesNo )? -> ^( ASTOPT_STRING_ERRORS ( yesNo )? ) | SHARES ( EQUAL yesNo )? -> ^( ASTOPT_STRING_SHARES ( yesNo )? ) | SORT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_SORT ( yesNo )? ) | IGNORE ( EQUAL expression )? -> ^( ASTOPT_VAL_IGNORE expression ) | PLOT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PLOT ( yesNo )? ) | EXPAND ( EQUAL yesNo )? -> ^( ASTOPT_STRING_EXPAND ( yesNo )? ) | name -> ^( ASTOPT_STRING_PRTCODE name ) )
             int alt9741 = 11;
-            int LA9741_0 = input.LA(1);
-
-            switch ( input.LA(1) ) 
-            {
-            case DYN:
-            	{
-                alt9741 = 1;
-                }
-                break;
-            case COUNT:
-            	{
-                alt9741 = 2;
-                }
-                break;
-            case NAMES:
-            	{
-                alt9741 = 3;
-                }
-                break;
-            case MISSING:
-            	{
-                alt9741 = 4;
-                }
-                break;
-            case ERRORS:
-            	{
-                alt9741 = 5;
-                }
-                break;
-            case SHARES:
-            	{
-                alt9741 = 6;
-                }
-                break;
-            case SORT:
-            	{
-                alt9741 = 7;
-                }
-                break;
-            case IGNORE:
-            	{
-                alt9741 = 8;
-                }
-                break;
-            case PLOT:
-            	{
-                alt9741 = 9;
-                }
-                break;
-            case EXPAND:
-            	{
-                alt9741 = 10;
-                }
-                break;
-            	default:
-            	    if ( (((LA9741_0 >= MAXLAG && LA9741_0 <= ABS) || (LA9741_0 >= ACCEPT && LA9741_0 <= FAIR) || (LA9741_0 >= FAST && LA9741_0 <= A3) || (LA9741_0 >= ADP && LA9741_0 <= A3P) || (LA9741_0 >= AD && LA9741_0 <= MAIN) || (LA9741_0 >= MATRIX && LA9741_0 <= NDIFPRT) || (LA9741_0 >= NEW && LA9741_0 <= TIMEFILTER) || (LA9741_0 >= TIMESPAN && LA9741_0 <= TREL) || (LA9741_0 >= TRUNCATE && LA9741_0 <= ZVAR) || LA9741_0 == LEFTCURLY || LA9741_0 == Ident)) )
-            	    {
-            	        alt9741 = 11;
-            	    }
-            	    else
-            	    {
-            	        if ( state.backtracking > 0 ) {state.failed = true; return retval;}
-            	        NoViableAltException nvae_d9741s0 =
-            	            new NoViableAltException("", 9741, 0, input);
-
-            	        throw nvae_d9741s0;
-            	    }
-            	    break;
-            }
+            alt9741 = dfa303.Predict(input);
 
             switch (alt9741) 
             {

@@ -94,50 +94,7 @@ public partial class Cmd3Parser : Parser
     	    }
             // ( dates -> ^( ASTDATES dates ) | CONSTANT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_CONSTANT ( yesNo )? ) | DUMP ( EQUAL fileName )? -> ^( ASTOPT_STRING_DUMP ( fileName )? ) | DUMPOPTIONS EQUAL expression -> ^( ASTOPT_STRING_DUMPOPTIONS expression ) | XTREND EQUAL seqOfBankvarnames -> ^( ASTOPT_LIST_XTREND seqOfBankvarnames ) | XFLAT EQUAL seqOfBankvarnames -> ^( ASTOPT_LIST_XFLAT seqOfBankvarnames ) )
             int alt9761 = 6;
-            int LA9761_0 = input.LA(1);
-
-            switch ( input.LA(1) ) 
-            {
-            case CONSTANT:
-            	{
-                alt9761 = 2;
-                }
-                break;
-            case DUMP:
-            	{
-                alt9761 = 3;
-                }
-                break;
-            case DUMPOPTIONS:
-            	{
-                alt9761 = 4;
-                }
-                break;
-            case XTREND:
-            	{
-                alt9761 = 5;
-                }
-                break;
-            case XFLAT:
-            	{
-                alt9761 = 6;
-                }
-                break;
-            	default:
-            	    if ( (((LA9761_0 >= MAXLAG && LA9761_0 <= ABS) || (LA9761_0 >= ACCEPT && LA9761_0 <= FAIR) || (LA9761_0 >= FAST && LA9761_0 <= A3) || (LA9761_0 >= ADP && LA9761_0 <= A3P) || (LA9761_0 >= AD && LA9761_0 <= MAIN) || (LA9761_0 >= MATRIX && LA9761_0 <= NDIFPRT) || (LA9761_0 >= NEW && LA9761_0 <= TIMEFILTER) || (LA9761_0 >= TIMESPAN && LA9761_0 <= TREL) || (LA9761_0 >= TRUNCATE && LA9761_0 <= ZVAR) || LA9761_0 == MINUS || (LA9761_0 >= Integer && LA9761_0 <= StringInQuotes) || LA9761_0 == 1432 || LA9761_0 == 1438 || LA9761_0 == 1441 || (LA9761_0 >= AT && LA9761_0 <= GLUE) || LA9761_0 == 1448 || LA9761_0 == 1465 || (LA9761_0 >= DigitsEDigits && LA9761_0 <= DateDef) || LA9761_0 == 1472 || LA9761_0 == 1475 || LA9761_0 == Ident)) )
-            	    {
-            	        alt9761 = 1;
-            	    }
-            	    else
-            	    {
-            	        if ( state.backtracking > 0 ) {state.failed = true; return retval;}
-            	        NoViableAltException nvae_d9761s0 =
-            	            new NoViableAltException("", 9761, 0, input);
-
-            	        throw nvae_d9761s0;
-            	    }
-            	    break;
-            }
+            alt9761 = dfa460.Predict(input);
 
             switch (alt9761) 
             {

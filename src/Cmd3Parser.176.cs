@@ -37,7 +37,7 @@ public partial class Cmd3Parser : Parser
     public static readonly BitSet FOLLOW_yesNo_in_prtOptionField4Helper47256;
     public static readonly BitSet FOLLOW_TYPE_in_prtOptionField4Helper47258;
     public static readonly BitSet FOLLOW_EQUAL_in_prtOptionField4Helper47260;
-    public static readonly BitSet FOLLOW_expression_in_prtOptionField4Helper47262;
+    public static readonly BitSet FOLLOW_linetypeHelper_in_prtOptionField4Helper47262;
 
     public class prtOptionField4Helper_return : ParserRuleReturnScope
     {
@@ -50,7 +50,7 @@ public partial class Cmd3Parser : Parser
     };
 
     // $ANTLR start "prtOptionField4Helper"
-    // prtOptionField4Helper : ( opt2 | opt2a | dec | ndec | pdec | width | nwidth | pwidth | DASHTYPE EQUAL expression -> ^( ASTPRTELEMENTDASHTYPE expression ) | LINEWIDTH EQUAL expression -> ^( ASTPRTELEMENTLINEWIDTH expression ) | LINECOLOR EQUAL expression -> ^( ASTPRTELEMENTLINECOLOR expression ) | POINTTYPE EQUAL expression -> ^( ASTPRTELEMENTPOINTTYPE expression ) | POINTSIZE EQUAL expression -> ^( ASTPRTELEMENTPOINTSIZE expression ) | FILLSTYLE EQUAL expression -> ^( ASTPRTELEMENTFILLSTYLE expression ) | Y2 ( EQUAL yesNo )? -> ^( ASTPRTELEMENTY2 ( yesNo )? ) | TYPE EQUAL expression -> ^( ASTPRTELEMENTLINETYPE expression ) );
+    // prtOptionField4Helper : ( opt2 | opt2a | dec | ndec | pdec | width | nwidth | pwidth | DASHTYPE EQUAL expression -> ^( ASTPRTELEMENTDASHTYPE expression ) | LINEWIDTH EQUAL expression -> ^( ASTPRTELEMENTLINEWIDTH expression ) | LINECOLOR EQUAL expression -> ^( ASTPRTELEMENTLINECOLOR expression ) | POINTTYPE EQUAL expression -> ^( ASTPRTELEMENTPOINTTYPE expression ) | POINTSIZE EQUAL expression -> ^( ASTPRTELEMENTPOINTSIZE expression ) | FILLSTYLE EQUAL expression -> ^( ASTPRTELEMENTFILLSTYLE expression ) | Y2 ( EQUAL yesNo )? -> ^( ASTPRTELEMENTY2 ( yesNo )? ) | TYPE EQUAL linetypeHelper -> ^( ASTPRTELEMENTLINETYPE linetypeHelper ) );
     public Cmd3Parser.prtOptionField4Helper_return prtOptionField4Helper() // throws RecognitionException [1]
     {   
         Cmd3Parser.prtOptionField4Helper_return retval = new Cmd3Parser.prtOptionField4Helper_return();
@@ -104,7 +104,7 @@ public partial class Cmd3Parser : Parser
 
         Cmd3Parser.yesNo_return yesNo29 = default(Cmd3Parser.yesNo_return);
 
-        Cmd3Parser.expression_return expression32 = default(Cmd3Parser.expression_return);
+        Cmd3Parser.linetypeHelper_return linetypeHelper32 = default(Cmd3Parser.linetypeHelper_return);
 
 
         object DASHTYPE9_tree=null;
@@ -134,13 +134,14 @@ public partial class Cmd3Parser : Parser
         RewriteRuleTokenStream stream_TYPE = new RewriteRuleTokenStream(adaptor,"token TYPE");
         RewriteRuleSubtreeStream stream_expression = new RewriteRuleSubtreeStream(adaptor,"rule expression");
         RewriteRuleSubtreeStream stream_yesNo = new RewriteRuleSubtreeStream(adaptor,"rule yesNo");
+        RewriteRuleSubtreeStream stream_linetypeHelper = new RewriteRuleSubtreeStream(adaptor,"rule linetypeHelper");
         try 
     	{
     	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 303) ) 
     	    {
     	    	return retval; 
     	    }
-            // ( opt2 | opt2a | dec | ndec | pdec | width | nwidth | pwidth | DASHTYPE EQUAL expression -> ^( ASTPRTELEMENTDASHTYPE expression ) | LINEWIDTH EQUAL expression -> ^( ASTPRTELEMENTLINEWIDTH expression ) | LINECOLOR EQUAL expression -> ^( ASTPRTELEMENTLINECOLOR expression ) | POINTTYPE EQUAL expression -> ^( ASTPRTELEMENTPOINTTYPE expression ) | POINTSIZE EQUAL expression -> ^( ASTPRTELEMENTPOINTSIZE expression ) | FILLSTYLE EQUAL expression -> ^( ASTPRTELEMENTFILLSTYLE expression ) | Y2 ( EQUAL yesNo )? -> ^( ASTPRTELEMENTY2 ( yesNo )? ) | TYPE EQUAL expression -> ^( ASTPRTELEMENTLINETYPE expression ) )
+            // ( opt2 | opt2a | dec | ndec | pdec | width | nwidth | pwidth | DASHTYPE EQUAL expression -> ^( ASTPRTELEMENTDASHTYPE expression ) | LINEWIDTH EQUAL expression -> ^( ASTPRTELEMENTLINEWIDTH expression ) | LINECOLOR EQUAL expression -> ^( ASTPRTELEMENTLINECOLOR expression ) | POINTTYPE EQUAL expression -> ^( ASTPRTELEMENTPOINTTYPE expression ) | POINTSIZE EQUAL expression -> ^( ASTPRTELEMENTPOINTSIZE expression ) | FILLSTYLE EQUAL expression -> ^( ASTPRTELEMENTFILLSTYLE expression ) | Y2 ( EQUAL yesNo )? -> ^( ASTPRTELEMENTY2 ( yesNo )? ) | TYPE EQUAL linetypeHelper -> ^( ASTPRTELEMENTLINETYPE linetypeHelper ) )
             int alt9991 = 16;
             switch ( input.LA(1) ) 
             {
@@ -722,7 +723,7 @@ public partial class Cmd3Parser : Parser
                     }
                     break;
                 case 16 :
-                    // TYPE EQUAL expression
+                    // TYPE EQUAL linetypeHelper
                     {
                     	TYPE30=(IToken)Match(input,TYPE,FOLLOW_TYPE_in_prtOptionField4Helper47258); if (state.failed) return retval; 
                     	if ( state.backtracking == 0 ) stream_TYPE.Add(TYPE30);
@@ -730,14 +731,14 @@ public partial class Cmd3Parser : Parser
                     	EQUAL31=(IToken)Match(input,EQUAL,FOLLOW_EQUAL_in_prtOptionField4Helper47260); if (state.failed) return retval; 
                     	if ( state.backtracking == 0 ) stream_EQUAL.Add(EQUAL31);
 
-                    	PushFollow(FOLLOW_expression_in_prtOptionField4Helper47262);
-                    	expression32 = expression();
+                    	PushFollow(FOLLOW_linetypeHelper_in_prtOptionField4Helper47262);
+                    	linetypeHelper32 = linetypeHelper();
                     	state.followingStackPointer--;
                     	if (state.failed) return retval;
-                    	if ( state.backtracking == 0 ) stream_expression.Add(expression32.Tree);
+                    	if ( state.backtracking == 0 ) stream_linetypeHelper.Add(linetypeHelper32.Tree);
 
                     	// AST REWRITE
-                    	// elements:          expression
+                    	// elements:          linetypeHelper
                     	// token labels:      
                     	// rule labels:       retval
                     	// token list labels: 
@@ -748,14 +749,14 @@ public partial class Cmd3Parser : Parser
                     	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
                     	root_0 = (object)adaptor.GetNilNode();
-                    	// -> ^( ASTPRTELEMENTLINETYPE expression )
+                    	// -> ^( ASTPRTELEMENTLINETYPE linetypeHelper )
                     	{
-                    	    // ^( ASTPRTELEMENTLINETYPE expression )
+                    	    // ^( ASTPRTELEMENTLINETYPE linetypeHelper )
                     	    {
                     	    object root_1 = (object)adaptor.GetNilNode();
                     	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASTPRTELEMENTLINETYPE, "ASTPRTELEMENTLINETYPE"), root_1);
 
-                    	    adaptor.AddChild(root_1, stream_expression.NextTree());
+                    	    adaptor.AddChild(root_1, stream_linetypeHelper.NextTree());
 
                     	    adaptor.AddChild(root_0, root_1);
                     	    }
