@@ -176,6 +176,7 @@ namespace Gekko
             {
                 int LA1 = input.LA(1);
                 if (LA1 == MISSING && input.LA(2) == EQUAL) return 4;
+                if (LA1 != DYN && LA1 != COUNT && LA1 != NAMES && LA1 != ERRORS && LA1 != SHARES && LA1 != SORT && LA1 != IGNORE && LA1 != PLOT && LA1 != EXPAND) return 11;
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0, 1, 2, 3, 4, 5, 6, 7, 8 },
                     new int[] { 7, 3, 6, 10, 8, 1, 2, 9, 5 },
@@ -369,6 +370,8 @@ namespace Gekko
 
             public override int Predict(IIntStream input)
             {
+                int LA1 = input.LA(1);
+                if (LA1 != CONSTANT && LA1 != DUMP && LA1 != DUMPOPTIONS && LA1 != XTREND && LA1 != XFLAT) return 1;
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0, 1, 2, 3, 4 },
                     new int[] { 1, 1, 1, 1, 1 },
@@ -515,6 +518,8 @@ namespace Gekko
 
             public override int Predict(IIntStream input)
             {
+                int LA1 = input.LA(1);
+                if (LA1 != LINESPOINTS && LA1 != LINES && LA1 != BOXES && LA1 != FILLEDCURVES && LA1 != STEPS && LA1 != POINTS && LA1 != DOTS && LA1 != IMPULSES) return 9;
                 int alt = ((Cmd3Parser)recognizer).PredictSpecialStates(this, input,
                     new int[] { 0, 1, 2, 3, 4, 5, 6, 7 },
                     new int[] { 7, 6, 1, 3, 8, 5, 4, 2 },
