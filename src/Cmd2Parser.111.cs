@@ -79,20 +79,60 @@ public partial class Cmd2Parser : Parser
 
 	// $ANTLR start "synpred2378_Cmd2"
 	public void synpred2378_Cmd2_fragment() {
-		// Stand-in: alternative 1 of decision 776 (DFA776 special state -> state 18, else state 1).
-		// Nothing in the code says which elements this alternative has, so nothing is repeated: the trial
-		// always succeeds (the first alternative wins, as ANTLR resolves an ambiguity).
+		// fileName's loop (decision 776): slashHelper1 fileNamePart
 		{
+		    PushFollow(FOLLOW_slashHelper1_in_synpred2378_Cmd263008);
+		    slashHelper1();
+		    state.followingStackPointer--;
+		    if (state.failed) return ;
+		    PushFollow(FOLLOW_fileNamePart_in_synpred2378_Cmd263010);
+		    fileNamePart();
+		    state.followingStackPointer--;
+		    if (state.failed) return ;
+
 		}
 	}
 	// $ANTLR end "synpred2378_Cmd2"
 
 	// $ANTLR start "synpred2379_Cmd2"
 	public void synpred2379_Cmd2_fragment() {
-		// Stand-in: alternative 1 of decision 777 (DFA777 special states -> state 1, else state 6).
-		// Nothing in the code says which elements this alternative has, so nothing is repeated: the trial
-		// always succeeds (the first alternative wins, as ANTLR resolves an ambiguity).
+		// fileName's first alternative (decision 777): fileNameFirstPart ( slashHelper1 fileNamePart )*
 		{
+		    PushFollow(FOLLOW_fileNameFirstPart_in_synpred2379_Cmd263006);
+		    fileNameFirstPart();
+		    state.followingStackPointer--;
+		    if (state.failed) return ;
+		    // ( slashHelper1 fileNamePart )*
+		    do 
+		    {
+		        int alt776 = 2;
+		        alt776 = dfa776.Predict(input);
+		        switch (alt776) 
+		        {
+		        	case 1 :
+		        	    // slashHelper1 fileNamePart
+		        	    {
+		        	        PushFollow(FOLLOW_slashHelper1_in_synpred2379_Cmd263008);
+		        	        slashHelper1();
+		        	        state.followingStackPointer--;
+		        	        if (state.failed) return ;
+		        	        PushFollow(FOLLOW_fileNamePart_in_synpred2379_Cmd263010);
+		        	        fileNamePart();
+		        	        state.followingStackPointer--;
+		        	        if (state.failed) return ;
+
+		        	    }
+		        	    break;
+
+		        	default:
+		        	    goto loop776;
+		        }
+		    } while (true);
+
+		    loop776:
+		    	;	// Stops C# compiler whining that label 'loop776' has no statements
+
+
 		}
 	}
 	// $ANTLR end "synpred2379_Cmd2"

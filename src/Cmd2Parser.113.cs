@@ -29,5 +29,10 @@ public partial class Cmd2Parser : Parser
     public static readonly BitSet FOLLOW_SOLVE_in_synpred1390_Cmd254350;
     public static readonly BitSet FOLLOW_SOLVE_in_synpred1392_Cmd254390;
     public static readonly BitSet FOLLOW_SOLVE_in_synpred1394_Cmd254430;
+    public static readonly BitSet FOLLOW_slashHelper1_in_synpred2378_Cmd263008;
+    public static readonly BitSet FOLLOW_fileNamePart_in_synpred2378_Cmd263010;
+    public static readonly BitSet FOLLOW_fileNameFirstPart_in_synpred2379_Cmd263006;
+    public static readonly BitSet FOLLOW_slashHelper1_in_synpred2379_Cmd263008;
+    public static readonly BitSet FOLLOW_fileNamePart_in_synpred2379_Cmd263010;
 }
 }

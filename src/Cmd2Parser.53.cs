@@ -123,7 +123,7 @@ public partial class Cmd2Parser : Parser
     // $ANTLR end "expression"
 
     // $ANTLR start "fileName"
-    // fileName : fileNameFirstPart ( slashHelper1 fileNamePart )* -> ^( ASTFILENAME fileNameFirstPart ( fileNamePart )* ) ;
+    // fileName : ( fileNameFirstPart ( slashHelper1 fileNamePart )* -> ^( ASTFILENAME fileNameFirstPart ( fileNamePart )* ) | expression -> ^( ASTFILENAME expression ) );
     public Cmd2Parser.fileName_return fileName() // throws RecognitionException [1]
     {   
         Cmd2Parser.fileName_return retval = new Cmd2Parser.fileName_return();
@@ -137,92 +137,138 @@ public partial class Cmd2Parser : Parser
 
         Cmd2Parser.fileNamePart_return fileNamePart1304 = default(Cmd2Parser.fileNamePart_return);
 
+        Cmd2Parser.expression_return expression1305 = default(Cmd2Parser.expression_return);
+
 
         RewriteRuleSubtreeStream stream_fileNameFirstPart = new RewriteRuleSubtreeStream(adaptor,"rule fileNameFirstPart");
         RewriteRuleSubtreeStream stream_slashHelper1 = new RewriteRuleSubtreeStream(adaptor,"rule slashHelper1");
         RewriteRuleSubtreeStream stream_fileNamePart = new RewriteRuleSubtreeStream(adaptor,"rule fileNamePart");
+        RewriteRuleSubtreeStream stream_expression = new RewriteRuleSubtreeStream(adaptor,"rule expression");
         try 
     	{
     	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 10) ) 
     	    {
     	    	return retval; 
     	    }
-            // fileNameFirstPart ( slashHelper1 fileNamePart )*
+            // ( fileNameFirstPart ( slashHelper1 fileNamePart )* -> ^( ASTFILENAME fileNameFirstPart ( fileNamePart )* ) | expression -> ^( ASTFILENAME expression ) )
+            int alt777 = 2;
+            alt777 = dfa777.Predict(input);
+            switch (alt777) 
             {
-                PushFollow(FOLLOW_fileNameFirstPart_in_fileName63006);
-                fileNameFirstPart1302 = fileNameFirstPart();
-                state.followingStackPointer--;
-                if (state.failed) return retval;
-                if ( (state.backtracking==0) ) stream_fileNameFirstPart.Add(fileNameFirstPart1302.Tree);
-                // ( ... )*
-                do 
-                {
-                    int alt1750 = 2;
-                    int LA1750_0 = input.LA(1);
-                    if ( (LA1750_0 == DIV || LA1750_0 == GLUEBACKSLASH) )
+                case 1 :
+                    // fileNameFirstPart ( slashHelper1 fileNamePart )*
                     {
-                        alt1750 = 1;
-                    }
-
-                    switch (alt1750) 
-                    {
-                    	case 1 :
-                    	    {
-                                PushFollow(FOLLOW_slashHelper1_in_fileName63008);
-                                slashHelper11303 = slashHelper1();
-                                state.followingStackPointer--;
-                                if (state.failed) return retval;
-                                if ( (state.backtracking==0) ) stream_slashHelper1.Add(slashHelper11303.Tree);
-                                PushFollow(FOLLOW_fileNamePart_in_fileName63010);
-                                fileNamePart1304 = fileNamePart();
-                                state.followingStackPointer--;
-                                if (state.failed) return retval;
-                                if ( (state.backtracking==0) ) stream_fileNamePart.Add(fileNamePart1304.Tree);
-                    	    }
-                    	    break;
-
-                    	default:
-                    	    goto loop1750;
-                    }
-                } while (true);
-
-                loop1750:
-                	;	// Stops C# compiler whining that label 'loop1750' has no statements
-
-
-                // AST REWRITE
-                // elements:          fileNameFirstPart, fileNamePart
-                // token labels:      
-                // rule labels:       retval
-                // token list labels: 
-                // rule list labels:  
-                // wildcard labels: 
-                if ( (state.backtracking==0) ) {
-                retval.Tree = root_0;
-                RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
-
-                root_0 = (object)adaptor.GetNilNode();
-                // -> ^( ASTFILENAME fileNameFirstPart ( fileNamePart )* )
-                {
-                    // ^( ASTFILENAME fileNameFirstPart ( fileNamePart )* )
-                    {
-                        object root_1 = (object)adaptor.GetNilNode();
-                        root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASTFILENAME, "ASTFILENAME"), root_1);
-
-                        adaptor.AddChild(root_1, stream_fileNameFirstPart.NextTree());
-                        // ( fileNamePart )*
-                        while ( stream_fileNamePart.HasNext() )
+                        PushFollow(FOLLOW_fileNameFirstPart_in_fileName63006);
+                        fileNameFirstPart1302 = fileNameFirstPart();
+                        state.followingStackPointer--;
+                        if (state.failed) return retval;
+                        if ( (state.backtracking==0) ) stream_fileNameFirstPart.Add(fileNameFirstPart1302.Tree);
+                        // ( slashHelper1 fileNamePart )*
+                        do 
                         {
-                            adaptor.AddChild(root_1, stream_fileNamePart.NextTree());
+                            int alt776 = 2;
+                            alt776 = dfa776.Predict(input);
+                            switch (alt776) 
+                            {
+                            	case 1 :
+                            	    // slashHelper1 fileNamePart
+                            	    {
+                                        PushFollow(FOLLOW_slashHelper1_in_fileName63008);
+                                        slashHelper11303 = slashHelper1();
+                                        state.followingStackPointer--;
+                                        if (state.failed) return retval;
+                                        if ( (state.backtracking==0) ) stream_slashHelper1.Add(slashHelper11303.Tree);
+                                        PushFollow(FOLLOW_fileNamePart_in_fileName63010);
+                                        fileNamePart1304 = fileNamePart();
+                                        state.followingStackPointer--;
+                                        if (state.failed) return retval;
+                                        if ( (state.backtracking==0) ) stream_fileNamePart.Add(fileNamePart1304.Tree);
+                            	    }
+                            	    break;
 
+                            	default:
+                            	    goto loop776;
+                            }
+                        } while (true);
+
+                        loop776:
+                        	;	// Stops C# compiler whining that label 'loop776' has no statements
+
+
+                        // AST REWRITE
+                        // elements:          fileNameFirstPart, fileNamePart
+                        // token labels:      
+                        // rule labels:       retval
+                        // token list labels: 
+                        // rule list labels:  
+                        // wildcard labels: 
+                        if ( (state.backtracking==0) ) {
+                        retval.Tree = root_0;
+                        RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
+
+                        root_0 = (object)adaptor.GetNilNode();
+                        // -> ^( ASTFILENAME fileNameFirstPart ( fileNamePart )* )
+                        {
+                            // ^( ASTFILENAME fileNameFirstPart ( fileNamePart )* )
+                            {
+                                object root_1 = (object)adaptor.GetNilNode();
+                                root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASTFILENAME, "ASTFILENAME"), root_1);
+
+                                adaptor.AddChild(root_1, stream_fileNameFirstPart.NextTree());
+                                // ( fileNamePart )*
+                                while ( stream_fileNamePart.HasNext() )
+                                {
+                                    adaptor.AddChild(root_1, stream_fileNamePart.NextTree());
+
+                                }
+                                stream_fileNamePart.Reset();
+
+                                adaptor.AddChild(root_0, root_1);
+                            }
                         }
-                        stream_fileNamePart.Reset();
 
-                        adaptor.AddChild(root_0, root_1);
+                        retval.Tree = root_0;retval.Tree = root_0;}
                     }
-                }
+                    break;
+                case 2 :
+                    // expression
+                    {
+                        PushFollow(FOLLOW_expression_in_fileName63011);
+                        expression1305 = expression();
+                        state.followingStackPointer--;
+                        if (state.failed) return retval;
+                        if ( (state.backtracking==0) ) stream_expression.Add(expression1305.Tree);
 
-                retval.Tree = root_0;retval.Tree = root_0;}
+
+                        // AST REWRITE
+                        // elements:          expression
+                        // token labels:      
+                        // rule labels:       retval
+                        // token list labels: 
+                        // rule list labels:  
+                        // wildcard labels: 
+                        if ( (state.backtracking==0) ) {
+                        retval.Tree = root_0;
+                        RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
+
+                        root_0 = (object)adaptor.GetNilNode();
+                        // -> ^( ASTFILENAME expression )
+                        {
+                            // ^( ASTFILENAME expression )
+                            {
+                                object root_1 = (object)adaptor.GetNilNode();
+                                root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASTFILENAME, "ASTFILENAME"), root_1);
+
+                                adaptor.AddChild(root_1, stream_expression.NextTree());
+
+                                adaptor.AddChild(root_0, root_1);
+                            }
+                        }
+
+                        retval.Tree = root_0;retval.Tree = root_0;}
+                    }
+                    break;
+
             }
             retval.Stop = input.LT(-1);
 
@@ -754,6 +800,7 @@ public partial class Cmd2Parser : Parser
     public static readonly BitSet FOLLOW_fileNameFirstPart_in_fileName63006;
     public static readonly BitSet FOLLOW_slashHelper1_in_fileName63008;
     public static readonly BitSet FOLLOW_fileNamePart_in_fileName63010;
+    public static readonly BitSet FOLLOW_expression_in_fileName63011;
     public static readonly BitSet FOLLOW_ident_in_function63012;
     public static readonly BitSet FOLLOW_leftParenGlue_in_function63014;
     public static readonly BitSet FOLLOW_functionH1_in_function63016;

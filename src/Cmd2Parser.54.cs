@@ -229,25 +229,9 @@ public partial class Cmd2Parser : Parser
     	    	return retval; 
     	    }
             // ( expression | leftParenNoGlue expression ( COMMA2 expression )* RIGHTPAREN -> ^( ASTEXPRESSIONTUPLE ( expression )+ ) )
-            int alt1802 = 2;
-            int LA1802_0 = input.LA(1);
-            if ( (!(LA1802_0 == LEFTPAREN)) )
-            {
-                alt1802 = 1;
-            }
-            else if ( (LA1802_0 == LEFTPAREN) )
-            {
-                alt1802 = 2;
-            }
-            else 
-            {
-                if ( state.backtracking > 0 ) {state.failed = true; return retval;}
-                NoViableAltException nvae_d1802s0 =
-                    new NoViableAltException("", 1802, 0, input);
-
-                throw nvae_d1802s0;
-            }
-            switch (alt1802) 
+            int alt575 = 2;
+            alt575 = dfa575.Predict(input);
+            switch (alt575) 
             {
                 case 1 :
                     // expression

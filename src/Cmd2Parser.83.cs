@@ -680,52 +680,10 @@ public partial class Cmd2Parser : Parser
     	    {
     	    	return retval; 
     	    }
-            int alt2124 = 7;
-            int LA2124_0 = input.LA(1);
-            
-            // the operator token (or star) is followed by DOLLAR in alternatives 1-6; without DOLLAR it is updOperator
-            if ( (LA2124_0 == EQUAL) )
-            {
-                alt2124 = 1;
-            }
-            else if ( (LA2124_0 == GLUESTAR || LA2124_0 == STAR) )
-            {
-                int LA2124_1 = input.LA(2);
-            
-                if ( (LA2124_1 == DOLLAR || (LA2124_0 == GLUESTAR && LA2124_1 == STAR && input.LA(3) == DOLLAR)) )
-                {
-                    alt2124 = 2;
-                }
-                else
-                {
-                    alt2124 = 7;
-                }
-            }
-            else if ( (LA2124_0 == HAT || LA2124_0 == PLUS || LA2124_0 == HASH || LA2124_0 == PERCENT) )
-            {
-                int LA2124_2 = input.LA(2);
-            
-                if ( (LA2124_2 == DOLLAR) )
-                {
-                    if ( LA2124_0 == HAT ) alt2124 = 3;
-                    else if ( LA2124_0 == PLUS ) alt2124 = 4;
-                    else if ( LA2124_0 == HASH ) alt2124 = 5;
-                    else alt2124 = 6;
-                }
-                else
-                {
-                    alt2124 = 7;
-                }
-            }
-            else 
-            {
-                if ( state.backtracking > 0 ) {state.failed = true; return retval;}
-                NoViableAltException nvae_d2124s0 =
-                    new NoViableAltException("", 2124, 0, input);
-            
-                throw nvae_d2124s0;
-            }
-            switch (alt2124) 
+            // ( EQUAL DOLLAR -> ASTUPDOPERATOREQUALDOLLAR | star DOLLAR -> ASTUPDOPERATORSTARDOLLAR | HAT DOLLAR -> ASTUPDOPERATORHATDOLLAR | PLUS DOLLAR -> ASTUPDOPERATORPLUSDOLLAR | HASH DOLLAR -> ASTUPDOPERATORHASHDOLLAR | PERCENT DOLLAR -> ASTUPDOPERATORPERCENTDOLLAR | updOperator )
+            int alt523 = 7;
+            alt523 = dfa523.Predict(input);
+            switch (alt523) 
             {
                 case 1 :
                                 // EQUAL DOLLAR
