@@ -542,6 +542,11 @@ namespace Gekko
                 this.decisionNumber = 776;
             }
 
+            override public string Description
+            {
+                get { return "()* loopback of ( slashHelper1 fileNamePart )*"; }
+            }
+
             public override int Predict(IIntStream input)
             {
                 int mark = input.Mark();
@@ -563,6 +568,11 @@ namespace Gekko
             {
                 this.recognizer = recognizer;
                 this.decisionNumber = 777;
+            }
+
+            override public string Description
+            {
+                get { return "fileName : ( fileNameFirstPart ( slashHelper1 fileNamePart )* -> ^( ASTFILENAME fileNameFirstPart ( fileNamePart )* ) | expression -> ^( ASTFILENAME expression ) );"; }
             }
 
             public override int Predict(IIntStream input)
