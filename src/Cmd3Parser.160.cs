@@ -18,6 +18,8 @@ public partial class Cmd3Parser : Parser
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements226205;
     public static readonly BitSet FOLLOW_clear_in_statements226228;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements226237;
+    public static readonly BitSet FOLLOW_close_in_statements226244;
+    public static readonly BitSet FOLLOW_SEMICOLON_in_statements226252;
     public static readonly BitSet FOLLOW_closeall_in_statements226260;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements226269;
     public static readonly BitSet FOLLOW_collapse_in_statements226292;
@@ -32,6 +34,8 @@ public partial class Cmd3Parser : Parser
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements226429;
     public static readonly BitSet FOLLOW_cut_in_statements226452;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements226461;
+    public static readonly BitSet FOLLOW_decomp_in_statements226468;
+    public static readonly BitSet FOLLOW_SEMICOLON_in_statements226476;
     public static readonly BitSet FOLLOW_delete_in_statements226484;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements226493;
     public static readonly BitSet FOLLOW_disp_in_statements226516;
@@ -87,6 +91,8 @@ public partial class Cmd3Parser : Parser
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements227325;
     public static readonly BitSet FOLLOW_ols_in_statements227348;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements227357;
+    public static readonly BitSet FOLLOW_open_in_statements227364;
+    public static readonly BitSet FOLLOW_SEMICOLON_in_statements227372;
     public static readonly BitSet FOLLOW_option_in_statements227380;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements227389;
     public static readonly BitSet FOLLOW_pause_in_statements227412;
@@ -97,10 +103,10 @@ public partial class Cmd3Parser : Parser
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements227485;
     public static readonly BitSet FOLLOW_procedureDef_in_statements227508;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements227517;
-    public static readonly BitSet FOLLOW_sheetImport_in_statements227540;
-    public static readonly BitSet FOLLOW_SEMICOLON_in_statements227549;
-    public static readonly BitSet FOLLOW_print_in_statements227572;
-    public static readonly BitSet FOLLOW_SEMICOLON_in_statements227581;
+    public static readonly BitSet FOLLOW_sheetImport_in_statements227587;
+    public static readonly BitSet FOLLOW_SEMICOLON_in_statements227598;
+    public static readonly BitSet FOLLOW_print_in_statements227613;
+    public static readonly BitSet FOLLOW_SEMICOLON_in_statements227630;
     public static readonly BitSet FOLLOW_r_file_in_statements227700;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements227716;
     public static readonly BitSet FOLLOW_r_export_in_statements227729;
@@ -182,12 +188,15 @@ public partial class Cmd3Parser : Parser
     };
 
     // $ANTLR start "statements2"
-    // statements2 : ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy2 SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! );
+    // statements2 : ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | close SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy2 SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | decomp SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | open SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! );
     // The empty statement rewrites to no tree; every other alternative keeps only its rule's tree (if2 and block match their own SEMICOLON).
-    // Alternative 2 is the one synpred193 repeats, alternatives 50..81 the ones synpred248..synpred279 repeat (alternative n <-> synpred(n+198)),
-    // and alternative 82 (procedure) is the one the decision takes when none holds. Alternatives 3..49 are the 47 commands this parser holds
-    // whose keywords sort before r_file, in that order; dfa141's special states try synpred194..247 (54) there, so which of those synpreds
-    // repeats which of these alternatives is not settled by the code.
+    // The alternatives are the commands in the order of their keywords (sheetImport before print, as there), and dfa141's special
+    // states try synpred193..synpred279 in that order: synpred193 repeats alternative 2, synpred194..synpred207 alternatives 3..16
+    // (accept..decomp), synpred210..synpred234 alternatives 17..41 (delete..local), synpred236..synpred246 alternatives 42..52
+    // (mode..print), synpred248..synpred279 alternatives 53..84 (r_file..objectFunctionNaked), and alternative 85 (procedure) is the
+    // one the decision takes when none holds. if2 is synpred228: it alone among the commands before r_file starts with two keywords
+    // (IF, IF_OLD), and synpred228 alone is tried in two special states (48, 49), as table (MENUTABLE) and trace2 (TRACE2) are at
+    // synpred265 and synpred270. synpred208, synpred209, synpred235 and synpred247 repeat commands this parser does not hold.
     public Cmd3Parser.statements2_return statements2() // throws RecognitionException [1]
     {   
         Cmd3Parser.statements2_return retval = new Cmd3Parser.statements2_return();
@@ -275,6 +284,9 @@ public partial class Cmd3Parser : Parser
         IToken SEMICOLON167 = null;
         IToken SEMICOLON169 = null;
         IToken SEMICOLON171 = null;
+        IToken SEMICOLON173 = null;
+        IToken SEMICOLON175 = null;
+        IToken SEMICOLON177 = null;
         Cmd3Parser.assignment2_return assignment2_12 = default(Cmd3Parser.assignment2_return);
 
         Cmd3Parser.accept_return accept14 = default(Cmd3Parser.accept_return);
@@ -437,6 +449,12 @@ public partial class Cmd3Parser : Parser
 
         Cmd3Parser.procedure_return procedure170 = default(Cmd3Parser.procedure_return);
 
+        Cmd3Parser.close_return close172 = default(Cmd3Parser.close_return);
+
+        Cmd3Parser.decomp_return decomp174 = default(Cmd3Parser.decomp_return);
+
+        Cmd3Parser.open_return open176 = default(Cmd3Parser.open_return);
+
 
         object SEMICOLON11_tree=null;
         object SEMICOLON13_tree=null;
@@ -518,6 +536,9 @@ public partial class Cmd3Parser : Parser
         object SEMICOLON167_tree=null;
         object SEMICOLON169_tree=null;
         object SEMICOLON171_tree=null;
+        object SEMICOLON173_tree=null;
+        object SEMICOLON175_tree=null;
+        object SEMICOLON177_tree=null;
         RewriteRuleTokenStream stream_SEMICOLON = new RewriteRuleTokenStream(adaptor,"token SEMICOLON");
         try 
     	{
@@ -525,8 +546,8 @@ public partial class Cmd3Parser : Parser
     	    {
     	    	return retval; 
     	    }
-            // ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy2 SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! )
-            int alt10 = 82;
+            // ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | close SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy2 SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | decomp SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | open SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! )
+            int alt10 = 85;
             // The first token cannot settle this decision (most command keywords can also start an assignment or a
             // procedure call), so dfa141 predicts it, trying the synpreds in alternative order.
             alt10 = dfa141.Predict(input);
@@ -642,6 +663,20 @@ public partial class Cmd3Parser : Parser
                     }
                     break;
                 case 8 :
+                    // close SEMICOLON!
+                    {
+                        root_0 = (object)adaptor.GetNilNode();
+                        
+                        PushFollow(FOLLOW_close_in_statements226244);
+                        close172 = close();
+                        state.followingStackPointer--;
+                        if (state.failed) return retval;
+                        if ( (state.backtracking==0) ) adaptor.AddChild(root_0, close172.Tree);
+                        SEMICOLON173=(IToken)Match(input,SEMICOLON,FOLLOW_SEMICOLON_in_statements226252); if (state.failed) return retval;
+                        
+                    }
+                    break;
+                case 9 :
                     // closeall SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -655,7 +690,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 9 :
+                case 10 :
                     // collapse SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -669,7 +704,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 10 :
+                case 11 :
                     // compare SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -683,7 +718,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 11 :
+                case 12 :
                     // copy2 SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -697,7 +732,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 12 :
+                case 13 :
                     // count SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -711,7 +746,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 13 :
+                case 14 :
                     // create SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -725,7 +760,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 14 :
+                case 15 :
                     // cut SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -739,7 +774,21 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 15 :
+                case 16 :
+                    // decomp SEMICOLON!
+                    {
+                        root_0 = (object)adaptor.GetNilNode();
+                        
+                        PushFollow(FOLLOW_decomp_in_statements226468);
+                        decomp174 = decomp();
+                        state.followingStackPointer--;
+                        if (state.failed) return retval;
+                        if ( (state.backtracking==0) ) adaptor.AddChild(root_0, decomp174.Tree);
+                        SEMICOLON175=(IToken)Match(input,SEMICOLON,FOLLOW_SEMICOLON_in_statements226476); if (state.failed) return retval;
+                        
+                    }
+                    break;
+                case 17 :
                     // delete SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -753,7 +802,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 16 :
+                case 18 :
                     // disp SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -767,7 +816,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 17 :
+                case 19 :
                     // doc SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -781,7 +830,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 18 :
+                case 20 :
                     // download SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -795,7 +844,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 19 :
+                case 21 :
                     // edit SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -809,7 +858,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 20 :
+                case 22 :
                     // endo SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -823,7 +872,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 21 :
+                case 23 :
                     // eval SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -837,7 +886,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 22 :
+                case 24 :
                     // exit SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -851,7 +900,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 23 :
+                case 25 :
                     // exo SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -865,7 +914,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 24 :
+                case 26 :
                     // find SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -879,7 +928,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 25 :
+                case 27 :
                     // findmissingdata SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -893,7 +942,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 26 :
+                case 28 :
                     // for2 SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -907,7 +956,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 27 :
+                case 29 :
                     // functionDef SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -921,7 +970,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 28 :
+                case 30 :
                     // gekko SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -935,7 +984,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 29 :
+                case 31 :
                     // global SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -949,7 +998,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 30 :
+                case 32 :
                     // goto2 SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -963,7 +1012,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 31 :
+                case 33 :
                     // hdg SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -977,7 +1026,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 32 :
+                case 34 :
                     // help SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -991,7 +1040,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 33 :
+                case 35 :
                     // if2
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1003,7 +1052,7 @@ public partial class Cmd3Parser : Parser
                         if ( (state.backtracking==0) ) adaptor.AddChild(root_0, if2_73.Tree);
                     }
                     break;
-                case 34 :
+                case 36 :
                     // index SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1017,7 +1066,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 35 :
+                case 37 :
                     // ini SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1031,7 +1080,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 36 :
+                case 38 :
                     // interpolate SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1045,7 +1094,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 37 :
+                case 39 :
                     // itershow SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1059,7 +1108,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 38 :
+                case 40 :
                     // library SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1073,7 +1122,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 39 :
+                case 41 :
                     // local SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1087,7 +1136,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 40 :
+                case 42 :
                     // mode SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1101,7 +1150,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 41 :
+                case 43 :
                     // model SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1115,7 +1164,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 42 :
+                case 44 :
                     // ols SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1129,7 +1178,21 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 43 :
+                case 45 :
+                    // open SEMICOLON!
+                    {
+                        root_0 = (object)adaptor.GetNilNode();
+                        
+                        PushFollow(FOLLOW_open_in_statements227364);
+                        open176 = open();
+                        state.followingStackPointer--;
+                        if (state.failed) return retval;
+                        if ( (state.backtracking==0) ) adaptor.AddChild(root_0, open176.Tree);
+                        SEMICOLON177=(IToken)Match(input,SEMICOLON,FOLLOW_SEMICOLON_in_statements227372); if (state.failed) return retval;
+                        
+                    }
+                    break;
+                case 46 :
                     // option SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1143,7 +1206,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 44 :
+                case 47 :
                     // pause SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1157,7 +1220,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 45 :
+                case 48 :
                     // pipe SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1171,7 +1234,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 46 :
+                case 49 :
                     // predict SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1185,7 +1248,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 47 :
+                case 50 :
                     // procedureDef SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1199,35 +1262,35 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 48 :
+                case 51 :
                     // sheetImport SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
                         
-                        PushFollow(FOLLOW_sheetImport_in_statements227540);
+                        PushFollow(FOLLOW_sheetImport_in_statements227587);
                         sheetImport102 = sheetImport();
                         state.followingStackPointer--;
                         if (state.failed) return retval;
                         if ( (state.backtracking==0) ) adaptor.AddChild(root_0, sheetImport102.Tree);
-                        SEMICOLON103=(IToken)Match(input,SEMICOLON,FOLLOW_SEMICOLON_in_statements227549); if (state.failed) return retval;
+                        SEMICOLON103=(IToken)Match(input,SEMICOLON,FOLLOW_SEMICOLON_in_statements227598); if (state.failed) return retval;
                         
                     }
                     break;
-                case 49 :
+                case 52 :
                     // print SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
                         
-                        PushFollow(FOLLOW_print_in_statements227572);
+                        PushFollow(FOLLOW_print_in_statements227613);
                         print104 = print();
                         state.followingStackPointer--;
                         if (state.failed) return retval;
                         if ( (state.backtracking==0) ) adaptor.AddChild(root_0, print104.Tree);
-                        SEMICOLON105=(IToken)Match(input,SEMICOLON,FOLLOW_SEMICOLON_in_statements227581); if (state.failed) return retval;
+                        SEMICOLON105=(IToken)Match(input,SEMICOLON,FOLLOW_SEMICOLON_in_statements227630); if (state.failed) return retval;
                         
                     }
                     break;
-                case 50 :
+                case 53 :
                     // r_file SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1241,7 +1304,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 51 :
+                case 54 :
                     // r_export SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1255,7 +1318,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 52 :
+                case 55 :
                     // r_run SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1269,7 +1332,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 53 :
+                case 56 :
                     // python_run SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1283,7 +1346,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 54 :
+                case 57 :
                     // read SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1297,7 +1360,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 55 :
+                case 58 :
                     // rebase SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1311,7 +1374,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 56 :
+                case 59 :
                     // rename SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1325,7 +1388,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 57 :
+                case 60 :
                     // reset SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1339,7 +1402,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 58 :
+                case 61 :
                     // restart SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1353,7 +1416,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 59 :
+                case 62 :
                     // return2 SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1367,7 +1430,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 60 :
+                case 63 :
                     // run SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1381,7 +1444,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 61 :
+                case 64 :
                     // sign SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1395,7 +1458,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 62 :
+                case 65 :
                     // sim SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1409,7 +1472,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 63 :
+                case 66 :
                     // smooth SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1423,7 +1486,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 64 :
+                case 67 :
                     // splice SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1437,7 +1500,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 65 :
+                case 68 :
                     // stop SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1451,7 +1514,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 66 :
+                case 69 :
                     // sys SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1465,7 +1528,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 67 :
+                case 70 :
                     // table SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1479,7 +1542,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 68 :
+                case 71 :
                     // target2 SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1493,7 +1556,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 69 :
+                case 72 :
                     // tell SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1507,7 +1570,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 70 :
+                case 73 :
                     // time SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1521,7 +1584,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 71 :
+                case 74 :
                     // timefilter SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1535,7 +1598,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 72 :
+                case 75 :
                     // trace2 SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1549,7 +1612,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 73 :
+                case 76 :
                     // translate SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1563,7 +1626,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 74 :
+                case 77 :
                     // truncate SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1577,7 +1640,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 75 :
+                case 78 :
                     // unlock_ SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1591,7 +1654,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 76 :
+                case 79 :
                     // unfix SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1605,7 +1668,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 77 :
+                case 80 :
                     // write SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1619,7 +1682,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 78 :
+                case 81 :
                     // x12a SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1633,7 +1696,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 79 :
+                case 82 :
                     // xedit SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1647,7 +1710,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 80 :
+                case 83 :
                     // functionNaked SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1661,7 +1724,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 81 :
+                case 84 :
                     // objectFunctionNaked SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1675,7 +1738,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 82 :
+                case 85 :
                     // procedure SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();

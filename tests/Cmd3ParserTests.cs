@@ -151,5 +151,18 @@ namespace Tests
                 "(ASTELSESTATEMENTS " + Assign("y", "(ASTINTEGER 4)") + "))",
                 Parse("if (x > 2); y = 3; else; y = 4; end;")[0]);
         }
+
+        [Fact]
+        public void CloseOpenAndDecompAreStatements()
+        {
+            string list = "(ASTBANKVARNAMELIST (ASTSEQ7 ASTPLACEHOLDER (ASTPLACEHOLDER (ASTIDENTDIGIT (ASTIDENT {0}))) ASTPLACEHOLDER))";
+            Assert.Equal(new[]
+            {
+                "(ASTCLOSE " + string.Format(list, "bank1") + ")",
+                "(ASTOPEN (ASTOPT_ ASTOPT_STRING_EDIT) (ASTOPENHELPER (ASTHANDLEFILENAME (ASTFILENAME (ASTFILENAMEFIRST3 (ASTFILENAMEPART (ASTIDENT mybank))))) ASTAS))",
+                "(ASTDECOMP ASTOPT_ (ASTDECOMPITEMS " + string.Format(list, "x") + ") (ASTDECOMPFROM " + string.Format(list, "a") + ") " +
+                    "(ASTDECOMPENDO " + string.Format(list, "y") + ") ASTDECOMPWHERE ASTDECOMPGROUP ASTDECOMPLINK ASTDECOMPROWS ASTDECOMPCOLS)",
+            }, Parse("close bank1;\nopen <edit> mybank;\ndecomp x from a endo y;\n"));
+        }
     }
 }
