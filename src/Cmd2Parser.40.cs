@@ -42,7 +42,7 @@ namespace Gekko
                         case SPLICE: return 53; case R_FILE: return 54; case R_EXPORT: return 55; case R_RUN: return 56; case READ: return 57;
                         case REBASE: return 58; case RENAME: return 59; case RESTART: return 60; case RESET: return 61; case RETURN: return 62;
                         case RUN: return 63; case SHOW: return 65; case SIM: return 66; case SIGN: return 67; case SMOOTH: return 68;
-                        case STAMP: return 69; case STOP: return 70; case STRING2: return 71; case SYS: return 72; case TABLE: return 73;
+                        case STAMP: return 69; case STOP: return 70; case STRING2: return 71; case SYS: return 72; case TABLE: case MENUTABLE: return 73;
                         case TRANSLATE: return 74; case LABEL: return 75; case TEST: return 76; case TELL: return 77; case TIME: return 78;
                         case TIMEFILTER: return 79; case TRUNCATE: return 80; case LEFTPAREN: return 81; case UDVALG: return 82; case UNFIX: return 83;
                         case UNLOCK_: return 84; case UNSWAP: return 85; case VAL: return 86; case VERS: return 87; case WRITE: return 88;
@@ -485,6 +485,27 @@ namespace Gekko
                 this.recognizer = recognizer;
                 this.decisionNumber = 299;
             }
+
+            override public string Description
+            {
+                get { return "table : ( TABLE name EQUAL NEW TABLE leftParenGlue ')' -> ^( ASTNEWTABLE name ) | TABLE name GLUEDOT DOT PRINT leftParenGlue ( expression )? ')' -> ^( ASTTABLEPRINT name ( expression )? ) | tableCurrow SETTOPBORDER leftParenGlue expression ',' expression ')' | tableCurrow SETBOTTOMBORDER leftParenGlue expression ',' expression ')' | tableCurrow SETLEFTBORDER leftParenGlue expression ')' | tableCurrow SETLEFTBORDER leftParenGlue expression ',' expression ')' | tableCurrow SETRIGHTBORDER leftParenGlue expression ')' | tableCurrow SETRIGHTBORDER leftParenGlue expression ',' expression ')' | tableCurrow HIDELEFTBORDER leftParenGlue expression ')' | tableCurrow HIDERIGHTBORDER leftParenGlue expression ')' | tableCurrow SHOWBORDERS leftParenGlue ')' | tableCurrow NEXT leftParenGlue ')' | tableCurrow SETTEXT leftParenGlue expression ',' expression ')' | tableCurrow ALIGNLEFT leftParenGlue expression ')' | tableCurrow ALIGNCENTER leftParenGlue expression ')' | tableCurrow ALIGNRIGHT leftParenGlue expression ')' | tableCurrow MERGECOLS leftParenGlue expression ',' expression ')' | tableCurrow SETDATES leftParenGlue expression ',' expression ',' expression ')' | tableCurrow SETVALUES leftParenGlue expression ',' expression ',' expression ',' expression ',' expression ',' expression ',' expression ')' | TABLE ( tableOpt1 )? fileName -> ^( ASTTABLE ( tableOpt1 )? ^( ASTHANDLEFILENAME fileName ) ) | MENUTABLE ( tableOpt1 )? fileName -> ^( ASTMENUTABLE ( tableOpt1 )? ^( ASTHANDLEFILENAME fileName ) ) );"; }
+            }
+
+            public override int Predict(IIntStream input)
+            {
+                int mark = input.Mark();
+                try
+                {
+                    if (input.LA(1) == MENUTABLE) return 21;
+                    // the special state's targets 3..22 are the alternatives 1..20 (synpreds 574, 576-593, 595)
+                    int s = specialStateTransitionHandler(this, 0, input);
+                    return s >= 3 ? s - 2 : 0;
+                }
+                finally
+                {
+                    input.Rewind(mark);
+                }
+            }
         }
 
         protected class DFA301 : DFA
@@ -496,11 +517,17 @@ namespace Gekko
                 this.decisionNumber = 301;
             }
 
+            override public string Description
+            {
+                get { return "( dates )?"; }
+            }
+
             public override int Predict(IIntStream input)
             {
                 int mark = input.Mark();
                 try
                 {
+                    if (input.LA(1) == RIGHTANGLE) return 2;
                     return specialStateTransitionHandler(this, 0, input) == 1 ? 1 : 2;
                 }
                 finally

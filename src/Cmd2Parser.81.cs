@@ -15,8 +15,6 @@ public partial class Cmd2Parser : Parser
     public static readonly BitSet FOLLOW_SYS_in_sys91100;
     public static readonly BitSet FOLLOW_sysOpt1_in_sys91102;
     public static readonly BitSet FOLLOW_expression_in_sys91104;
-    public static readonly BitSet FOLLOW_TABLE_in_table91106;
-    public static readonly BitSet FOLLOW_fileName_in_table91108;
     public static readonly BitSet FOLLOW_TELL_in_tell91110;
     public static readonly BitSet FOLLOW_expression_in_tell91112;
     public static readonly BitSet FOLLOW_TEST_in_test91114;
@@ -424,94 +422,6 @@ public partial class Cmd2Parser : Parser
 	set { tree = value; }
 	}
 	};
-
-    // $ANTLR start "table"
-    // table : TABLE fileName -> ^( ASTTABLE ^( ASTHANDLEFILENAME fileName ) ) ;
-    public Cmd2Parser.table_return table() // throws RecognitionException [1]
-    {   
-        Cmd2Parser.table_return retval = new Cmd2Parser.table_return();
-        retval.Start = input.LT(1);
-        int table_StartIndex = input.Index();
-        object root_0 = null;
-
-        IToken TABLE4253 = null;
-        Cmd2Parser.fileName_return fileName4254 = default(Cmd2Parser.fileName_return);
-
-        object TABLE4253_tree=null;
-        RewriteRuleTokenStream stream_TABLE = new RewriteRuleTokenStream(adaptor,"token TABLE");
-        RewriteRuleSubtreeStream stream_fileName = new RewriteRuleSubtreeStream(adaptor,"rule fileName");
-        try 
-    	{
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 178) ) 
-    	    {
-    	    	return retval; 
-    	    }
-            // TABLE fileName
-            {
-                TABLE4253=(IToken)Match(input,TABLE,FOLLOW_TABLE_in_table91106); if (state.failed) return retval;
-                if ( (state.backtracking==0) ) stream_TABLE.Add(TABLE4253);
-
-                PushFollow(FOLLOW_fileName_in_table91108);
-                fileName4254 = fileName();
-                state.followingStackPointer--;
-                if (state.failed) return retval;
-                if ( (state.backtracking==0) ) stream_fileName.Add(fileName4254.Tree);
-
-            	// AST REWRITE
-            	// elements:          TABLE, fileName
-            	// token labels:      
-            	// rule labels:       retval
-            	// token list labels: 
-            	// rule list labels:  
-            	// wildcard labels: 
-            	if ( (state.backtracking==0) ) {
-            	retval.Tree = root_0;
-            	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
-
-            	root_0 = (object)adaptor.GetNilNode();
-            	// -> ^( ASTTABLE ^( ASTHANDLEFILENAME fileName ) )
-            	{
-            	    {
-            	    object root_1 = (object)adaptor.GetNilNode();
-            	    root_1 = (object)adaptor.BecomeRoot((IToken)token("ASTTABLE", ASTTABLE, input.LT(1).Line), root_1);
-
-            	        {
-            	        object root_2 = (object)adaptor.GetNilNode();
-            	        root_2 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASTHANDLEFILENAME, "ASTHANDLEFILENAME"), root_2);
-
-            	            adaptor.AddChild(root_2, stream_fileName.NextTree());
-            	        adaptor.AddChild(root_1, root_2);
-            	        }
-            	    adaptor.AddChild(root_0, root_1);
-            	    }
-            	}
-
-            	retval.Tree = root_0;retval.Tree = root_0;}
-            }
-            retval.Stop = input.LT(-1);
-
-            if ( (state.backtracking==0) )
-            {	retval.Tree = (object)adaptor.RulePostProcessing(root_0);
-            	adaptor.SetTokenBoundaries(retval.Tree, (IToken) retval.Start, (IToken) retval.Stop);}
-        }
-        catch (RecognitionException re) 
-    	{
-            ReportError(re);
-            Recover(input,re);
-    	// Conversion of the second argument necessary, but harmless
-    	retval.Tree = (object)adaptor.ErrorNode(input, (IToken) retval.Start, input.LT(-1), re);
-
-    	}
-        finally 
-    	{
-            if ( state.backtracking > 0 ) 
-            {
-            	Memoize(input, 178, table_StartIndex); 
-            }
-        }
-        return retval;
-    }
-    // $ANTLR end "table"
 
 	public class tell_return : ParserRuleReturnScope
 	{
