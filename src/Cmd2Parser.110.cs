@@ -72,26 +72,26 @@ public partial class Cmd2Parser : Parser
 		// Cmd2.g: 2767:15: ( leftBracketNoGlue | leftBracketNoGlueWild ) wildcard RIGHTBRACKET (alternative 1 of indexerAlone, decision 434)
 		{
 		    // ( leftBracketNoGlue | leftBracketNoGlueWild )
-		    int alt435 = 2;
-		    int LA435_0 = input.LA(1);
+		    int alt431 = 2;
+		    int LA431_0 = input.LA(1);
 
-		    if ( (LA435_0 == LEFTBRACKET) )
+		    if ( (LA431_0 == LEFTBRACKET) )
 		    {
-		        alt435 = 1;
+		        alt431 = 1;
 		    }
-		    else if ( (LA435_0 == LEFTBRACKETWILD) )
+		    else if ( (LA431_0 == LEFTBRACKETWILD) )
 		    {
-		        alt435 = 2;
+		        alt431 = 2;
 		    }
 		    else 
 		    {
 		        if ( state.backtracking > 0 ) {state.failed = true; return ;}
-		        NoViableAltException nvae_d435s0 =
-		            new NoViableAltException("2767:15: ( leftBracketNoGlue | leftBracketNoGlueWild )", 435, 0, input);
+		        NoViableAltException nvae_d431s0 =
+		            new NoViableAltException("2767:15: ( leftBracketNoGlue | leftBracketNoGlueWild )", 431, 0, input);
 
-		        throw nvae_d435s0;
+		        throw nvae_d431s0;
 		    }
-		    switch (alt435) 
+		    switch (alt431) 
 		    {
 		        case 1 :
 		            // leftBracketNoGlue
@@ -129,14 +129,14 @@ public partial class Cmd2Parser : Parser
 		// Cmd2.g: 2767: ( name COLON )? wildcard (alternative 2 of indexerAlone, decision 434)
 		{
 		    // ( name COLON )?
-		    int alt436 = 2;
-		    int LA436_0 = input.LA(1);
+		    int alt432 = 2;
+		    int LA432_0 = input.LA(1);
 
-		    if ( (LA436_0 == Ident) && (input.LA(2) == COLON) )
+		    if ( (LA432_0 == Ident) && (input.LA(2) == COLON) )
 		    {
-		        alt436 = 1;
+		        alt432 = 1;
 		    }
-		    switch (alt436) 
+		    switch (alt432) 
 		    {
 		        case 1 :
 		            // name COLON
@@ -180,21 +180,24 @@ public partial class Cmd2Parser : Parser
 
 	// $ANTLR start "synpred856_Cmd2"
 	public void synpred856_Cmd2_fragment() {
-		// Stand-in: the alternative is the rule wildcardWithBank, which has no body in Cmd2Parser and no text in
-		// any Description, so nothing is repeated: the trial always succeeds (first alternative wins, as ANTLR
-		// resolves an ambiguity).
 		// Cmd2.g: 2825: wildcardWithBank (alternative 1 of listItemWildRange, decision 476)
 		{
+		    PushFollow(FOLLOW_wildcardWithBank_in_synpred856_Cmd244290);
+		    wildcardWithBank();
+		    state.followingStackPointer--;
+		    if (state.failed) return ;
 		}
 	}
 	// $ANTLR end "synpred856_Cmd2"
 
 	// $ANTLR start "synpred857_Cmd2"
 	public void synpred857_Cmd2_fragment() {
-		// Stand-in: the alternative is the rule rangeWithBank, which has no body in Cmd2Parser and no text in
-		// any Description, so nothing is repeated: the trial always succeeds.
 		// Cmd2.g: 2825: rangeWithBank (alternative 2 of listItemWildRange, decision 476)
 		{
+		    PushFollow(FOLLOW_rangeWithBank_in_synpred857_Cmd244296);
+		    rangeWithBank();
+		    state.followingStackPointer--;
+		    if (state.failed) return ;
 		}
 	}
 	// $ANTLR end "synpred857_Cmd2"

@@ -884,7 +884,7 @@ namespace Gekko
     };
 
     // $ANTLR start "listItemsWildRange0"
-    // Cmd2.g: listItemsWildRange0 : listItem ( COMMA2 listItem )* -> ^( ASTLISTITEMWILDRANGE ( listItem )+ ) ;
+    // Cmd2.g: listItemsWildRange0 : listItemWildRange ( COMMA2 listItemWildRange )* -> ^( ASTLISTITEMWILDRANGE ( listItemWildRange )+ ) ;
     public Cmd2Parser.listItemsWildRange0_return listItemsWildRange0() // throws RecognitionException [1]
     {   
         Cmd2Parser.listItemsWildRange0_return retval = new Cmd2Parser.listItemsWildRange0_return();
@@ -893,27 +893,27 @@ namespace Gekko
         object root_0 = null;
 
         IToken COMMA22 = null;
-        Cmd2Parser.listItem_return listItem1 = default(Cmd2Parser.listItem_return);
+        Cmd2Parser.listItemWildRange_return listItemWildRange1 = default(Cmd2Parser.listItemWildRange_return);
 
-        Cmd2Parser.listItem_return listItem3 = default(Cmd2Parser.listItem_return);
+        Cmd2Parser.listItemWildRange_return listItemWildRange3 = default(Cmd2Parser.listItemWildRange_return);
 
         object COMMA22_tree=null;
         RewriteRuleTokenStream stream_COMMA2 = new RewriteRuleTokenStream(adaptor,"token COMMA2");
-        RewriteRuleSubtreeStream stream_listItem = new RewriteRuleSubtreeStream(adaptor,"rule listItem");
+        RewriteRuleSubtreeStream stream_listItemWildRange = new RewriteRuleSubtreeStream(adaptor,"rule listItemWildRange");
         try 
     	{
     	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 286) ) 
     	    {
     	    	return retval; 
     	    }
-            // listItem ( COMMA2 listItem )*
+            // listItemWildRange ( COMMA2 listItemWildRange )*
             {
-            	PushFollow(FOLLOW_listItem_in_listItemsWildRange095802);
-            	listItem1 = listItem();
+            	PushFollow(FOLLOW_listItemWildRange_in_listItemsWildRange095802);
+            	listItemWildRange1 = listItemWildRange();
             	state.followingStackPointer--;
             	if (state.failed) return retval;
-            	if ( state.backtracking == 0 ) stream_listItem.Add(listItem1.Tree);
-            	// ( COMMA2 listItem )*
+            	if ( state.backtracking == 0 ) stream_listItemWildRange.Add(listItemWildRange1.Tree);
+            	// ( COMMA2 listItemWildRange )*
             	do 
             	{
             	    int alt2581 = 2;
@@ -931,11 +931,11 @@ namespace Gekko
             			    {
             			    	COMMA22=(IToken)Match(input,COMMA2,FOLLOW_COMMA2_in_listItemsWildRange095804); if (state.failed) return retval;
             			    	if ( state.backtracking == 0 ) stream_COMMA2.Add(COMMA22);
-            			    	PushFollow(FOLLOW_listItem_in_listItemsWildRange095806);
-            			    	listItem3 = listItem();
+            			    	PushFollow(FOLLOW_listItemWildRange_in_listItemsWildRange095806);
+            			    	listItemWildRange3 = listItemWildRange();
             			    	state.followingStackPointer--;
             			    	if (state.failed) return retval;
-            			    	if ( state.backtracking == 0 ) stream_listItem.Add(listItem3.Tree);
+            			    	if ( state.backtracking == 0 ) stream_listItemWildRange.Add(listItemWildRange3.Tree);
             			    }
             			    break;
 
@@ -950,7 +950,7 @@ namespace Gekko
 
 
             	// AST REWRITE
-            	// elements:          listItem ( COMMA2 listItem )*
+            	// elements:          listItemWildRange
             	// token labels:      
             	// rule labels:       retval
             	// token list labels: 
@@ -961,21 +961,21 @@ namespace Gekko
             	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
             	root_0 = (object)adaptor.GetNilNode();
-            	// -> ^( ASTLISTITEMWILDRANGE ( listItem )+ )
+            	// -> ^( ASTLISTITEMWILDRANGE ( listItemWildRange )+ )
             	{
-            	    // ^( ASTLISTITEMWILDRANGE ( listItem )+ )
+            	    // ^( ASTLISTITEMWILDRANGE ( listItemWildRange )+ )
             	    {
             	    object root_1 = (object)adaptor.GetNilNode();
             	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASTLISTITEMWILDRANGE, "ASTLISTITEMWILDRANGE"), root_1);
 
-            	        if ( !(stream_listItem.HasNext()) ) {
+            	        if ( !(stream_listItemWildRange.HasNext()) ) {
             	            throw new RewriteEarlyExitException();
             	        }
-            	        while ( stream_listItem.HasNext() )
+            	        while ( stream_listItemWildRange.HasNext() )
             	        {
-            	            adaptor.AddChild(root_1, stream_listItem.NextTree());
+            	            adaptor.AddChild(root_1, stream_listItemWildRange.NextTree());
             	        }
-            	        stream_listItem.Reset();
+            	        stream_listItemWildRange.Reset();
             	    adaptor.AddChild(root_0, root_1);
             	    }
             	}
@@ -1019,7 +1019,7 @@ namespace Gekko
     };
 
     // $ANTLR start "listItemsWildRange1"
-    // Cmd2.g: listItemsWildRange1 : listItem ( COMMA2 listItem )* -> ^( ASTLISTITEMWILDRANGE ( listItem )+ ) ;
+    // Cmd2.g: listItemsWildRange1 : listItemWildRange ( COMMA2 listItemWildRange )* -> ^( ASTLISTITEMWILDRANGE ( listItemWildRange )+ ) ;
     public Cmd2Parser.listItemsWildRange1_return listItemsWildRange1() // throws RecognitionException [1]
     {   
         Cmd2Parser.listItemsWildRange1_return retval = new Cmd2Parser.listItemsWildRange1_return();
@@ -1028,27 +1028,27 @@ namespace Gekko
         object root_0 = null;
 
         IToken COMMA22 = null;
-        Cmd2Parser.listItem_return listItem1 = default(Cmd2Parser.listItem_return);
+        Cmd2Parser.listItemWildRange_return listItemWildRange1 = default(Cmd2Parser.listItemWildRange_return);
 
-        Cmd2Parser.listItem_return listItem3 = default(Cmd2Parser.listItem_return);
+        Cmd2Parser.listItemWildRange_return listItemWildRange3 = default(Cmd2Parser.listItemWildRange_return);
 
         object COMMA22_tree=null;
         RewriteRuleTokenStream stream_COMMA2 = new RewriteRuleTokenStream(adaptor,"token COMMA2");
-        RewriteRuleSubtreeStream stream_listItem = new RewriteRuleSubtreeStream(adaptor,"rule listItem");
+        RewriteRuleSubtreeStream stream_listItemWildRange = new RewriteRuleSubtreeStream(adaptor,"rule listItemWildRange");
         try 
     	{
     	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 287) ) 
     	    {
     	    	return retval; 
     	    }
-            // listItem ( COMMA2 listItem )*
+            // listItemWildRange ( COMMA2 listItemWildRange )*
             {
-            	PushFollow(FOLLOW_listItem_in_listItemsWildRange196002);
-            	listItem1 = listItem();
+            	PushFollow(FOLLOW_listItemWildRange_in_listItemsWildRange196002);
+            	listItemWildRange1 = listItemWildRange();
             	state.followingStackPointer--;
             	if (state.failed) return retval;
-            	if ( state.backtracking == 0 ) stream_listItem.Add(listItem1.Tree);
-            	// ( COMMA2 listItem )*
+            	if ( state.backtracking == 0 ) stream_listItemWildRange.Add(listItemWildRange1.Tree);
+            	// ( COMMA2 listItemWildRange )*
             	do 
             	{
             	    int alt2601 = 2;
@@ -1066,11 +1066,11 @@ namespace Gekko
             			    {
             			    	COMMA22=(IToken)Match(input,COMMA2,FOLLOW_COMMA2_in_listItemsWildRange196004); if (state.failed) return retval;
             			    	if ( state.backtracking == 0 ) stream_COMMA2.Add(COMMA22);
-            			    	PushFollow(FOLLOW_listItem_in_listItemsWildRange196006);
-            			    	listItem3 = listItem();
+            			    	PushFollow(FOLLOW_listItemWildRange_in_listItemsWildRange196006);
+            			    	listItemWildRange3 = listItemWildRange();
             			    	state.followingStackPointer--;
             			    	if (state.failed) return retval;
-            			    	if ( state.backtracking == 0 ) stream_listItem.Add(listItem3.Tree);
+            			    	if ( state.backtracking == 0 ) stream_listItemWildRange.Add(listItemWildRange3.Tree);
             			    }
             			    break;
 
@@ -1085,7 +1085,7 @@ namespace Gekko
 
 
             	// AST REWRITE
-            	// elements:          listItem ( COMMA2 listItem )*
+            	// elements:          listItemWildRange
             	// token labels:      
             	// rule labels:       retval
             	// token list labels: 
@@ -1096,21 +1096,21 @@ namespace Gekko
             	RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval!=null ? retval.Tree : null);
 
             	root_0 = (object)adaptor.GetNilNode();
-            	// -> ^( ASTLISTITEMWILDRANGE ( listItem )+ )
+            	// -> ^( ASTLISTITEMWILDRANGE ( listItemWildRange )+ )
             	{
-            	    // ^( ASTLISTITEMWILDRANGE ( listItem )+ )
+            	    // ^( ASTLISTITEMWILDRANGE ( listItemWildRange )+ )
             	    {
             	    object root_1 = (object)adaptor.GetNilNode();
             	    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASTLISTITEMWILDRANGE, "ASTLISTITEMWILDRANGE"), root_1);
 
-            	        if ( !(stream_listItem.HasNext()) ) {
+            	        if ( !(stream_listItemWildRange.HasNext()) ) {
             	            throw new RewriteEarlyExitException();
             	        }
-            	        while ( stream_listItem.HasNext() )
+            	        while ( stream_listItemWildRange.HasNext() )
             	        {
-            	            adaptor.AddChild(root_1, stream_listItem.NextTree());
+            	            adaptor.AddChild(root_1, stream_listItemWildRange.NextTree());
             	        }
-            	        stream_listItem.Reset();
+            	        stream_listItemWildRange.Reset();
             	    adaptor.AddChild(root_0, root_1);
             	    }
             	}
@@ -1868,12 +1868,12 @@ namespace Gekko
     public static readonly BitSet FOLLOW_listItem_in_listItemsUpd295602;
     public static readonly BitSet FOLLOW_COMMA2_in_listItemsUpd295604;
     public static readonly BitSet FOLLOW_listItem_in_listItemsUpd295606;
-    public static readonly BitSet FOLLOW_listItem_in_listItemsWildRange095802;
+    public static readonly BitSet FOLLOW_listItemWildRange_in_listItemsWildRange095802;
     public static readonly BitSet FOLLOW_COMMA2_in_listItemsWildRange095804;
-    public static readonly BitSet FOLLOW_listItem_in_listItemsWildRange095806;
-    public static readonly BitSet FOLLOW_listItem_in_listItemsWildRange196002;
+    public static readonly BitSet FOLLOW_listItemWildRange_in_listItemsWildRange095806;
+    public static readonly BitSet FOLLOW_listItemWildRange_in_listItemsWildRange196002;
     public static readonly BitSet FOLLOW_COMMA2_in_listItemsWildRange196004;
-    public static readonly BitSet FOLLOW_listItem_in_listItemsWildRange196006;
+    public static readonly BitSet FOLLOW_listItemWildRange_in_listItemsWildRange196006;
     public static readonly BitSet FOLLOW_HASH_in_listName96202;
     public static readonly BitSet FOLLOW_GLUE_in_listName96204;
     public static readonly BitSet FOLLOW_name_in_listName96206;
