@@ -49,10 +49,12 @@ public partial class Cmd2Parser : Parser
 
 	// $ANTLR start "synpred487_Cmd2"
 	public void synpred487_Cmd2_fragment() {
-		// Stand-in: alternative 1 of decision 238 (DFA238 special states 0-18 -> state 1, else state 28).
-		// Nothing in the code says which elements this alternative has, so nothing is repeated: the trial
-		// always succeeds (the first alternative wins, as ANTLR resolves an ambiguity).
+		// Cmd2.g: ( dates )? (alternative 1 of decision 238: prt's leftAngle ( dates )? RIGHTANGLE)
 		{
+		    PushFollow(FOLLOW_dates_in_synpred487_Cmd292306);
+		    dates();
+		    state.followingStackPointer--;
+		    if (state.failed) return ;
 		}
 	}
 	// $ANTLR end "synpred487_Cmd2"

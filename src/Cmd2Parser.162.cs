@@ -4,8 +4,10 @@ namespace Gekko
 {
 public partial class Cmd2Parser : Parser
 {
-	// FOLLOW sets of the synpred fragments of table (decision 299: synpreds 574, 576-593, 595) and of tableOpt1's
-	// ( dates )? (decision 301: synpred600); the positions are those of the elements they repeat.
+	// FOLLOW sets of the synpred fragments of prt's ( dates )? (decision 238: synpred487), of table (decision 299:
+	// synpreds 574, 576-593, 595) and of tableOpt1's ( dates )? (decision 301: synpred600); the positions are those
+	// of the elements they repeat.
+	public static readonly BitSet FOLLOW_dates_in_synpred487_Cmd292306;
 	public static readonly BitSet FOLLOW_TABLE_in_synpred574_Cmd232739;
 	public static readonly BitSet FOLLOW_name_in_synpred574_Cmd232741;
 	public static readonly BitSet FOLLOW_EQUAL_in_synpred574_Cmd232743;

@@ -434,11 +434,17 @@ namespace Gekko
                 this.decisionNumber = 238;
             }
 
+            override public string Description
+            {
+                get { return "( dates )?"; }
+            }
+
             public override int Predict(IIntStream input)
             {
                 int mark = input.Mark();
                 try
                 {
+                    if (input.LA(1) == RIGHTANGLE) return 2;
                     return specialStateTransitionHandler(this, 0, input) == 1 ? 1 : 2;
                 }
                 finally

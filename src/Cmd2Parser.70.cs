@@ -713,12 +713,7 @@ public partial class Cmd2Parser : Parser
 
             	        	// ( dates )?
             	        	int alt1432 = 2;
-            	        	int LA1432_0 = input.LA(1);
-
-            	        	if ( (LA1432_0 != RIGHTANGLE) )
-            	        	{
-            	        	    alt1432 = 1;
-            	        	}
+            	        	alt1432 = dfa238.Predict(input);
 
             	        	switch (alt1432) 
             	        	{
