@@ -5,8 +5,9 @@ using Antlr.Runtime;
 public partial class Cmd2Parser : Parser
 {
 	// Synpred fragments of Cmd2Parser decisions 121, 125, 140, 146, 766 (optionType, after
-	// SOLVE NEWTON ITERMAX), 772, 776 and 777, where the code holds little or nothing of the alternatives,
-	// and of decisions 238, 299 and 301, which repeat the alternatives of prt's and tableOpt1's ( dates )? and of table.
+	// SOLVE NEWTON ITERMAX) and 772, where the code holds little or nothing of the alternatives,
+	// of decisions 776 and 777 (fileName), and of decisions 238, 299 and 301, which repeat the
+	// alternatives of prt's and tableOpt1's ( dates )? and of table.
 
 	// $ANTLR start "synpred263_Cmd2"
 	public void synpred263_Cmd2_fragment() {

@@ -107,5 +107,20 @@ namespace Tests
             Assert.Equal("(ASTPRT (ASTPRTOPTION ASTDATES) (ASTPRTELEMENTS (ASTPRTELEMENT (ASTNAMEWITHBANK ASTBANK (ASTNAMEWITHDOT (ASTIDENT a) (ASTCURLY " + Name("s") + ") (ASTIDENTDIGIT (ASTIDENT b)))))))",
                 Parse("prt a{s}b;")[0]);
         }
+
+        // Decisions 575 (a function's parenthesized argument), 523 (an update operator), 777 (a file name that is
+        // an expression), 299/301 (table and its dates) and 476 (copy's wildcards with banks) predict through their DFAs.
+        [Fact]
+        public void DecisionsPredictThroughTheirSpecialStates()
+        {
+            Assert.Equal(new[]
+            {
+                "(ASTMETA¤x = f((1) * 2, (3, 4)) (ASTGENR ASTDATES " + Name("x") + " (ASTFUNCTION (ASTIDENT f) (* (ASTINTEGER 1) (ASTINTEGER 2)) (ASTEXPRESSIONTUPLE (ASTINTEGER 3) (ASTINTEGER 4)))))",
+                "(ASTMETA¤y # $ 5 (ASTUPD (ASTLISTITEMS (ASTLISTITEM (ASTIDENT y))) ASTOPT_ (ASTUPDOPERATOR ASTUPDOPERATORHASHDOLLAR) (ASTUPDDATA (ASTINTEGER 5))))",
+                "(ASTWRITE (ASTOPT1 ASTOPT_STRING_TSD) (ASTHANDLEFILENAME (ASTFILENAME (ASTSTRINGINQUOTES 'out'))))",
+                "(ASTTABLE (ASTOPT1 (ASTDATES (ASTINTEGER 2000) (ASTINTEGER 2010)) (ASTOPT_STRING_HTML ASTYES)) (ASTHANDLEFILENAME (ASTFILENAME (ASTFILENAMEFIRST3 (ASTFILENAMEPART (ASTIDENT mytab))))))",
+                "(ASTCOPY (ASTLISTITEMWILDRANGE (ASTWILDCARDWITHBANK ASTBANK (ASTWILDCARD (ASTIDENTDIGIT (ASTIDENT a)) *)) (ASTWILDCARDWITHBANK (ASTBANK (ASTIDENT b)) (ASTWILDCARD (ASTIDENTDIGIT (ASTIDENT c)) *))) (ASTLISTITEMWILDRANGE " + Name("x") + "))",
+            }, Parse("x = f((1) * 2, (3, 4));\ny # $ 5;\nwrite <tsd> 'out';\ntable <2000 2010 html=yes> mytab;\ncopy a*, b:c* to x;\n"));
+        }
     }
 }
