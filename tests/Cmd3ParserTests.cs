@@ -111,6 +111,17 @@ namespace Tests
             Assert.Equal("(ASTPOWER (ASTINTEGER 2) (ASTINTEGER 3))", Rhs("y = 2 ^ 3;"));
         }
 
+        // DFA559 tells a line-type keyword from an expression after TYPE =; DFA460 an ols option from its dates.
+        [Fact]
+        public void ElementAndOlsOptionsDecideThroughTheirDecisions()
+        {
+            string prt = Parse("prt x <type = lines>, y <type = 'points'>;")[0];
+            Assert.Contains("(ASTPRTELEMENTOPTIONFIELD (ASTPRTELEMENTLINETYPE ASTLINES))", prt);
+            Assert.Contains("(ASTPRTELEMENTOPTIONFIELD (ASTPRTELEMENTLINETYPE (ASTSTRINGINQUOTES 'points')))", prt);
+            Assert.StartsWith("(ASTOLS (ASTOPT_ (ASTDATES (ASTINTEGER 2020) (ASTINTEGER 2025)) ASTOPT_STRING_CONSTANT) ",
+                Parse("ols <2020 2025 constant> y = x1, x2;")[0]);
+        }
+
         [Fact]
         public void BankAndCurlyNamesAndDotsAreToldApart()
         {
