@@ -85,6 +85,8 @@ public partial class Cmd3Parser : Parser
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements227229;
     public static readonly BitSet FOLLOW_local_in_statements227252;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements227261;
+    public static readonly BitSet FOLLOW_lock__in_statements227268;
+    public static readonly BitSet FOLLOW_SEMICOLON_in_statements227276;
     public static readonly BitSet FOLLOW_mode_in_statements227284;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements227293;
     public static readonly BitSet FOLLOW_model_in_statements227316;
@@ -188,15 +190,15 @@ public partial class Cmd3Parser : Parser
     };
 
     // $ANTLR start "statements2"
-    // statements2 : ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | close SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy2 SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | decomp SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | open SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! );
+    // statements2 : ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | close SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy2 SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | decomp SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | lock_ SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | open SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! );
     // The empty statement rewrites to no tree; every other alternative keeps only its rule's tree (if2 and block match their own SEMICOLON).
     // The alternatives are the commands in the order of their keywords (sheetImport before print, as their Cmd4 twins synpred244/245_Cmd4), and dfa141's special
     // states try synpred193..synpred279 in that order: synpred193 repeats alternative 2, synpred194..synpred207 alternatives 3..16
-    // (accept..decomp), synpred210..synpred234 alternatives 17..41 (delete..local), synpred236..synpred246 alternatives 42..52
-    // (mode..print), synpred248..synpred279 alternatives 53..84 (r_file..objectFunctionNaked), and alternative 85 (procedure) is the
+    // (accept..decomp), synpred210..synpred235 alternatives 17..42 (delete..lock_), synpred236..synpred246 alternatives 43..53
+    // (mode..print), synpred248..synpred279 alternatives 54..85 (r_file..objectFunctionNaked), and alternative 86 (procedure) is the
     // one the decision takes when none holds. if2 is synpred228: it alone among the commands before r_file starts with two keywords
     // (IF, IF_OLD), and synpred228 alone is tried in two special states (48, 49), as table (MENUTABLE) and trace2 (TRACE2) are at
-    // synpred265 and synpred270. synpred208, synpred209, synpred235 and synpred247 repeat commands this parser does not hold.
+    // synpred265 and synpred270. synpred208, synpred209 and synpred247 repeat commands this parser does not hold (see Cmd3Parser.183.cs).
     public Cmd3Parser.statements2_return statements2() // throws RecognitionException [1]
     {   
         Cmd3Parser.statements2_return retval = new Cmd3Parser.statements2_return();
@@ -287,6 +289,7 @@ public partial class Cmd3Parser : Parser
         IToken SEMICOLON173 = null;
         IToken SEMICOLON175 = null;
         IToken SEMICOLON177 = null;
+        IToken SEMICOLON179 = null;
         Cmd3Parser.assignment2_return assignment2_12 = default(Cmd3Parser.assignment2_return);
 
         Cmd3Parser.accept_return accept14 = default(Cmd3Parser.accept_return);
@@ -455,6 +458,8 @@ public partial class Cmd3Parser : Parser
 
         Cmd3Parser.open_return open176 = default(Cmd3Parser.open_return);
 
+        Cmd3Parser.lock__return lock_178 = default(Cmd3Parser.lock__return);
+
 
         object SEMICOLON11_tree=null;
         object SEMICOLON13_tree=null;
@@ -539,6 +544,7 @@ public partial class Cmd3Parser : Parser
         object SEMICOLON173_tree=null;
         object SEMICOLON175_tree=null;
         object SEMICOLON177_tree=null;
+        object SEMICOLON179_tree=null;
         RewriteRuleTokenStream stream_SEMICOLON = new RewriteRuleTokenStream(adaptor,"token SEMICOLON");
         try 
     	{
@@ -546,8 +552,8 @@ public partial class Cmd3Parser : Parser
     	    {
     	    	return retval; 
     	    }
-            // ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | close SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy2 SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | decomp SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | open SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! )
-            int alt10 = 85;
+            // ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | close SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy2 SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | decomp SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | lock_ SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | open SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! )
+            int alt10 = 86;
             // The first token cannot settle this decision (most command keywords can also start an assignment or a
             // procedure call), so dfa141 predicts it, trying the synpreds in alternative order.
             alt10 = dfa141.Predict(input);
@@ -1137,6 +1143,20 @@ public partial class Cmd3Parser : Parser
                     }
                     break;
                 case 42 :
+                    // lock_ SEMICOLON!
+                    {
+                        root_0 = (object)adaptor.GetNilNode();
+                        
+                        PushFollow(FOLLOW_lock__in_statements227268);
+                        lock_178 = lock_();
+                        state.followingStackPointer--;
+                        if (state.failed) return retval;
+                        if ( (state.backtracking==0) ) adaptor.AddChild(root_0, lock_178.Tree);
+                        SEMICOLON179=(IToken)Match(input,SEMICOLON,FOLLOW_SEMICOLON_in_statements227276); if (state.failed) return retval;
+                        
+                    }
+                    break;
+                case 43 :
                     // mode SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1150,7 +1170,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 43 :
+                case 44 :
                     // model SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1164,7 +1184,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 44 :
+                case 45 :
                     // ols SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1178,7 +1198,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 45 :
+                case 46 :
                     // open SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1192,7 +1212,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 46 :
+                case 47 :
                     // option SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1206,7 +1226,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 47 :
+                case 48 :
                     // pause SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1220,7 +1240,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 48 :
+                case 49 :
                     // pipe SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1234,7 +1254,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 49 :
+                case 50 :
                     // predict SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1248,7 +1268,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 50 :
+                case 51 :
                     // procedureDef SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1262,7 +1282,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 51 :
+                case 52 :
                     // sheetImport SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1276,7 +1296,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 52 :
+                case 53 :
                     // print SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1290,7 +1310,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 53 :
+                case 54 :
                     // r_file SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1304,7 +1324,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 54 :
+                case 55 :
                     // r_export SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1318,7 +1338,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 55 :
+                case 56 :
                     // r_run SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1332,7 +1352,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 56 :
+                case 57 :
                     // python_run SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1346,7 +1366,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 57 :
+                case 58 :
                     // read SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1360,7 +1380,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 58 :
+                case 59 :
                     // rebase SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1374,7 +1394,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 59 :
+                case 60 :
                     // rename SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1388,7 +1408,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 60 :
+                case 61 :
                     // reset SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1402,7 +1422,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 61 :
+                case 62 :
                     // restart SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1416,7 +1436,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 62 :
+                case 63 :
                     // return2 SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1430,7 +1450,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 63 :
+                case 64 :
                     // run SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1444,7 +1464,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 64 :
+                case 65 :
                     // sign SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1458,7 +1478,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 65 :
+                case 66 :
                     // sim SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1472,7 +1492,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 66 :
+                case 67 :
                     // smooth SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1486,7 +1506,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 67 :
+                case 68 :
                     // splice SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1500,7 +1520,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 68 :
+                case 69 :
                     // stop SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1514,7 +1534,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 69 :
+                case 70 :
                     // sys SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1528,7 +1548,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 70 :
+                case 71 :
                     // table SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1542,7 +1562,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 71 :
+                case 72 :
                     // target2 SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1556,7 +1576,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 72 :
+                case 73 :
                     // tell SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1570,7 +1590,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 73 :
+                case 74 :
                     // time SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1584,7 +1604,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 74 :
+                case 75 :
                     // timefilter SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1598,7 +1618,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 75 :
+                case 76 :
                     // trace2 SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1612,7 +1632,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 76 :
+                case 77 :
                     // translate SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1626,7 +1646,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 77 :
+                case 78 :
                     // truncate SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1640,7 +1660,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 78 :
+                case 79 :
                     // unlock_ SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1654,7 +1674,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 79 :
+                case 80 :
                     // unfix SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1668,7 +1688,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 80 :
+                case 81 :
                     // write SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1682,7 +1702,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 81 :
+                case 82 :
                     // x12a SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1696,7 +1716,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 82 :
+                case 83 :
                     // xedit SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1710,7 +1730,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 83 :
+                case 84 :
                     // functionNaked SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1724,7 +1744,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 84 :
+                case 85 :
                     // objectFunctionNaked SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
@@ -1738,7 +1758,7 @@ public partial class Cmd3Parser : Parser
                         
                     }
                     break;
-                case 85 :
+                case 86 :
                     // procedure SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();

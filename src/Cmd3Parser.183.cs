@@ -8,8 +8,8 @@ namespace Gekko
         // Synpred fragments of statements2 (decision 141): each repeats one alternative, a command followed by SEMICOLON.
         // synpred193 is assignment2 SEMICOLON and synpred248 r_file SEMICOLON; the alternatives between them are taken in the
         // order Cmd3Parser.160.cs lists them (positions from there, sheetImport and print from their Cmd4 twins synpred244/245_Cmd4,
-        // one number lower there), with if2 at synpred228 (see Cmd3Parser.160.cs). Four synpreds repeat commands this parser does
-        // not hold; they are stand-ins that never match.
+        // one number lower there), with if2 at synpred228 (see Cmd3Parser.160.cs). Three synpreds (208, 209, 247) repeat commands
+        // this parser does not hold; they are stand-ins that never match.
 
         public static readonly BitSet FOLLOW_assignment2_in_synpred193_Cmd326067;
         public static readonly BitSet FOLLOW_SEMICOLON_in_synpred193_Cmd326076;
@@ -89,6 +89,8 @@ namespace Gekko
         public static readonly BitSet FOLLOW_SEMICOLON_in_synpred233_Cmd327229;
         public static readonly BitSet FOLLOW_local_in_synpred234_Cmd327252;
         public static readonly BitSet FOLLOW_SEMICOLON_in_synpred234_Cmd327261;
+        public static readonly BitSet FOLLOW_lock__in_synpred235_Cmd327268;
+        public static readonly BitSet FOLLOW_SEMICOLON_in_synpred235_Cmd327276;
         public static readonly BitSet FOLLOW_mode_in_synpred236_Cmd327284;
         public static readonly BitSet FOLLOW_SEMICOLON_in_synpred236_Cmd327293;
         public static readonly BitSet FOLLOW_model_in_synpred237_Cmd327316;
@@ -322,8 +324,10 @@ namespace Gekko
         // $ANTLR end synpred207_Cmd3
 
         // $ANTLR start synpred208_Cmd3
-        // Stand-in: statements2's alternative for a command between decomp and delete (the keywords DECOMP2 and DECOMP3, and ASTDECOMP2 and ASTDECOMP3, have no rule here), whose rule this parser does not hold;
-        // it can never be matched here.
+        // Stand-in: statements2's alternative for a command between decomp and delete, decomp2 by its keyword DECOMP2 and node
+        // ASTDECOMP2 (new in this grammar, unused, not in ident3, rule indexes 166-168 free after decomp's 165). No code gives its
+        // parts: the rules between cut (164) and decompVar1 hold decisions 269-275 and synpreds 495-502 together, which no split of
+        // the uncalled decomp parts settles. It can never be matched here.
         public void synpred208_Cmd3_fragment()
         {
             {
@@ -335,8 +339,8 @@ namespace Gekko
         // $ANTLR end synpred208_Cmd3
 
         // $ANTLR start synpred209_Cmd3
-        // Stand-in: statements2's alternative for a command between decomp and delete (the keywords DECOMP2 and DECOMP3, and ASTDECOMP2 and ASTDECOMP3, have no rule here), whose rule this parser does not hold;
-        // it can never be matched here.
+        // Stand-in: statements2's alternative for a command between decomp and delete, decomp3 by its keyword DECOMP3 and node
+        // ASTDECOMP3; no code gives its parts (see synpred208). It can never be matched here.
         public void synpred209_Cmd3_fragment()
         {
             {
@@ -697,14 +701,15 @@ namespace Gekko
         // $ANTLR end synpred234_Cmd3
 
         // $ANTLR start synpred235_Cmd3
-        // Stand-in: statements2's alternative for a command between local and mode (the keyword LOCK_, beside UNLOCK_, has no rule here), whose rule this parser does not hold;
-        // it can never be matched here.
+        // statements2: lock_ SEMICOLON (alternatives in grammar order from synpred193, assignment2; see the file's top)
         public void synpred235_Cmd3_fragment()
         {
             {
-                // Stand-in (see the comment above): no tokens are matched, the trial fails at once.
-                state.failed = true;
-                return;
+                PushFollow(FOLLOW_lock__in_synpred235_Cmd327268);
+                lock_();
+                state.followingStackPointer--;
+                if (state.failed) return;
+                Match(input, SEMICOLON, FOLLOW_SEMICOLON_in_synpred235_Cmd327276); if (state.failed) return;
             }
         }
         // $ANTLR end synpred235_Cmd3
@@ -864,8 +869,8 @@ namespace Gekko
         // $ANTLR end synpred246_Cmd3
 
         // $ANTLR start synpred247_Cmd3
-        // Stand-in: statements2's alternative for a command between print and r_file (synpred248), whose rule this parser does not hold;
-        // it can never be matched here.
+        // Stand-in: statements2's alternative for a command between print and r_file (synpred248), whose rule this parser does not hold:
+        // no command keyword (one ident3 leaves out) with an unused AST name sorts there. It can never be matched here.
         public void synpred247_Cmd3_fragment()
         {
             {

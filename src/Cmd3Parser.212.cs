@@ -10,6 +10,9 @@ public partial class Cmd3Parser : Parser
     // positions (decompVar1Simple 35328, decompFrom 35354, decompEndo 35382, decompWhere 35438, decompGroup 35472,
     // decompLink 35508, decompRows 35544, decompCols 35572, Cmd3 positions), each under the ASTDECOMP... node the
     // vocabulary holds for it. The rule's own positions lie between cut's (35004) and decompVar1's (35218).
+    // Thin: rule indexes 166-168 between decomp and decompVar1 are free (decomp2 and decomp3, synpred208/209 of statements2),
+    // and the rules between cut and decompVar1 hold only decisions 269-275 and synpreds 495-502 together, fewer than the eight
+    // optional parts here; which parts each of the three commands takes is not settled by the code.
     public static readonly BitSet FOLLOW_DECOMP_in_decomp35040;
     public static readonly BitSet FOLLOW_decompOpt1_in_decomp35042;
     public static readonly BitSet FOLLOW_decompVar1Simple_in_decomp35045;

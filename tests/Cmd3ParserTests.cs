@@ -162,7 +162,8 @@ namespace Tests
                 "(ASTOPEN (ASTOPT_ ASTOPT_STRING_EDIT) (ASTOPENHELPER (ASTHANDLEFILENAME (ASTFILENAME (ASTFILENAMEFIRST3 (ASTFILENAMEPART (ASTIDENT mybank))))) ASTAS))",
                 "(ASTDECOMP ASTOPT_ (ASTDECOMPITEMS " + string.Format(list, "x") + ") (ASTDECOMPFROM " + string.Format(list, "a") + ") " +
                     "(ASTDECOMPENDO " + string.Format(list, "y") + ") ASTDECOMPWHERE ASTDECOMPGROUP ASTDECOMPLINK ASTDECOMPROWS ASTDECOMPCOLS)",
-            }, Parse("close bank1;\nopen <edit> mybank;\ndecomp x from a endo y;\n"));
+                "(ASTLOCK (ASTIDENT mybank))",
+            }, Parse("close bank1;\nopen <edit> mybank;\ndecomp x from a endo y;\nlock mybank;\n"));
         }
     }
 }
