@@ -700,17 +700,18 @@ public partial class Cmd2Parser : Parser
                 int mark = input.Mark();
                 try
                 {
-                    // special states: 4 Integer, 3 HASH, 2 PERCENT, 0 a name; 5 (alternative 10) when 0 fits none
+                    // special states: 5 LEFTBRACKET (alternative 10 matrixCol, else 11), 4 Integer, 3 HASH, 2 PERCENT, 0 a name; 5 (alternative 10) when 0 fits none
                     int LA1 = input.LA(1);
                     if (LA1 == Double) return 6;
                     if (LA1 == DateDef) return 7;
                     if (LA1 == StringInQuotes) return 8;
-                    if (LA1 == LEFTBRACKET || LA1 == LEFTBRACKETWILD) return 11;
+                    if (LA1 == LEFTBRACKETWILD) return 11;
                     if (LA1 == AT) return 2;
-                    int k = LA1 == Integer ? 4 : LA1 == HASH ? 3 : LA1 == PERCENT ? 2 : 0;
+                    int k = LA1 == LEFTBRACKET ? 5 : LA1 == Integer ? 4 : LA1 == HASH ? 3 : LA1 == PERCENT ? 2 : 0;
                     int s;
                     try { s = specialStateTransitionHandler(this, k, input); } catch (NoViableAltException) { s = -1; }
                     if (s < 0) ((Cmd2Parser)recognizer).state.failed = false;
+                    if (k == 5) return s == 18 ? 10 : 11;
                     if (k == 4) return s == 9 ? 7 : 5;
                     if (k == 3) return s == 3 ? 2 : s == 11 ? 9 : 3;
                     if (k == 2) return s == 3 ? 2 : 4;

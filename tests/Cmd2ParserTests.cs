@@ -109,7 +109,8 @@ namespace Tests
         }
 
         // Decisions 575 (a function's parenthesized argument), 523 (an update operator), 777 (a file name that is
-        // an expression), 299/301 (table and its dates) and 476 (copy's wildcards with banks) predict through their DFAs.
+        // an expression), 299/301 (table and its dates), 476 (copy's wildcards with banks) and 554 (a matrix literal) predict
+        // through their DFAs.
         [Fact]
         public void DecisionsPredictThroughTheirSpecialStates()
         {
@@ -121,6 +122,8 @@ namespace Tests
                 "(ASTTABLE (ASTOPT1 (ASTDATES (ASTINTEGER 2000) (ASTINTEGER 2010)) (ASTOPT_STRING_HTML ASTYES)) (ASTHANDLEFILENAME (ASTFILENAME (ASTFILENAMEFIRST3 (ASTFILENAMEPART (ASTIDENT mytab))))))",
                 "(ASTCOPY (ASTLISTITEMWILDRANGE (ASTWILDCARDWITHBANK ASTBANK (ASTWILDCARD (ASTIDENTDIGIT (ASTIDENT a)) *)) (ASTWILDCARDWITHBANK (ASTBANK (ASTIDENT b)) (ASTWILDCARD (ASTIDENTDIGIT (ASTIDENT c)) *))) (ASTLISTITEMWILDRANGE " + Name("x") + "))",
             }, Parse("x = f((1) * 2, (3, 4));\ny # $ 5;\nwrite <tsd> 'out';\ntable <2000 2010 html=yes> mytab;\ncopy a*, b:c* to x;\n"));
+            Assert.Equal("(ASTMATRIX ASTOPT1 (ASTIDENT m) (ASTMATRIXCOL (ASTMATRIXROW (ASTINTEGER 1) (ASTINTEGER 2)) (ASTMATRIXROW (ASTINTEGER 3) (ASTINTEGER 4))))",
+                Parse("matrix m = [1, 2 || 3, 4];")[0]);
         }
     }
 }
