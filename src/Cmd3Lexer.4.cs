@@ -86,6 +86,16 @@ public partial class Cmd3Lexer : Lexer
         return false;
     }
 
+    // Whether a type keyword of typeArg (val, string, date, series, list, map, matrix, name) follows
+    // the '<' ahead as a whole word: the time arguments of a function or procedure definition
+    // (functionArgTime, procedureArgTime), never an option field.
+    bool TypeArgAhead()
+    {
+        string word = "";
+        for (int i = 2; IsNameChar(input.LA(i)); i++) word += (char)input.LA(i);
+        return " val string date series list map matrix name ".Contains(" " + word.ToLowerInvariant() + " ");
+    }
+
     public Cmd3Lexer(ICharStream input)
 		: this(input, null) {
     }
@@ -1629,13 +1639,14 @@ public partial class Cmd3Lexer : Lexer
     		{
             int _type = LEFTANGLESPECIAL;
     	int _channel = DEFAULT_TOKEN_CHANNEL;
-            // LEFTANGLESPECIAL : {!EndsOperand(input.LA(-1)) && ((input.LA(2) >= 'a' && input.LA(2) <= 'z') || (input.LA(2) >= 'A' && input.LA(2) <= 'Z'))}? '<' ;
-            // a '<' that opens an option list: a word follows it at once and no operand stands just before it (prt <n> x, but not x<y)
+            // LEFTANGLESPECIAL : {!EndsOperand(input.LA(-1)) && input.LA(-1) != '(' && ((input.LA(2) >= 'a' && input.LA(2) <= 'z') || (input.LA(2) >= 'A' && input.LA(2) <= 'Z')) && !TypeArgAhead()}? '<' ;
+            // a '<' that opens an option list: a word that is no argument type follows it at once, and no operand or '(' stands just
+            // before it (prt <n> x, but not x<y, f(<t1 t2>) or procedure p <date %t1, date %t2>, whose '<' the rules take as LEFTANGLESIMPLE)
             {
-            	if ( !((!EndsOperand(input.LA(-1)) && ((input.LA(2) >= 'a' && input.LA(2) <= 'z') || (input.LA(2) >= 'A' && input.LA(2) <= 'Z')))) ) 
+            	if ( !((!EndsOperand(input.LA(-1)) && input.LA(-1) != '(' && ((input.LA(2) >= 'a' && input.LA(2) <= 'z') || (input.LA(2) >= 'A' && input.LA(2) <= 'Z')) && !TypeArgAhead())) ) 
             	{
             	    if ( state.backtracking > 0 ) {state.failed = true; return ;}
-            	    throw new FailedPredicateException(input, "LEFTANGLESPECIAL", "!EndsOperand(input.LA(-1)) && ((input.LA(2) >= 'a' && input.LA(2) <= 'z') || (input.LA(2) >= 'A' && input.LA(2) <= 'Z'))");
+            	    throw new FailedPredicateException(input, "LEFTANGLESPECIAL", "!EndsOperand(input.LA(-1)) && input.LA(-1) != '(' && ((input.LA(2) >= 'a' && input.LA(2) <= 'z') || (input.LA(2) >= 'A' && input.LA(2) <= 'Z')) && !TypeArgAhead()");
             	}
             	Match('<'); if (state.failed) return ;
 

@@ -70,6 +70,7 @@ namespace Tests
             Assert.Equal(2, tokens[7].Line);
             Assert.Equal("'v{", tokens[43].Text);
             Assert.Equal("}.'", tokens[47].Text);
+            Assert.Contains(Cmd3Lexer.LEFTANGLESIMPLE, Types("function val f(<date %t1, date %t2>); return 1; end;"));
         }
 
         [Fact]
