@@ -26,7 +26,7 @@ public partial class Cmd3Parser : Parser
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements226301;
     public static readonly BitSet FOLLOW_compare_in_statements226324;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements226333;
-    public static readonly BitSet FOLLOW_copy2_in_statements226356;
+    public static readonly BitSet FOLLOW_copy_in_statements226356;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements226365;
     public static readonly BitSet FOLLOW_count_in_statements226388;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements226397;
@@ -190,7 +190,7 @@ public partial class Cmd3Parser : Parser
     };
 
     // $ANTLR start "statements2"
-    // statements2 : ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | close SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy2 SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | decomp SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | lock_ SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | open SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! );
+    // statements2 : ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | close SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | decomp SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | lock_ SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | open SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! );
     // The empty statement rewrites to no tree; every other alternative keeps only its rule's tree (if2 and block match their own SEMICOLON).
     // The alternatives are the commands in the order of their keywords (sheetImport before print, as their Cmd4 twins synpred244/245_Cmd4), and dfa141's special
     // states try synpred193..synpred279 in that order: synpred193 repeats alternative 2, synpred194..synpred207 alternatives 3..16
@@ -308,7 +308,7 @@ public partial class Cmd3Parser : Parser
 
         Cmd3Parser.compare_return compare27 = default(Cmd3Parser.compare_return);
 
-        Cmd3Parser.copy2_return copy2_29 = default(Cmd3Parser.copy2_return);
+        Cmd3Parser.copy_return copy29 = default(Cmd3Parser.copy_return);
 
         Cmd3Parser.count_return count31 = default(Cmd3Parser.count_return);
 
@@ -552,7 +552,7 @@ public partial class Cmd3Parser : Parser
     	    {
     	    	return retval; 
     	    }
-            // ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | close SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy2 SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | decomp SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | lock_ SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | open SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! )
+            // ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | close SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | decomp SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | lock_ SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | open SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! )
             int alt10 = 86;
             // The first token cannot settle this decision (most command keywords can also start an assignment or a
             // procedure call), so dfa141 predicts it, trying the synpreds in alternative order.
@@ -725,15 +725,15 @@ public partial class Cmd3Parser : Parser
                     }
                     break;
                 case 12 :
-                    // copy2 SEMICOLON!
+                    // copy SEMICOLON!
                     {
                         root_0 = (object)adaptor.GetNilNode();
                         
-                        PushFollow(FOLLOW_copy2_in_statements226356);
-                        copy2_29 = copy2();
+                        PushFollow(FOLLOW_copy_in_statements226356);
+                        copy29 = copy();
                         state.followingStackPointer--;
                         if (state.failed) return retval;
-                        if ( (state.backtracking==0) ) adaptor.AddChild(root_0, copy2_29.Tree);
+                        if ( (state.backtracking==0) ) adaptor.AddChild(root_0, copy29.Tree);
                         SEMICOLON30=(IToken)Match(input,SEMICOLON,FOLLOW_SEMICOLON_in_statements226365); if (state.failed) return retval;
                         
                     }

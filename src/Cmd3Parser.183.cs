@@ -30,7 +30,7 @@ namespace Gekko
         public static readonly BitSet FOLLOW_SEMICOLON_in_synpred201_Cmd326301;
         public static readonly BitSet FOLLOW_compare_in_synpred202_Cmd326324;
         public static readonly BitSet FOLLOW_SEMICOLON_in_synpred202_Cmd326333;
-        public static readonly BitSet FOLLOW_copy2_in_synpred203_Cmd326356;
+        public static readonly BitSet FOLLOW_copy_in_synpred203_Cmd326356;
         public static readonly BitSet FOLLOW_SEMICOLON_in_synpred203_Cmd326365;
         public static readonly BitSet FOLLOW_count_in_synpred204_Cmd326388;
         public static readonly BitSet FOLLOW_SEMICOLON_in_synpred204_Cmd326397;
@@ -254,12 +254,12 @@ namespace Gekko
         // $ANTLR end synpred202_Cmd3
 
         // $ANTLR start synpred203_Cmd3
-        // statements2: copy2 SEMICOLON (alternatives in grammar order from synpred193, assignment2; see the file's top)
+        // statements2: copy SEMICOLON (alternatives in grammar order from synpred193, assignment2; see the file's top)
         public void synpred203_Cmd3_fragment()
         {
             {
-                PushFollow(FOLLOW_copy2_in_synpred203_Cmd326356);
-                copy2();
+                PushFollow(FOLLOW_copy_in_synpred203_Cmd326356);
+                copy();
                 state.followingStackPointer--;
                 if (state.failed) return;
                 Match(input, SEMICOLON, FOLLOW_SEMICOLON_in_synpred203_Cmd326365); if (state.failed) return;

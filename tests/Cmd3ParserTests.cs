@@ -175,6 +175,8 @@ namespace Tests
                     "(ASTDECOMPENDO " + string.Format(list, "y") + ") ASTDECOMPWHERE ASTDECOMPGROUP ASTDECOMPLINK ASTDECOMPROWS ASTDECOMPCOLS)",
                 "(ASTLOCK (ASTIDENT mybank))",
             }, Parse("close bank1;\nopen <edit> mybank;\ndecomp x from a endo y;\nlock mybank;\n"));
+            Assert.Equal("(ASTCOPY¤copy a to b (ASTPLACEHOLDER ASTPLACEHOLDER) (ASTPLACEHOLDER ASTOPT_) " + string.Format(list, "a") + " " + string.Format(list, "b") + ")",
+                Parse("copy a to b;")[0]);
         }
     }
 }
