@@ -499,7 +499,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser
             // the same start index can short-circuit.
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_FILE, findmissingdataOpt1_StartIndex); 
+            	Memoize(input, 215, findmissingdataOpt1_StartIndex); 
             }
         }
         return retval;
