@@ -354,11 +354,9 @@ public static readonly BitSet FOLLOW_prtElement_in_prtElements45136;
             	    // src/gekko/parser/gekko/Cmd4Parser.g:1922:7: ^( ASTPRT[$prtHelper.start.Line] ^( ASTPRTTYPE prtHelper ) ^( ASTPLACEHOLDER ( prtOpt1 )? ) ^( ASTPLACEHOLDER ( prtOpt2 )? ) prtElements )
             	    {
             	    object root_1 = (object)adaptor.GetNilNode();
-            	    // The ASTPRT node carries the line of the token now at LT(1), which is the
-            	    // lookahead after the whole print command, not the first token of prtHelper; a
-            	    // command whose options or elements end on a later line is tagged with that
-            	    // later line.
-            	    root_1 = (object)adaptor.BecomeRoot(token("ASTPRT",ASTPRT, input.LT(1).Line), root_1);
+            	    // The ASTPRT node carries the line of the first token of prtHelper, so the
+            	    // command is tagged with the line on which it starts.
+            	    root_1 = (object)adaptor.BecomeRoot(token("ASTPRT",ASTPRT, ((IToken)prtHelper276.Start).Line), root_1);
 
             	    // src/gekko/parser/gekko/Cmd4Parser.g:1923:9: ^( ASTPRTTYPE prtHelper )
             	    {
