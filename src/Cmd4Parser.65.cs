@@ -369,7 +369,7 @@ public partial class Cmd4Parser : Parser
                     	// two left angles" is spelled out here as explicit token ranges. If tokens
                     	// are renumbered or added, this test no longer matches the grammar until
                     	// the ranges are rebuilt.
-                    	if ( ((LA86_0 >= MAXLAG && LA86_0 <= ABS) || (LA86_0 >= ACCEPT && LA86_0 <= FAIR) || (LA86_0 >= FAST && LA86_0 <= A3) ||
+                    	if ( ((LA86_0 >= MAXLAG && LA86_0 <= ABS) || (LA86_0 >= ACCEPT && LA86_0 <= FAIR) || (LA86_0 >= FAST && LA86_0 < FILE) || (LA86_0 > FILE && LA86_0 <= A3) ||
                     	      (LA86_0 >= ADP && LA86_0 <= A3P) || (LA86_0 >= AD && LA86_0 <= MAIN) || (LA86_0 >= MATRIX && LA86_0 <= NDIFPRT) ||
                     	      (LA86_0 >= NEW && LA86_0 <= TIMEFILTER) || (LA86_0 >= TIMESPAN && LA86_0 <= TREL) || (LA86_0 >= TRUNCATE && LA86_0 <= ZVAR) ||
                     	      LA86_0 == 1423 || LA86_0 == 1425 || (LA86_0 >= Integer && LA86_0 <= StringInQuotes) || LA86_0 == StringInQuotes1 ||
