@@ -110,8 +110,8 @@ namespace Gekko
             get { return "E:\\Grammar\\Cmd2.g"; }
         }
 
-        // Read only by the DebugEnterDecision hooks in grammar.cs (decisions 140 to 145), where only
-        // decision 145 tries synpreds (set in the static constructor, Cmd2Parser.41.cs). Sized by the
+        // Read only by the DebugEnterDecision hooks in Cmd2Parser.renameOpt1-return2.cs (decisions 140 to 145), where only
+        // decision 145 tries synpreds (set in the static constructor, Cmd2Parser.Dfas.Tables.337-766.cs). Sized by the
         // highest DFA decision (943).
         static readonly bool[] decisionCanBacktrack = new bool[943 + 1];
 

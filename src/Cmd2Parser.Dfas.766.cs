@@ -15,7 +15,7 @@ namespace Gekko
         // Else the ordered scan below decides: the lowest viable alternative wins, as ANTLR
         // resolves it.
         // Alternatives 165-185 (synpreds 1384-1424) are not tested and their targets grant nothing:
-        // their fragments are stand-ins and optionType has no case for them (Cmd2Parser.102.cs).
+        // their fragments are stand-ins and optionType has no case for them (Cmd2Parser.optionType.cs).
         // Special states 15 and 16 hold only those synpreds; nothing tells the keywords that lead
         // to them, so they are not entered. The fallback of state 16 ((true): the last
         // alternative, which has no synpred) grants nothing either.

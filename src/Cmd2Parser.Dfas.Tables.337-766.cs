@@ -189,7 +189,7 @@ namespace Gekko
         static readonly short[][] DFA766_transition;
 
         // The tables are unpacked here and not in field initializers: the packed strings are
-        // initialized in Cmd2Parser.cs, and the order of initializers across partial files is
+        // initialized in Cmd2Parser.Tokens.cs, and the order of initializers across partial files is
         // unspecified. No DFA..._transitionS strings are part of the code, so the transition
         // tables stay unset.
         static Cmd2Parser()

@@ -4,7 +4,7 @@ namespace Gekko
 
     public partial class Cmd2Parser : Parser
     {
-        // FOLLOW sets named by the synpred fragments of Cmd2Parser.91-92.cs (bare, as most of Cmd2Parser.42.cs).
+        // FOLLOW sets named by the synpred fragments of Cmd2Parser.Synpreds.Fragments.202-244.cs and .115-1027.cs (bare, as most of Cmd2Parser.Follow.Bare.cs).
         public static readonly BitSet FOLLOW_AND_in_synpred693_Cmd299103;
         public static readonly BitSet FOLLOW_AND_in_synpred694_Cmd299103;
         public static readonly BitSet FOLLOW_CLOSE_in_synpred115_Cmd219610;

@@ -4,7 +4,7 @@ using Antlr.Runtime;
 
 public partial class Cmd2Parser : Parser
 {
-    // FOLLOW fields that the synpred fragments of Cmd2Parser.110.cs and Cmd2Parser.111.cs name.
+    // FOLLOW fields that the synpred fragments of Cmd2Parser.Synpreds.Fragments.329-1019.cs and Cmd2Parser.Synpreds.Fragments.263-2379.cs name.
 
     public static readonly BitSet FOLLOW_modelItem4_in_synpred329_Cmd226123 = new BitSet(new ulong[]{0x0000000000000002UL});
     public static readonly BitSet FOLLOW_modelItem3_in_synpred330_Cmd226127 = new BitSet(new ulong[]{0x0000000000000002UL});

@@ -4,7 +4,7 @@ using Antlr.Runtime;
 
 public partial class Cmd2Parser : Parser
 {
-    // The bool wrappers of the synpreds in Cmd2Parser.110.cs and Cmd2Parser.111.cs.
+    // The bool wrappers of the synpreds in Cmd2Parser.Synpreds.Fragments.329-1019.cs and Cmd2Parser.Synpreds.Fragments.263-2379.cs.
 
     public bool synpred263_Cmd2() 
     {

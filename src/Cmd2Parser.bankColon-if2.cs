@@ -460,7 +460,7 @@ public partial class Cmd2Parser : Parser
     // $ANTLR start "ident"
     // ident : ( Ident | the keywords ) -> ^( ASTIDENT ... ) ;
     // The token set is the one the first commit's decisions test where a name starts (e.g.
-    // Cmd2Parser.7.cs decision 36, grammar.cs decision 143): Ident and every keyword except
+    // Cmd2Parser.genr.cs decision 36, Cmd2Parser.renameOpt1-return2.cs decision 143): Ident and every keyword except
     // ABSOLUTE, DUMPOPTIONS, FALSE, GEOMETRIC, LINEAR, MAT, NEGATE, REPEAT, LIBRARY, SPLINE, TRUE.
     public Cmd2Parser.ident_return ident() // throws RecognitionException [1]
     {   

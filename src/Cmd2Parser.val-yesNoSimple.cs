@@ -225,7 +225,7 @@ public partial class Cmd2Parser : Parser
     // $ANTLR start "write"
     // write : WRITE ( writeOpt1 )? fileName -> ^( ASTWRITE ( writeOpt1 )? ^( ASTHANDLEFILENAME fileName ) ) ;
     // writeOpt1 is the option rule whose ( dates )? DFA337 decides and whose writeOpt1h DFA354
-    // describes (cmd2parser.37.cs).
+    // describes (Cmd2Parser.Dfas.337-766.cs).
     public Cmd2Parser.write_return write() // throws RecognitionException [1]
     {   
         Cmd2Parser.write_return retval = new Cmd2Parser.write_return();

@@ -1,6 +1,6 @@
 // Cmd2Parser: the rules that wildcard calls (wildSymbolEnd, wildSymbolMiddle, wildSymbolStart,
 // wildSymbolFree and the star/question glue rules beneath them), taken from their twins in the later
-// grammar (Cmd3Parser.150.cs, Cmd3Parser.92.cs, Cmd4Parser.87.cs) with Cmd2's tokens (GLUESTAR, STAR,
+// grammar (Cmd3Parser.wildcard-wildSymbolMiddle.cs, Cmd3Parser.doubleVerticalBar-starGlueLeft.cs, Cmd3Parser.starGlueRight-ident.cs) with Cmd2's tokens (GLUESTAR, STAR,
 // QUESTION are in Cmd2's vocabulary), and wildcard itself from DFA566's Description. Their rule indexes
 // in Cmd2 are unknown: 321-333, unused by Cmd2Parser's other rules, key their memoization. FOLLOW
 // positions are the twins' (wildcard's follow synpred1019's, which repeats its first alternative).

@@ -5,7 +5,7 @@ namespace Gekko
     using Antlr.Runtime.Tree;
 
     // writeOpt1, writeOpt1h and exportType: the option rules of write. writeOpt1h and exportType
-    // are the rules that the Description strings of DFA354 and DFA355 (cmd2parser.37.cs) give;
+    // are the rules that the Description strings of DFA354 and DFA355 (Cmd2Parser.Dfas.337-766.cs) give;
     // writeOpt1 has the form of the other option rules of this grammar (simOpt1), with its
     // ( dates )? decided by DFA337 (2616:21, synpred646). The rule indexes 242-244 are picked
     // from the unused ones: no code holds these rules' own.

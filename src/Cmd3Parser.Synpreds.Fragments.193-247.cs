@@ -7,8 +7,8 @@ namespace Gekko
     {
         // Synpred fragments of statements2 (decision 141): each repeats one alternative, a command followed by SEMICOLON.
         // synpred193 is assignment2 SEMICOLON and synpred248 r_file SEMICOLON; the alternatives between them are taken in the
-        // order Cmd3Parser.160.cs lists them (positions from there, sheetImport and print from their Cmd4 twins synpred244/245_Cmd4,
-        // one number lower there), with if2 at synpred228 (see Cmd3Parser.160.cs). Three synpreds (208, 209, 247) repeat commands
+        // order Cmd3Parser.statements2.cs lists them (positions from there, sheetImport and print from their Cmd4 twins synpred244/245_Cmd4,
+        // one number lower there), with if2 at synpred228 (see Cmd3Parser.statements2.cs). Three synpreds (208, 209, 247) repeat commands
         // this parser does not hold; they are stand-ins that never match.
 
         public static readonly BitSet FOLLOW_assignment2_in_synpred193_Cmd326067;

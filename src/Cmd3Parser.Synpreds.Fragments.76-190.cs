@@ -7,7 +7,7 @@ namespace Gekko
     {
         // Synpred fragments of nakedList, seqItemNaked, seqItem7Naked, seqItem, seqItem7, indexerHelper7, wildcardIndexer7,
         // wildcard7, seqOfFileNamesStar, bankvarname, localOption, logicalAtom and statements2C, written from the alternative
-        // each one repeats (the rules' own code and FOLLOW positions; twins in Cmd4Parser.88.cs where they exist).
+        // each one repeats (the rules' own code and FOLLOW positions; twins in Cmd4Parser.Synpreds.Fragments.134-310.cs where they exist).
 
         public static readonly BitSet FOLLOW_seqItemNaked_in_synpred76_Cmd321754;
         public static readonly BitSet FOLLOW_COMMA2_in_synpred76_Cmd321757;

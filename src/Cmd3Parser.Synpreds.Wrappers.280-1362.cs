@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // The bool wrappers of the synpreds that the rules of Cmd3Parser.160-163.cs call: each runs its fragment as a
+    // The bool wrappers of the synpreds that the rules of Cmd3Parser.statements2.cs, .r_file-writeHelper.cs, .table.cs and .assignment2-forLhs.cs call: each runs its fragment as a
     // trial (backtracking up, mark, fragment, rewind, backtracking down) and answers whether it matched.
 
     public bool synpred280_Cmd3() 

@@ -1086,7 +1086,7 @@ namespace Gekko
         // $ANTLR end "nameOrCname"
 
         // $ANTLR start synpred160_Cmd4
-        // Joined from Cmd4Parser.88.cs, where only Cmd4Parser held it; nameOrCname is its only caller.
+        // Joined from Cmd4Parser.Synpreds.Fragments.134-310.cs, where only Cmd4Parser held it; nameOrCname is its only caller.
         public void synpred160_Cmd4_fragment()
         {
             // Cmd4.g:1750:4: ( cname )

@@ -198,7 +198,7 @@ public partial class Cmd3Parser : Parser
     // (mode..print), synpred248..synpred279 alternatives 54..85 (r_file..objectFunctionNaked), and alternative 86 (procedure) is the
     // one the decision takes when none holds. if2 is synpred228: it alone among the commands before r_file starts with two keywords
     // (IF, IF_OLD), and synpred228 alone is tried in two special states (48, 49), as table (MENUTABLE) and trace2 (TRACE2) are at
-    // synpred265 and synpred270. synpred208, synpred209 and synpred247 repeat commands this parser does not hold (see Cmd3Parser.183.cs).
+    // synpred265 and synpred270. synpred208, synpred209 and synpred247 repeat commands this parser does not hold (see Cmd3Parser.Synpreds.Fragments.193-247.cs).
     public Cmd3Parser.statements2_return statements2() // throws RecognitionException [1]
     {   
         Cmd3Parser.statements2_return retval = new Cmd3Parser.statements2_return();
