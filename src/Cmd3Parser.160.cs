@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // statements2: the statement list's dispatcher (issue 5).
+    // statements2: the statement list's dispatcher.
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements226052;
     public static readonly BitSet FOLLOW_assignment2_in_statements226067;
     public static readonly BitSet FOLLOW_SEMICOLON_in_statements226076;

@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // Commands dispatched by statements2 (issue 5).
+    // Commands dispatched by statements2.
     public static readonly BitSet FOLLOW_R_FILE_in_r_file51100;
     public static readonly BitSet FOLLOW_fileName_in_r_file51102;
     public static readonly BitSet FOLLOW_R_EXPORT_in_r_export51140;

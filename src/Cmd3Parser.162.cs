@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // table: the TABLE and MENUTABLE command and the table-object calls (issue 5).
+    // table: the TABLE and MENUTABLE command and the table-object calls.
     public static readonly BitSet FOLLOW_TABLE_in_table56239;
     public static readonly BitSet FOLLOW_name_in_table56241;
     public static readonly BitSet FOLLOW_EQUAL_in_table56243;

@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // Assignments, function bodies and loop headers (issue 5).
+    // Assignments, function bodies and loop headers.
     public static readonly BitSet FOLLOW_assignmentTypeNotEmpty_in_assignment228768;
     public static readonly BitSet FOLLOW_question_in_assignment228770;
     public static readonly BitSet FOLLOW_assignmentType_in_assignment228795;

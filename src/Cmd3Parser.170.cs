@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // Option rules of issue 5: seriesOpt1h, clearOpt1h, compareOpt1h.
+    // Option rules: seriesOpt1h, clearOpt1h, compareOpt1h.
     public static readonly BitSet FOLLOW_D_in_seriesOpt1h31420;
     public static readonly BitSet FOLLOW_EQUAL_in_seriesOpt1h31422;
     public static readonly BitSet FOLLOW_yesNo_in_seriesOpt1h31424;

@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // Option rules of issue 5: decompOpt1h, decompVar1, libraryOpt1.
+    // Option rules: decompOpt1h, decompVar1, libraryOpt1.
     public static readonly BitSet FOLLOW_DYN_in_decompOpt1h35990;
     public static readonly BitSet FOLLOW_EQUAL_in_decompOpt1h35992;
     public static readonly BitSet FOLLOW_yesNo_in_decompOpt1h35994;

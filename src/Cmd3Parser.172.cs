@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // Option rules of issue 5: olsOpt1h, readOpt1h, rebaseOpt1h.
+    // Option rules: olsOpt1h, readOpt1h, rebaseOpt1h.
     public static readonly BitSet FOLLOW_dates_in_olsOpt1h42730;
     public static readonly BitSet FOLLOW_CONSTANT_in_olsOpt1h42732;
     public static readonly BitSet FOLLOW_EQUAL_in_olsOpt1h42734;

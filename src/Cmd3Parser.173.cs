@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // Option rules of issue 5: sheetImportOpt1h, tellOpt1h, writeOpt1h.
+    // Option rules: sheetImportOpt1h, tellOpt1h, writeOpt1h.
     public static readonly BitSet FOLLOW_SHEET_in_sheetImportOpt1h54430;
     public static readonly BitSet FOLLOW_EQUAL_in_sheetImportOpt1h54432;
     public static readonly BitSet FOLLOW_expression_in_sheetImportOpt1h54434;

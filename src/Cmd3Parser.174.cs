@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // Option rules of issue 5: optOld, prtOpt2.
+    // Option rules: optOld, prtOpt2.
     public static readonly BitSet FOLLOW_A_in_optOld48520;
     public static readonly BitSet FOLLOW_EQUAL_in_optOld48522;
     public static readonly BitSet FOLLOW_yesNo_in_optOld48524;

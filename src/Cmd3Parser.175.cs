@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // Option rules of issue 5: prtOpt1Helper.
+    // Option rules: prtOpt1Helper.
     public static readonly BitSet FOLLOW_opt2_in_prtOpt1Helper45600;
     public static readonly BitSet FOLLOW_opt2a_in_prtOpt1Helper45602;
     public static readonly BitSet FOLLOW_filter_in_prtOpt1Helper45604;

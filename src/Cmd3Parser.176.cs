@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // Option rules of issue 5: prtOptionField4Helper.
+    // Option rules: prtOptionField4Helper.
     public static readonly BitSet FOLLOW_opt2_in_prtOptionField4Helper47200;
     public static readonly BitSet FOLLOW_opt2a_in_prtOptionField4Helper47202;
     public static readonly BitSet FOLLOW_dec_in_prtOptionField4Helper47204;

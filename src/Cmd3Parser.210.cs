@@ -6,7 +6,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // close (issue 11): the first alternative is the one synpred437 repeats (CLOSE 33009, closeOpt1 33011,
+    // close: the first alternative is the one synpred437 repeats (CLOSE 33009, closeOpt1 33011,
     // seqOfBankvarnames 33014); the second is the older grammar's twin (Cmd2Parser close: CLOSE ( closeOpt1 )? star,
     // its elements 28, 30 and 33 positions after the first alternative's CLOSE, as there). Decisions 229-231 precede
     // closeOpt1's 232.

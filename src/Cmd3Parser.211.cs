@@ -6,7 +6,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // open (issue 11): OPEN, the option block openOpt1 (whose decision is 466, so open's are 464 and 465), the file
+    // open: OPEN, the option block openOpt1 (whose decision is 466, so open's are 464 and 465), the file
     // and its optional AS name, built as ASTOPEN with ASTOPENHELPER, the names the vocabulary holds for it. The
     // positions lie between olsOpt1h's and openOpt1's; no copy of this rule gives them.
     public static readonly BitSet FOLLOW_OPEN_in_open42990;

@@ -6,7 +6,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // decomp (issue 11): DECOMP, the option block decompOpt1, then the parts that no rule called, in the order of their
+    // decomp: DECOMP, the option block decompOpt1, then the parts that no rule called, in the order of their
     // positions (decompVar1Simple 35328, decompFrom 35354, decompEndo 35382, decompWhere 35438, decompGroup 35472,
     // decompLink 35508, decompRows 35544, decompCols 35572, Cmd3 positions), each under the ASTDECOMP... node the
     // vocabulary holds for it. The rule's own positions lie between cut's (35004) and decompVar1's (35218).

@@ -6,7 +6,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // lock_ (issue 11): the command statements2 tries through synpred235, between local and mode, as the older grammar
+    // lock_: the command statements2 tries through synpred235, between local and mode, as the older grammar
     // lists lock_ between library and mode (Cmd2Parser expr2). Its keyword LOCK_ and its node ASTLOCK pair with UNLOCK_
     // and ASTUNLOCK, and its parts are those of its pair unlock_ (UNLOCK_ name) and of the older grammar's lock_. Rule
     // index 263 is the first of the free indexes 263-266 between the library rules (260-262) and mode (267); its

@@ -6,7 +6,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // copy (issue 16): the wrapper that gives copy2's root-less list its ASTCOPY root, in the shape of its neighbour
+    // copy: the wrapper that gives copy2's root-less list its ASTCOPY root, in the shape of its neighbour
     // collapse (the root's text carries the command's text). Rule index 156 is the free one between compareOpt1h (155)
     // and copy2 (157); its position lies before copy2's (34225) by collapse's distance from collapse2 (21).
     public static readonly BitSet FOLLOW_copy2_in_copy34204;
