@@ -20,7 +20,7 @@ namespace Gekko
                 this.recognizer = recognizer;
                 // The runtime reports decisionNumber in NoViableAltException, so this value is
                 // what identifies this decision when a command fails to parse.
-                this.decisionNumber = Cmd3Parser.ASTAP;
+                this.decisionNumber = 284;
                 // The seven table fields must all come from the same DFA284 set. Mixing arrays
                 // from another decision would make prediction index states that this machine
                 // doesn't have.
@@ -70,7 +70,7 @@ namespace Gekko
             public DFA287(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTADL;
+                this.decisionNumber = 287;
                 this.eot = Cmd3Parser.DFA287_eot;
                 this.eof = Cmd3Parser.DFA287_eof;
                 this.min = Cmd3Parser.DFA287_min;
@@ -110,7 +110,7 @@ namespace Gekko
             public DFA290(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTA3D;
+                this.decisionNumber = 290;
                 this.eot = Cmd3Parser.DFA290_eot;
                 this.eof = Cmd3Parser.DFA290_eof;
                 this.min = Cmd3Parser.DFA290_min;
@@ -152,7 +152,7 @@ namespace Gekko
             public DFA303(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTDATESSTATEMENT;
+                this.decisionNumber = 303;
                 this.eot = Cmd3Parser.DFA303_eot;
                 this.eof = Cmd3Parser.DFA303_eof;
                 this.min = Cmd3Parser.DFA303_min;
@@ -195,7 +195,7 @@ namespace Gekko
             public DFA309(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTDECOMPITEMS;
+                this.decisionNumber = 309;
                 this.eot = Cmd3Parser.DFA309_eot;
                 this.eof = Cmd3Parser.DFA309_eof;
                 this.min = Cmd3Parser.DFA309_min;
@@ -234,7 +234,7 @@ namespace Gekko
             public DFA393(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTHANDLEFILENAME;
+                this.decisionNumber = 393;
                 this.eot = Cmd3Parser.DFA393_eot;
                 this.eof = Cmd3Parser.DFA393_eof;
                 this.min = Cmd3Parser.DFA393_min;
@@ -272,7 +272,7 @@ namespace Gekko
             public DFA437(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTLISTSUFFIX;
+                this.decisionNumber = 437;
                 this.eot = Cmd3Parser.DFA437_eot;
                 this.eof = Cmd3Parser.DFA437_eof;
                 this.min = Cmd3Parser.DFA437_min;
@@ -311,7 +311,7 @@ namespace Gekko
             public DFA450(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTMEM;
+                this.decisionNumber = 450;
                 this.eot = Cmd3Parser.DFA450_eot;
                 this.eof = Cmd3Parser.DFA450_eof;
                 this.min = Cmd3Parser.DFA450_min;
@@ -350,7 +350,7 @@ namespace Gekko
             public DFA460(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTL;
+                this.decisionNumber = 460;
                 this.eot = Cmd3Parser.DFA460_eot;
                 this.eof = Cmd3Parser.DFA460_eof;
                 this.min = Cmd3Parser.DFA460_min;
@@ -391,7 +391,7 @@ namespace Gekko
             public DFA493(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTOPQ;
+                this.decisionNumber = 493;
                 this.eot = Cmd3Parser.DFA493_eot;
                 this.eof = Cmd3Parser.DFA493_eof;
                 this.min = Cmd3Parser.DFA493_min;
@@ -459,7 +459,7 @@ namespace Gekko
             public DFA534(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTOPT_VAL_Y2MINSOFT;
+                this.decisionNumber = 534;
                 this.eot = Cmd3Parser.DFA534_eot;
                 this.eof = Cmd3Parser.DFA534_eof;
                 this.min = Cmd3Parser.DFA534_min;
@@ -498,7 +498,7 @@ namespace Gekko
             public DFA559(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTOPT_STRING_APPEND;
+                this.decisionNumber = 559;
                 this.eot = Cmd3Parser.DFA559_eot;
                 this.eof = Cmd3Parser.DFA559_eof;
                 this.min = Cmd3Parser.DFA559_min;
@@ -539,7 +539,7 @@ namespace Gekko
             public DFA641(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTOPT_STRING_XLSX;
+                this.decisionNumber = 641;
                 this.eot = Cmd3Parser.DFA641_eot;
                 this.eof = Cmd3Parser.DFA641_eof;
                 this.min = Cmd3Parser.DFA641_min;
@@ -577,7 +577,7 @@ namespace Gekko
             public DFA657(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTOPTION;
+                this.decisionNumber = 657;
                 this.eot = Cmd3Parser.DFA657_eot;
                 this.eof = Cmd3Parser.DFA657_eof;
                 this.min = Cmd3Parser.DFA657_min;
@@ -615,7 +615,7 @@ namespace Gekko
             public DFA694(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTR_EXPORTITEMS;
+                this.decisionNumber = 694;
                 this.eot = Cmd3Parser.DFA694_eot;
                 this.eof = Cmd3Parser.DFA694_eof;
                 this.min = Cmd3Parser.DFA694_min;
@@ -649,7 +649,7 @@ namespace Gekko
             public DFA712(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTSHEET;
+                this.decisionNumber = 712;
                 this.eot = Cmd3Parser.DFA712_eot;
                 this.eof = Cmd3Parser.DFA712_eof;
                 this.min = Cmd3Parser.DFA712_min;
@@ -690,7 +690,7 @@ namespace Gekko
             public DFA745(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTTABLESETDATES;
+                this.decisionNumber = 745;
                 this.eot = Cmd3Parser.DFA745_eot;
                 this.eof = Cmd3Parser.DFA745_eof;
                 this.min = Cmd3Parser.DFA745_min;
@@ -734,7 +734,7 @@ namespace Gekko
             public DFA748(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTTABLESETTEXT;
+                this.decisionNumber = 748;
                 this.eot = Cmd3Parser.DFA748_eot;
                 this.eof = Cmd3Parser.DFA748_eof;
                 this.min = Cmd3Parser.DFA748_min;
@@ -772,7 +772,7 @@ namespace Gekko
             public DFA787(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ASTUPDOPERATORHASHDOLLAR;
+                this.decisionNumber = 787;
                 this.eot = Cmd3Parser.DFA787_eot;
                 this.eof = Cmd3Parser.DFA787_eof;
                 this.min = Cmd3Parser.DFA787_min;
@@ -812,7 +812,7 @@ namespace Gekko
             public DFA847(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.ANNUAL;
+                this.decisionNumber = 847;
                 this.eot = Cmd3Parser.DFA847_eot;
                 this.eof = Cmd3Parser.DFA847_eof;
                 this.min = Cmd3Parser.DFA847_min;
@@ -875,7 +875,7 @@ namespace Gekko
             public DFA851(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.CURRENT;
+                this.decisionNumber = 851;
                 this.eot = Cmd3Parser.DFA851_eot;
                 this.eof = Cmd3Parser.DFA851_eof;
                 this.min = Cmd3Parser.DFA851_min;
@@ -917,7 +917,7 @@ namespace Gekko
             public DFA859(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.SHOWFREQ;
+                this.decisionNumber = 859;
                 this.eot = Cmd3Parser.DFA859_eot;
                 this.eof = Cmd3Parser.DFA859_eof;
                 this.min = Cmd3Parser.DFA859_min;
@@ -955,7 +955,7 @@ namespace Gekko
             public DFA860(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.REBASE;
+                this.decisionNumber = 860;
                 this.eot = Cmd3Parser.DFA860_eot;
                 this.eof = Cmd3Parser.DFA860_eof;
                 this.min = Cmd3Parser.DFA860_min;
@@ -996,7 +996,7 @@ namespace Gekko
             public DFA864(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.STEPS;
+                this.decisionNumber = 864;
                 this.eot = Cmd3Parser.DFA864_eot;
                 this.eof = Cmd3Parser.DFA864_eof;
                 this.min = Cmd3Parser.DFA864_min;
@@ -1035,7 +1035,7 @@ namespace Gekko
             public DFA866(BaseRecognizer recognizer)
             {
                 this.recognizer = recognizer;
-                this.decisionNumber = Cmd3Parser.IMPULSES;
+                this.decisionNumber = 866;
                 this.eot = Cmd3Parser.DFA866_eot;
                 this.eof = Cmd3Parser.DFA866_eof;
                 this.min = Cmd3Parser.DFA866_min;

@@ -32,7 +32,7 @@ public partial class Cmd2Parser : Parser
             // The decision number is taken from the value of Cmd2Parser.ASTOPT_DATE_XLINEBEFORE,
             // so this DFA's identity in error reports follows that constant; changing the constant
             // also changes which decision is reported.
-            this.decisionNumber = Cmd2Parser.ASTOPT_DATE_XLINEBEFORE;
+            this.decisionNumber = 337;
             // eot, eof, min, max, accept, special and transition are indexed by the same state
             // numbers. They must come from one generation run, or prediction will follow
             // transitions into states whose accept or special entries do not match.
@@ -76,7 +76,7 @@ public partial class Cmd2Parser : Parser
             this.recognizer = recognizer;
             // As in the other DFAs here, the decision number is the value of a parser constant.
             // Two DFAs given equal constant values would be indistinguishable in diagnostics.
-            this.decisionNumber = Cmd2Parser.ASTOPT_VAL_Y2MIN;
+            this.decisionNumber = 354;
             this.eot = Cmd2Parser.DFA354_eot;
             this.eof = Cmd2Parser.DFA354_eof;
             this.min = Cmd2Parser.DFA354_min;
@@ -119,7 +119,7 @@ public partial class Cmd2Parser : Parser
         public DFA355( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTOPT_VAL_Y2MINHARD;
+            this.decisionNumber = 355;
             this.eot = Cmd2Parser.DFA355_eot;
             this.eof = Cmd2Parser.DFA355_eof;
             this.min = Cmd2Parser.DFA355_min;
@@ -159,7 +159,7 @@ public partial class Cmd2Parser : Parser
         public DFA362( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTOPT_VAL_LINEWIDTH;
+            this.decisionNumber = 362;
             this.eot = Cmd2Parser.DFA362_eot;
             this.eof = Cmd2Parser.DFA362_eof;
             this.min = Cmd2Parser.DFA362_min;
@@ -195,7 +195,7 @@ public partial class Cmd2Parser : Parser
         public DFA365( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTOPT_VAL_POINTSIZE;
+            this.decisionNumber = 365;
             this.eot = Cmd2Parser.DFA365_eot;
             this.eof = Cmd2Parser.DFA365_eof;
             this.min = Cmd2Parser.DFA365_min;
@@ -237,7 +237,7 @@ public partial class Cmd2Parser : Parser
             this.recognizer = recognizer;
             // DFA364 and DFA365 both serve rule 2668: DFA365 decides whether to repeat the loop,
             // and DFA364 decides whether AND is written.
-            this.decisionNumber = Cmd2Parser.ASTOPT_STRING_POINTTYPE;
+            this.decisionNumber = 364;
             this.eot = Cmd2Parser.DFA364_eot;
             this.eof = Cmd2Parser.DFA364_eof;
             this.min = Cmd2Parser.DFA364_min;
@@ -274,7 +274,7 @@ public partial class Cmd2Parser : Parser
         public DFA366( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTOPT_STRING_FILLSTYLE;
+            this.decisionNumber = 366;
             this.eot = Cmd2Parser.DFA366_eot;
             this.eof = Cmd2Parser.DFA366_eof;
             this.min = Cmd2Parser.DFA366_min;
@@ -311,7 +311,7 @@ public partial class Cmd2Parser : Parser
         public DFA367( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTOPT_STRING_Y2;
+            this.decisionNumber = 367;
             this.eot = Cmd2Parser.DFA367_eot;
             this.eof = Cmd2Parser.DFA367_eof;
             this.min = Cmd2Parser.DFA367_min;
@@ -349,7 +349,7 @@ public partial class Cmd2Parser : Parser
         public DFA406( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTOPT_STRING_MUTE;
+            this.decisionNumber = 406;
             this.eot = Cmd2Parser.DFA406_eot;
             this.eof = Cmd2Parser.DFA406_eof;
             this.min = Cmd2Parser.DFA406_min;
@@ -392,7 +392,7 @@ public partial class Cmd2Parser : Parser
         public DFA411( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTOPT_STRING_PARAM;
+            this.decisionNumber = 411;
             this.eot = Cmd2Parser.DFA411_eot;
             this.eof = Cmd2Parser.DFA411_eof;
             this.min = Cmd2Parser.DFA411_min;
@@ -431,7 +431,7 @@ public partial class Cmd2Parser : Parser
         public DFA434( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTOPT_STRING_STAMP;
+            this.decisionNumber = 434;
             this.eot = Cmd2Parser.DFA434_eot;
             this.eof = Cmd2Parser.DFA434_eof;
             this.min = Cmd2Parser.DFA434_min;
@@ -470,7 +470,7 @@ public partial class Cmd2Parser : Parser
         public DFA476( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTPRTELEMENTLINECOLOR;
+            this.decisionNumber = 476;
             this.eot = Cmd2Parser.DFA476_eot;
             this.eof = Cmd2Parser.DFA476_eof;
             this.min = Cmd2Parser.DFA476_min;
@@ -509,7 +509,7 @@ public partial class Cmd2Parser : Parser
         public DFA523( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTSTAR;
+            this.decisionNumber = 523;
             this.eot = Cmd2Parser.DFA523_eot;
             this.eof = Cmd2Parser.DFA523_eof;
             this.min = Cmd2Parser.DFA523_min;
@@ -554,7 +554,7 @@ public partial class Cmd2Parser : Parser
         public DFA531( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTTABLEALIGNCENTER;
+            this.decisionNumber = 531;
             this.eot = Cmd2Parser.DFA531_eot;
             this.eof = Cmd2Parser.DFA531_eof;
             this.min = Cmd2Parser.DFA531_min;
@@ -595,7 +595,7 @@ public partial class Cmd2Parser : Parser
         public DFA544( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTTABLEPRINT;
+            this.decisionNumber = 544;
             this.eot = Cmd2Parser.DFA544_eot;
             this.eof = Cmd2Parser.DFA544_eof;
             this.min = Cmd2Parser.DFA544_min;
@@ -637,7 +637,7 @@ public partial class Cmd2Parser : Parser
         public DFA545( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTTABLESETBORDER;
+            this.decisionNumber = 545;
             this.eot = Cmd2Parser.DFA545_eot;
             this.eof = Cmd2Parser.DFA545_eof;
             this.min = Cmd2Parser.DFA545_min;
@@ -678,7 +678,7 @@ public partial class Cmd2Parser : Parser
         public DFA554( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTTABLESHOWBORDERS;
+            this.decisionNumber = 554;
             this.eot = Cmd2Parser.DFA554_eot;
             this.eof = Cmd2Parser.DFA554_eof;
             this.min = Cmd2Parser.DFA554_min;
@@ -736,7 +736,7 @@ public partial class Cmd2Parser : Parser
         public DFA559( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTTESTRANDOMMODELCHECK;
+            this.decisionNumber = 559;
             this.eot = Cmd2Parser.DFA559_eot;
             this.eof = Cmd2Parser.DFA559_eof;
             this.min = Cmd2Parser.DFA559_min;
@@ -778,7 +778,7 @@ public partial class Cmd2Parser : Parser
         public DFA561( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTTIMEFILTER;
+            this.decisionNumber = 561;
             this.eot = Cmd2Parser.DFA561_eot;
             this.eof = Cmd2Parser.DFA561_eof;
             this.min = Cmd2Parser.DFA561_min;
@@ -820,7 +820,7 @@ public partial class Cmd2Parser : Parser
         public DFA566( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTTIMEQUESTION;
+            this.decisionNumber = 566;
             this.eot = Cmd2Parser.DFA566_eot;
             this.eof = Cmd2Parser.DFA566_eof;
             this.min = Cmd2Parser.DFA566_min;
@@ -873,7 +873,7 @@ public partial class Cmd2Parser : Parser
         public DFA575( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTTUPLEITEMS;
+            this.decisionNumber = 575;
             this.eot = Cmd2Parser.DFA575_eot;
             this.eof = Cmd2Parser.DFA575_eof;
             this.min = Cmd2Parser.DFA575_min;
@@ -911,7 +911,7 @@ public partial class Cmd2Parser : Parser
         public DFA577( BaseRecognizer recognizer )
         {
             this.recognizer = recognizer;
-            this.decisionNumber = Cmd2Parser.ASTUNDOSIM;
+            this.decisionNumber = 577;
             this.eot = Cmd2Parser.DFA577_eot;
             this.eof = Cmd2Parser.DFA577_eof;
             this.min = Cmd2Parser.DFA577_min;
@@ -959,7 +959,7 @@ public partial class Cmd2Parser : Parser
             this.recognizer = recognizer;
             // The decision number comes from the value of Cmd2Parser.COUNT. This class declares no
             // Description override of its own.
-            this.decisionNumber = Cmd2Parser.COUNT;
+            this.decisionNumber = 766;
             this.eot = Cmd2Parser.DFA766_eot;
             this.eof = Cmd2Parser.DFA766_eof;
             this.min = Cmd2Parser.DFA766_min;
