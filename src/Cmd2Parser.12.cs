@@ -225,7 +225,7 @@ public Cmd2Parser.readOpt1h_return readOpt1h()
     	// While backtracking, a memo entry for this rule at the current index means the outcome is
     	// already known, so the rule returns at once instead of parsing the same tokens again.
     	// Outside backtracking the memo is never consulted.
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTEMPTY) )
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 135) )
     	{
     		return retval;
     	}
@@ -374,7 +374,7 @@ public Cmd2Parser.readOpt1h_return readOpt1h()
         	    // Outside backtracking, a first token that starts no option is a hard syntax
         	    // error. It is thrown here and handled by the catch block below.
         	    NoViableAltException nvae_d37s0 =
-        	        new NoViableAltException("", ASTLISTSTRIP, 0, input);
+        	        new NoViableAltException("", 260, 0, input);
 
         	    throw nvae_d37s0;
         }
@@ -2016,7 +2016,7 @@ public Cmd2Parser.readOpt1h_return readOpt1h()
             // attempt at the same index.
             if ( state.backtracking > 0 )
             {
-            	Memoize(input, ASTEMPTY, readOpt1h_StartIndex); 
+            	Memoize(input, 135, readOpt1h_StartIndex); 
             }
         }
         return retval;

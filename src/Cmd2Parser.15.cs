@@ -48,7 +48,7 @@ namespace Gekko
                 // While backtracking, a rule already tried at this input position is not parsed
                 // again. The stored outcome is reused and the empty result returns at once, so
                 // speculative lookahead stays linear.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTIFOPERATOR5))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 215))
                     return retval;
                 // The DFA picks the option from lookahead before anything is matched. Each case
                 // number maps to one keyword below. A token that fits no option raises a
@@ -1026,7 +1026,7 @@ namespace Gekko
                 // therefore written whenever a speculative attempt ends, and only while
                 // backtracking.
                 if (this.state.backtracking > 0)
-                    this.Memoize(this.input, ASTIFOPERATOR5, num);
+                    this.Memoize(this.input, 215, num);
             }
             // Returned in all cases. Success and failure are told apart by state.failed or by an
             // error node in Tree, never by a null result.

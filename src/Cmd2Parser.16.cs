@@ -72,7 +72,7 @@ public partial class Cmd2Parser : Parser
     	{ 
     	    // While backtracking, a rule already tried at this input position is not parsed again.
     	    // The memo entry made in the finally block decides the outcome and returns at once.
-    	    if (state.backtracking > 0 && AlreadyParsedRule(input, ASTINI)) 
+    	    if (state.backtracking > 0 && AlreadyParsedRule(input, 227)) 
     	    	return retval; 
             // Gekko\\Parser\\Cmd2Parser.g:829:2: ({...}? => FOR ( name+= NAME nameWithDot EQUAL listItems )+ SEMICOLON ( expressions )? END SEMICOLON | FOR leftParen ( name+= NAME nameWithDot EQUAL listItems )+ rightParen ( SEMICOLON )? ( expressions )? END SEMICOLON )
             int alt145 = 2;
@@ -99,7 +99,7 @@ public partial class Cmd2Parser : Parser
                     // the caller's predicate reject this path quietly.
                     if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     NoViableAltException nvae_d145s1 =
-                        new NoViableAltException("", ASTOPT_STRING_XLSX, 1, input);
+                        new NoViableAltException("", 443, 1, input);
     
                     throw nvae_d145s1;
                 }
@@ -110,7 +110,7 @@ public partial class Cmd2Parser : Parser
                 // the same as for a bad second token.
                 if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                 NoViableAltException nvae_d145s0 =
-                    new NoViableAltException("", ASTOPT_STRING_XLSX, 0, input);
+                    new NoViableAltException("", 443, 0, input);
     
                 throw nvae_d145s0;
             }
@@ -206,7 +206,7 @@ public partial class Cmd2Parser : Parser
                     			    if ( cnt143 >= 1 ) break;
                     			    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     		            EarlyExitException eee =
-                    		                new EarlyExitException(ASTOPT_STRING_TO, input);
+                    		                new EarlyExitException(437, input);
                     		            throw eee;
                     	    }
                     	    cnt143++;
@@ -445,7 +445,7 @@ public partial class Cmd2Parser : Parser
                     			    if ( cnt146 >= 1 ) break;
                     			    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     		            EarlyExitException eee =
-                    		                new EarlyExitException(ASTOPT_STRING_TSP, input);
+                    		                new EarlyExitException(440, input);
                     		            throw eee;
                     	    }
                     	    cnt146++;
@@ -645,7 +645,7 @@ public partial class Cmd2Parser : Parser
             	// through the check at the top.
             	if ( state.backtracking > 0 )
     	    {
-    	    	Memoize(input, ASTINI, forNameHelper_StartIndex); 
+    	    	Memoize(input, 227, forNameHelper_StartIndex); 
     	    }
             }
             return retval;

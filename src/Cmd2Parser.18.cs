@@ -89,7 +89,7 @@ namespace  Gekko
             {
                 // While backtracking, a rule already tried at this input position returns at once
                 // using the memo. This keeps speculative parses from growing exponentially.
-                if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTPROCEDUREDEF) ) 
+                if ( (state.backtracking > 0) && AlreadyParsedRule(input, 230) ) 
                 {
                     return retval;
                 }
@@ -119,7 +119,7 @@ namespace  Gekko
                             // with no exception. Callers must test state.failed after every call.
                             // Only a real parse throws.
                             if ( state.backtracking > 0 ) {state.failed = true; return retval;}
-                            NoViableAltException nvae_d838s1 = new NoViableAltException("", ASTPOW, 1, input);
+                            NoViableAltException nvae_d838s1 = new NoViableAltException("", 461, 1, input);
                             throw nvae_d838s1;
                         }
                     }
@@ -129,7 +129,7 @@ namespace  Gekko
                 {
                     if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     NoViableAltException nvae_d838s0 =
-                        new NoViableAltException("", ASTPOW, 0, input);
+                        new NoViableAltException("", 461, 0, input);
                     throw nvae_d838s0;
                 }
                 switch (alt838) 
@@ -562,7 +562,7 @@ namespace  Gekko
                     // Memoizing only happens during backtracking. It records success or failure at
                     // the start index for AlreadyParsedRule to use. The rule key passed here must
                     // match the one checked at entry, or the memo never hits.
-                    Memoize(input, ASTPROCEDUREDEF, forDateHelper_StartIndex);
+                    Memoize(input, 230, forDateHelper_StartIndex);
                 }
             }
             return retval;
@@ -602,7 +602,7 @@ namespace  Gekko
             {
                 // Memo lookup for this rule, as in forDateHelper. The key must be the same one
                 // used in the Memoize call in finally.
-                if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTPROCEDUREDEFARGS) ) 
+                if ( (state.backtracking > 0) && AlreadyParsedRule(input, 231) ) 
                 {
                     return retval;
                 }
@@ -622,7 +622,7 @@ namespace  Gekko
                     // Backtracking signals failure with the flag, never with an exception.
                     if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     NoViableAltException nvae_d839s0 =
-                        new NoViableAltException("", ASTPRT2, 0, input);
+                        new NoViableAltException("", 462, 0, input);
                     throw nvae_d839s0;
                 }
                 switch (alt839) 
@@ -681,7 +681,7 @@ namespace  Gekko
                 if ( (state.backtracking > 0) ) 
                 {
                     // The key stored here must equal the one checked at entry to this rule.
-                    Memoize(input, ASTPROCEDUREDEFARGS, to_StartIndex);
+                    Memoize(input, 231, to_StartIndex);
                 }
             }
             return retval;

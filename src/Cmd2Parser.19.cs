@@ -64,7 +64,7 @@ namespace Gekko
                 // and its stored outcome is reused. When backtracking is zero, the rule always
                 // parses. The key passed here must be the same one passed to Memoize in the
                 // finally block, or the stored result is never found.
-                if (this.state.backtracking <= 0 || !this.AlreadyParsedRule(this.input, ASTPROCEDUREDEFRHSSIMPLE))
+                if (this.state.backtracking <= 0 || !this.AlreadyParsedRule(this.input, 232))
                 {
                     token = ((Antlr.Runtime.IToken)this.Match(this.input, PREFIX, Cmd2Parser.FOLLOW_PREFIX_in_prefix39714));
                     if (!this.state.failed)
@@ -143,7 +143,7 @@ namespace Gekko
                 // successes. A failed attempt is therefore not repeated at the same position.
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTPROCEDUREDEFRHSSIMPLE, num);
+                    this.Memoize(this.input, 232, num);
                 }
             }
             return prefixReturn;
@@ -166,7 +166,7 @@ namespace Gekko
             Antlr.Runtime.Tree.RewriteRuleSubtreeStream rewriteRuleSubtreeStream = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(this.adaptor, "rule listItem");
             try
             {
-                if (this.state.backtracking <= 0 || !this.AlreadyParsedRule(this.input, ASTPROCEDUREDEFARG))
+                if (this.state.backtracking <= 0 || !this.AlreadyParsedRule(this.input, 233))
                 {
                     token = ((Antlr.Runtime.IToken)this.Match(this.input, SUFFIX, Cmd2Parser.FOLLOW_SUFFIX_in_suffix39739));
                     if (!this.state.failed)
@@ -227,7 +227,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTPROCEDUREDEFARG, num);
+                    this.Memoize(this.input, 233, num);
                 }
             }
             return suffixReturn;
@@ -250,7 +250,7 @@ namespace Gekko
             Antlr.Runtime.Tree.RewriteRuleSubtreeStream rewriteRuleSubtreeStream = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(this.adaptor, "rule listItem");
             try
             {
-                if (this.state.backtracking <= 0 || !this.AlreadyParsedRule(this.input, ASTITERSHOW))
+                if (this.state.backtracking <= 0 || !this.AlreadyParsedRule(this.input, 234))
                 {
                     token = ((Antlr.Runtime.IToken)this.Match(this.input, STRIP, Cmd2Parser.FOLLOW_STRIP_in_strip39764));
                     if (!this.state.failed)
@@ -310,7 +310,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTITERSHOW, num);
+                    this.Memoize(this.input, 234, num);
                 }
             }
             return stripReturn;
@@ -338,7 +338,7 @@ namespace Gekko
                 // This is the early exit for a memoized attempt at this index during backtracking.
                 // The return object then carries no tree, and any earlier failure is signalled
                 // through the parser state.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTLABEL1))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 235))
                 {
                     return sortReturn;
                 }
@@ -371,7 +371,7 @@ namespace Gekko
                                 this.state.failed = true;
                                 return sortReturn;
                             }
-                            throw new Antlr.Runtime.NoViableAltException(string.Empty, ASTPRT, 1, this.input);
+                            throw new Antlr.Runtime.NoViableAltException(string.Empty, 463, 1, this.input);
                         }
                         num2 = 2;
                     }
@@ -386,7 +386,7 @@ namespace Gekko
                         this.state.failed = true;
                         return sortReturn;
                     }
-                    throw new Antlr.Runtime.NoViableAltException(string.Empty, ASTPRT, 0, this.input);
+                    throw new Antlr.Runtime.NoViableAltException(string.Empty, 463, 0, this.input);
                 }
                 switch (num2)
                 {
@@ -493,7 +493,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTLABEL1, num);
+                    this.Memoize(this.input, 235, num);
                 }
             }
             return sortReturn;
@@ -521,7 +521,7 @@ namespace Gekko
             Antlr.Runtime.Tree.RewriteRuleSubtreeStream rewriteRuleSubtreeStream = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(this.adaptor, "rule expression");
             try
             {
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTLABEL2))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 236))
                 {
                     return trimReturn;
                 }
@@ -546,7 +546,7 @@ namespace Gekko
                                 this.state.failed = true;
                                 return trimReturn;
                             }
-                            throw new Antlr.Runtime.NoViableAltException(string.Empty, ASTPRTELEMENT, 1, this.input);
+                            throw new Antlr.Runtime.NoViableAltException(string.Empty, 464, 1, this.input);
                         }
                         num2 = 2;
                     }
@@ -558,7 +558,7 @@ namespace Gekko
                         this.state.failed = true;
                         return trimReturn;
                     }
-                    throw new Antlr.Runtime.NoViableAltException(string.Empty, ASTPRTELEMENT, 0, this.input);
+                    throw new Antlr.Runtime.NoViableAltException(string.Empty, 464, 0, this.input);
                 }
                 switch (num2)
                 {
@@ -658,7 +658,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTLABEL2, num);
+                    this.Memoize(this.input, 236, num);
                 }
             }
             return trimReturn;

@@ -71,7 +71,7 @@ namespace Gekko {
                 // speculative passes store results.
                 if (state.backtracking > 0
                     && AlreadyParsedRule(
-                        input, Cmd2Parser.ASTOPN
+                        input, 314
                     )) {
                     return retval;
                 }
@@ -321,7 +321,7 @@ namespace Gekko {
                 // The key must stay the same as the one used in the AlreadyParsedRule check above.
                 if (state.backtracking > 0) {
                     Memoize(
-                        input, Cmd2Parser.ASTOPN,
+                        input, 314,
                         indexerExpression_StartIndex
                     );
                 }
@@ -354,7 +354,7 @@ namespace Gekko {
                 // Memoize call in the finally block.
                 if (state.backtracking > 0
                     && AlreadyParsedRule(
-                        input, Cmd2Parser.ASTOPP
+                        input, 315
                     )) {
                     return retval;
                 }
@@ -534,7 +534,7 @@ namespace Gekko {
                 // only during speculative passes.
                 if (state.backtracking > 0) {
                     Memoize(
-                        input, Cmd2Parser.ASTOPP,
+                        input, 315,
                         primaryExpression_StartIndex
                     );
                 }
@@ -649,7 +649,7 @@ namespace Gekko {
                 // Memoize call in the finally block.
                 if (state.backtracking > 0
                     && AlreadyParsedRule(
-                        input, Cmd2Parser.ASTOPQ
+                        input, 316
                     )) {
                     return retval;
                 }
@@ -1319,7 +1319,7 @@ namespace Gekko {
                 // speculative passes.
                 if (state.backtracking > 0) {
                     Memoize(
-                        input, Cmd2Parser.ASTOPQ,
+                        input, 316,
                         value_StartIndex
                     );
                 }

@@ -33,7 +33,7 @@ namespace Gekko
                 // While backtracking, a rule already tried at this input position is skipped using
                 // the memo. The key passed here must be the same one that the finally block passes
                 // to Memoize, or the memo is never found.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTSERIESLHS))
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 13))
                 {
                     return retval;
                 }
@@ -59,7 +59,7 @@ namespace Gekko
                         return retval;
                     }
                     NoViableAltException nvae_d125s0 =
-                        new NoViableAltException("", ASTSERIESRHS, 0, input);
+                        new NoViableAltException("", 14, 0, input);
 
                     throw nvae_d125s0;
                 }
@@ -214,7 +214,7 @@ namespace Gekko
                     // This stores the outcome of this attempt at clearOpt1_StartIndex under the
                     // same key checked at entry. A later speculative pass at the same position
                     // then returns at once instead of parsing again.
-                    Memoize(input, ASTSERIESLHS, clearOpt1_StartIndex);
+                    Memoize(input, 13, clearOpt1_StartIndex);
                 }
             }
             return retval;
@@ -256,7 +256,7 @@ namespace Gekko
             {
                 // This memo lookup and the Memoize call in the finally block share the key
                 // ASTSERIESRHS. Keep them equal if the key is changed.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTSERIESRHS))
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 14))
                 {
                     return retval;
                 }
@@ -288,7 +288,7 @@ namespace Gekko
                             return retval;
                         }
                         NoViableAltException nvae_d129s0 =
-                            new NoViableAltException("", ASTOPT_STRING_BROWSER, 0, input);
+                            new NoViableAltException("", 18, 0, input);
 
                         throw nvae_d129s0;
                 }
@@ -519,7 +519,7 @@ namespace Gekko
                 {
                     // Memoization is done only during backtracking. A normal parse records nothing
                     // here.
-                    Memoize(input, ASTSERIESRHS, clearOpt1h_StartIndex);
+                    Memoize(input, 14, clearOpt1h_StartIndex);
                 }
             }
             return retval;
@@ -542,7 +542,7 @@ namespace Gekko
             {
                 // This check pairs with the Memoize call below on ASTOPT_STRING_UNITS. Both must
                 // use the same key.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTOPT_STRING_UNITS))
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 15))
                 {
                     return retval;
                 }
@@ -603,7 +603,7 @@ namespace Gekko
             {
                 if (state.backtracking > 0)
                 {
-                    Memoize(input, ASTOPT_STRING_UNITS, clone_StartIndex);
+                    Memoize(input, 15, clone_StartIndex);
                 }
             }
             return retval;
@@ -635,7 +635,7 @@ namespace Gekko
                 // This check pairs with the Memoize call in the finally block on ASTOPT_STRING_PX.
                 // During the predicate test, close itself may be reached again at the same start
                 // index.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTOPT_STRING_PX))
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 16))
                 {
                     return retval;
                 }
@@ -673,7 +673,7 @@ namespace Gekko
                         return retval;
                     }
                     NoViableAltException nvae_d133s0 =
-                        new NoViableAltException("", ASTOPT_STRING_PREFIX, 0, input);
+                        new NoViableAltException("", 21, 0, input);
 
                     throw nvae_d133s0;
                 }
@@ -858,7 +858,7 @@ namespace Gekko
                 {
                     // This records the result for close_StartIndex so that repeated speculative
                     // attempts from the predicate cost one parse.
-                    Memoize(input, ASTOPT_STRING_PX, close_StartIndex);
+                    Memoize(input, 16, close_StartIndex);
                 }
             }
             return retval;

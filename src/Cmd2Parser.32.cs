@@ -138,7 +138,7 @@ namespace Gekko
         // state.failed lets the enclosing predicate simply report false and be unwound.
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, ASTOPT_VAL_Y2MINHARD, _s, input);
+            new NoViableAltException(dfa.Description, 355, _s, input);
         // The DFA gets a chance to handle the error before it is thrown to the caller.
         dfa.Error(nvae);
         throw nvae;
@@ -174,7 +174,7 @@ namespace Gekko
         // only on the real parse.
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, ASTOPT_VAL_LINEWIDTH, _s, input);
+            new NoViableAltException(dfa.Description, 362, _s, input);
         dfa.Error(nvae);
         throw nvae;
     }
@@ -468,7 +468,7 @@ namespace Gekko
         // 17.
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, ASTOPT_VAL_POINTSIZE, _s, input);
+            new NoViableAltException(dfa.Description, 365, _s, input);
         dfa.Error(nvae);
         throw nvae;
     }
@@ -501,7 +501,7 @@ namespace Gekko
         }
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, ASTOPT_STRING_POINTTYPE, _s, input);
+            new NoViableAltException(dfa.Description, 364, _s, input);
         dfa.Error(nvae);
         throw nvae;
     }
@@ -534,7 +534,7 @@ namespace Gekko
         }
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, ASTOPT_STRING_FILLSTYLE, _s, input);
+            new NoViableAltException(dfa.Description, 366, _s, input);
         dfa.Error(nvae);
         throw nvae;
     }
@@ -599,7 +599,7 @@ namespace Gekko
         }
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, ASTOPT_STRING_Y2, _s, input);
+            new NoViableAltException(dfa.Description, 367, _s, input);
         dfa.Error(nvae);
         throw nvae;
     }
@@ -633,7 +633,7 @@ namespace Gekko
         }
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, ASTOPT_STRING_MUTE, _s, input);
+            new NoViableAltException(dfa.Description, 406, _s, input);
         dfa.Error(nvae);
         throw nvae;
     }
@@ -681,7 +681,7 @@ namespace Gekko
         }
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, ASTOPT_STRING_PARAM, _s, input);
+            new NoViableAltException(dfa.Description, 411, _s, input);
         dfa.Error(nvae);
         throw nvae;
     }
@@ -774,7 +774,7 @@ namespace Gekko
         }
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, ASTOPT_STRING_STAMP, _s, input);
+            new NoViableAltException(dfa.Description, 434, _s, input);
         dfa.Error(nvae);
         throw nvae;
     }

@@ -101,7 +101,7 @@ namespace Gekko
             // quietly; throwing here would abort the outer speculation.
             if (state.backtracking > 0) { state.failed = true; return -1; }
             Antlr.Runtime.NoViableAltException nvae777 =
-                new Antlr.Runtime.NoViableAltException(dfa.Description, TRACKING, _s, input);
+                new Antlr.Runtime.NoViableAltException(dfa.Description, 777, _s, input);
             // Reports the error through the DFA before throwing, so it is recorded even if a
             // caller catches the exception.
             dfa.Error(nvae777);
@@ -140,7 +140,7 @@ namespace Gekko
             }
             if (state.backtracking > 0) { state.failed = true; return -1; }
             Antlr.Runtime.NoViableAltException nvae776 =
-                new Antlr.Runtime.NoViableAltException(dfa.Description, DEPENDENCY, _s, input);
+                new Antlr.Runtime.NoViableAltException(dfa.Description, 776, _s, input);
             dfa.Error(nvae776);
             throw nvae776;
         }
@@ -172,7 +172,7 @@ namespace Gekko
             }
             if (state.backtracking > 0) { state.failed = true; return -1; }
             Antlr.Runtime.NoViableAltException nvae943 =
-                new Antlr.Runtime.NoViableAltException(dfa.Description, NOABS, _s, input);
+                new Antlr.Runtime.NoViableAltException(dfa.Description, 943, _s, input);
             dfa.Error(nvae943);
             throw nvae943;
         }

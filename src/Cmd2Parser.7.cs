@@ -299,7 +299,7 @@ public partial class Cmd2Parser : Parser
     	    // While backtracking, a statement already tried at this position is skipped.
     	    // AlreadyParsedRule and Memoize in the finally block both use ASTASSIGNSTATEMENT as
     	    // the memo key, so the two must keep using the same key.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTASSIGNSTATEMENT) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 59) ) 
     	    {
     	    	return retval;
     	    }
@@ -2486,7 +2486,7 @@ public partial class Cmd2Parser : Parser
             // under the same key that AlreadyParsedRule checks on entry.
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTASSIGNSTATEMENT, genr_StartIndex); 
+            	Memoize(input, 59, genr_StartIndex); 
             }
         }
         return retval;

@@ -71,7 +71,7 @@ public partial class Cmd3Parser : Parser
         // Outside speculation there is no alternative left to try, so the failure is built into an
         // exception carrying the original state number and the current input position.
         NoViableAltException nvae246 =
-            new NoViableAltException(dfa.Description, ASTAS, _s, input);
+            new NoViableAltException(dfa.Description, 246, _s, input);
         // The DFA is given the error before it is thrown, so it is reported through the DFA's own
         // error handling first.
         dfa.Error(nvae246);
@@ -131,7 +131,7 @@ public partial class Cmd3Parser : Parser
         // Under backtracking the caller sees -1 and a failed flag, never an exception.
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae257 =
-            new NoViableAltException(dfa.Description, ASTCELL, _s, input);
+            new NoViableAltException(dfa.Description, 257, _s, input);
         dfa.Error(nvae257);
         throw nvae257;
     }
@@ -342,7 +342,7 @@ public partial class Cmd3Parser : Parser
         // failed.
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae276 =
-            new NoViableAltException(dfa.Description, ASTCOPYWILDCARD, _s, input);
+            new NoViableAltException(dfa.Description, 276, _s, input);
         dfa.Error(nvae276);
         throw nvae276;
     }
@@ -474,7 +474,7 @@ public partial class Cmd3Parser : Parser
         // attempt to check.
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae278 =
-            new NoViableAltException(dfa.Description, ASTCREATE, _s, input);
+            new NoViableAltException(dfa.Description, 278, _s, input);
         dfa.Error(nvae278);
         throw nvae278;
     }
@@ -666,7 +666,7 @@ public partial class Cmd3Parser : Parser
         // Only a state number outside 0 to 13 reaches this point.
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae280 =
-            new NoViableAltException(dfa.Description, ASTCREATEQUESTION, _s, input);
+            new NoViableAltException(dfa.Description, 280, _s, input);
         dfa.Error(nvae280);
         throw nvae280;
     }
@@ -797,7 +797,7 @@ public partial class Cmd3Parser : Parser
         // the exception below instead.
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae284 =
-            new NoViableAltException(dfa.Description, ASTAP, _s, input);
+            new NoViableAltException(dfa.Description, 284, _s, input);
         dfa.Error(nvae284);
         throw nvae284;
     }

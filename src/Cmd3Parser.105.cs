@@ -138,7 +138,7 @@ public partial class Cmd3Parser : Parser {
         // Only reached at the top level, when no case matched the state. This becomes the
         // unrecognised-input error for the decision.
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, STEPS, _s, input);
+            new NoViableAltException(dfa.Description, 864, _s, input);
         dfa.Error(nvae);
         throw nvae;
     }
@@ -225,7 +225,7 @@ public partial class Cmd3Parser : Parser {
         // exception.
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, IMPULSES, _s, input);
+            new NoViableAltException(dfa.Description, 866, _s, input);
         dfa.Error(nvae);
         throw nvae;
     }

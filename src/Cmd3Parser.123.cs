@@ -217,7 +217,7 @@ public partial class Cmd3Parser : Parser
             // The second argument is the decision number. ASTLISTOR is 94, which matches this DFA,
             // so the error names decision 94; changing that constant's value changes the reported
             // decision.
-            NoViableAltException nvae = new NoViableAltException(dfa.Description, ASTLISTOR, _s, input);
+            NoViableAltException nvae = new NoViableAltException(dfa.Description, 94, _s, input);
             // Lets the DFA report the error before it propagates.
             dfa.Error(nvae);
             throw nvae;
@@ -252,7 +252,7 @@ public partial class Cmd3Parser : Parser
             if (state.backtracking > 0) { state.failed = true; return -1; }
             // ASTVARNAME is 95, the number of this decision. In practice this line is reached only
             // from an unknown state, since state 0 always resolves.
-            NoViableAltException nvae = new NoViableAltException(dfa.Description, ASTVARNAME, _s, input);
+            NoViableAltException nvae = new NoViableAltException(dfa.Description, 95, _s, input);
             dfa.Error(nvae);
             throw nvae;
         }
@@ -472,7 +472,7 @@ public partial class Cmd3Parser : Parser
             }
             if (state.backtracking > 0) { state.failed = true; return -1; }
             // ASTLOGICALIN is 100, the number of this decision.
-            NoViableAltException nvae = new NoViableAltException(dfa.Description, ASTLOGICALIN, _s, input);
+            NoViableAltException nvae = new NoViableAltException(dfa.Description, 100, _s, input);
             dfa.Error(nvae);
             throw nvae;
         }
@@ -646,7 +646,7 @@ public partial class Cmd3Parser : Parser
             }
             if (state.backtracking > 0) { state.failed = true; return -1; }
             // ASTSTRINGINQUOTES is 102, the number of this decision.
-            NoViableAltException nvae = new NoViableAltException(dfa.Description, ASTSTRINGINQUOTES, _s, input);
+            NoViableAltException nvae = new NoViableAltException(dfa.Description, 102, _s, input);
             dfa.Error(nvae);
             throw nvae;
         }
@@ -694,7 +694,7 @@ public partial class Cmd3Parser : Parser
             }
             if (state.backtracking > 0) { state.failed = true; return -1; }
             // ASTOPT_STRING_TOBANK is 109, the number of this decision.
-            NoViableAltException nvae = new NoViableAltException(dfa.Description, ASTOPT_STRING_TOBANK, _s, input);
+            NoViableAltException nvae = new NoViableAltException(dfa.Description, 109, _s, input);
             dfa.Error(nvae);
             throw nvae;
         }
@@ -726,7 +726,7 @@ public partial class Cmd3Parser : Parser
             }
             if (state.backtracking > 0) { state.failed = true; return -1; }
             // ASTNAME is 133, the number of this decision.
-            NoViableAltException nvae = new NoViableAltException(dfa.Description, ASTNAME, _s, input);
+            NoViableAltException nvae = new NoViableAltException(dfa.Description, 133, _s, input);
             dfa.Error(nvae);
             throw nvae;
         }

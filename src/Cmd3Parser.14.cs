@@ -115,7 +115,7 @@ public partial class Cmd3Parser : Parser {
                 // equals 102, the same number tested by AlreadyParsedRule at the top of freq; the
                 // store and the lookup must keep using one index, or backtracking will either
                 // re-parse freq or take the cached result of a different rule.
-                Memoize(input, ASTSTRINGINQUOTES, freq_StartIndex);
+                Memoize(input, 102, freq_StartIndex);
             }
         }
         return retval;
@@ -256,7 +256,7 @@ public partial class Cmd3Parser : Parser {
             if (state.backtracking > 0) {
                 // This constant equals 103, the index checked in localOption's AlreadyParsedRule;
                 // keep the store and the lookup in agreement when renumbering.
-                Memoize(input, ASTTRACESEARCH2, localOption_StartIndex);
+                Memoize(input, 103, localOption_StartIndex);
             }
         }
         return retval;
@@ -372,7 +372,7 @@ public partial class Cmd3Parser : Parser {
             if (state.backtracking > 0) {
                 // This constant equals 104, matching the AlreadyParsedRule check at the start of
                 // localOptions.
-                Memoize(input, ASTTRACE2, localOptions_StartIndex);
+                Memoize(input, 104, localOptions_StartIndex);
             }
         }
         return retval;
@@ -415,7 +415,7 @@ public partial class Cmd3Parser : Parser {
             if (state.backtracking > 0) {
                 // This constant equals 105, matching the AlreadyParsedRule check at the start of
                 // logical.
-                Memoize(input, ASTOPT_STRING_DYN, logical_StartIndex);
+                Memoize(input, 105, logical_StartIndex);
             }
         }
         return retval;
@@ -536,7 +536,7 @@ public partial class Cmd3Parser : Parser {
             if (state.backtracking > 0) {
                 // This constant equals 106, matching the AlreadyParsedRule check at the start of
                 // logicalOr.
-                Memoize(input, ASTOPT_STRING_COUNT, logicalOr_StartIndex);
+                Memoize(input, 106, logicalOr_StartIndex);
             }
         }
         return retval;
@@ -655,7 +655,7 @@ public partial class Cmd3Parser : Parser {
             if (state.backtracking > 0) {
                 // This constant equals 107, matching the AlreadyParsedRule check at the start of
                 // logicalAnd.
-                Memoize(input, ASTOPT_STRING_BROWSER, logicalAnd_StartIndex);
+                Memoize(input, 107, logicalAnd_StartIndex);
             }
         }
         return retval;

@@ -33,7 +33,7 @@ public partial class Cmd3Parser : Parser
     	    // memo table instead of being parsed again. The memo key is the ASTOPT_STRING_UNITS
     	    // constant, which here serves only as this rule's slot number; it must stay unique per
     	    // rule, or two rules would share cached results.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTOPT_STRING_UNITS) )
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 113) )
     	    {
     	    	return retval; 
     	    }
@@ -59,7 +59,7 @@ public partial class Cmd3Parser : Parser
                 // alternative.
                 if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                 NoViableAltException nvae_d54s0 =
-                    new NoViableAltException("", ASTPROCEDURE, 0, input);
+                    new NoViableAltException("", 137, 0, input);
 
                 throw nvae_d54s0;
             }
@@ -142,7 +142,7 @@ public partial class Cmd3Parser : Parser
             	// Memoization runs in the finally block, so the outcome is recorded whether the
             	// rule succeeded or failed. It is recorded only while backtracking, which is the
             	// only time the memo table is read back at line 34.
-            	Memoize(input, ASTOPT_STRING_UNITS, statements2B_StartIndex); 
+            	Memoize(input, 113, statements2B_StartIndex); 
             }
         }
             return retval;
@@ -170,7 +170,7 @@ public partial class Cmd3Parser : Parser
 
         try 
     	{
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTOPT_STRING_SORT) )
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 114) )
     	    {
     	    	return retval; 
     	    }
@@ -209,7 +209,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_SORT, startC_StartIndex); 
+            	Memoize(input, 114, startC_StartIndex); 
             }
         }
             return retval;
@@ -231,7 +231,7 @@ public partial class Cmd3Parser : Parser
 
         try 
     	{
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTOPT_STRING_ALL) )
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 115) )
     	    {
     	    	return retval; 
     	    }
@@ -294,7 +294,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_ALL, statementsC_StartIndex); 
+            	Memoize(input, 115, statementsC_StartIndex); 
             }
         }
             return retval;
@@ -330,7 +330,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleTokenStream stream_SEMICOLON = new RewriteRuleTokenStream(adaptor,"token SEMICOLON");
         try 
     	{
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTOPT_STRING_NAMECELL) )
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 116) )
     	    {
     	    	return retval; 
     	    }
@@ -433,7 +433,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_NAMECELL, statements2C_StartIndex); 
+            	Memoize(input, 116, statements2C_StartIndex); 
             }
         }
             return retval;
@@ -459,7 +459,7 @@ public partial class Cmd3Parser : Parser
 
         try 
     	{
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTOPT_STRING_DATECELL) )
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 117) )
     	    {
     	    	return retval; 
     	    }
@@ -496,7 +496,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_DATECELL, start_StartIndex); 
+            	Memoize(input, 117, start_StartIndex); 
             }
         }
             return retval;
@@ -518,7 +518,7 @@ public partial class Cmd3Parser : Parser
 
         try 
     	{
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTOPT_STRING_METHOD) )
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 118) )
     	    {
     	    	return retval; 
     	    }
@@ -579,7 +579,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_METHOD, statements_StartIndex); 
+            	Memoize(input, 118, statements_StartIndex); 
             }
         }
             return retval;

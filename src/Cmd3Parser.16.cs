@@ -88,7 +88,7 @@ public partial class Cmd3Parser : Parser
         	// During a speculative pass, a rule that was already tried at this input index is
         	// skipped using the memo table. The key ASTDOUBLE must be the same one passed to
         	// Memoize in the finally block, or earlier results are never found.
-        	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTDOUBLE) ) 
+        	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 123) ) 
     	    {
     	    	return retval; 
     	    }
@@ -253,7 +253,7 @@ public partial class Cmd3Parser : Parser
             // start index while backtracking.
             if ( state.backtracking > 0 )
             {
-            	Memoize(input, ASTDOUBLE, assignmentMap_StartIndex); 
+            	Memoize(input, 123, assignmentMap_StartIndex); 
             }
         }
         return retval;
@@ -292,7 +292,7 @@ public partial class Cmd3Parser : Parser
     	{
         	// The memo key here is ASTDOLLARCONDITIONALVARIABLE. It has to match the one used by
         	// Memoize below.
-        	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTDOLLARCONDITIONALVARIABLE) ) 
+        	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 124) ) 
     	    {
     	    	return retval; 
     	    }
@@ -356,7 +356,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 )
             {
-            	Memoize(input, ASTDOLLARCONDITIONALVARIABLE, percentEqual_StartIndex); 
+            	Memoize(input, 124, percentEqual_StartIndex); 
             }
         }
         return retval;
@@ -394,7 +394,7 @@ public partial class Cmd3Parser : Parser
     	{
         	// The memo key here is ASTINDEXERELEMENTIDENT. It must match the Memoize call in
         	// finally.
-        	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTINDEXERELEMENTIDENT) ) 
+        	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 125) ) 
     	    {
     	    	return retval; 
     	    }
@@ -454,7 +454,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 )
             {
-            	Memoize(input, ASTINDEXERELEMENTIDENT, hashEqual_StartIndex); 
+            	Memoize(input, 125, hashEqual_StartIndex); 
             }
         }
         return retval;
@@ -509,7 +509,7 @@ public partial class Cmd3Parser : Parser
     	{
         	// The memo key here is ASTINDEXERELEMENTNAME. It must be identical in the Memoize call
         	// below.
-        	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTINDEXERELEMENTNAME) ) 
+        	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 126) ) 
     	    {
     	    	return retval; 
     	    }
@@ -703,7 +703,7 @@ public partial class Cmd3Parser : Parser
             // at the same position return at once.
             if ( state.backtracking > 0 )
             {
-            	Memoize(input, ASTINDEXERELEMENTNAME, assignmentTypeNotEmpty_StartIndex); 
+            	Memoize(input, 126, assignmentTypeNotEmpty_StartIndex); 
             }
         }
         return retval;
@@ -738,7 +738,7 @@ public partial class Cmd3Parser : Parser
         try 
     	{
         	// The memo key here is ASTHAT2. It must match the Memoize call in finally.
-        	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTHAT2) ) 
+        	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 127) ) 
     	    {
     	    	return retval; 
     	    }
@@ -813,7 +813,7 @@ public partial class Cmd3Parser : Parser
             // because the type is re-read at the same index.
             if ( state.backtracking > 0 )
             {
-            	Memoize(input, ASTHAT2, assignmentType_StartIndex); 
+            	Memoize(input, 127, assignmentType_StartIndex); 
             }
         }
         return retval;

@@ -40,7 +40,7 @@ namespace Gekko
             {
                 // During backtracking, a rule already tried at this input position returns at once
                 // and reuses the memoized outcome rather than parsing again.
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, ASTDECOMPROWS))
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, 18))
                 {
                     return return2;
                 }
@@ -64,7 +64,7 @@ namespace Gekko
                             this.state.failed = true;
                             return return2;
                         }
-                        NoViableAltException exception = new NoViableAltException("", ASTDECOMPWHERE2, 0, this.input);
+                        NoViableAltException exception = new NoViableAltException("", 13, 0, this.input);
                         throw exception;
                     }
                     num2 = 2;
@@ -201,7 +201,7 @@ namespace Gekko
                 // the memo table.
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTDECOMPROWS, num);
+                    this.Memoize(this.input, 18, num);
                 }
             }
             return return2;
@@ -222,7 +222,7 @@ namespace Gekko
             Cmd3Parser.integer_return return5 = null;
             try
             {
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, ASTDECOMPGROUP1))
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, 19))
                 {
                     return return2;
                 }
@@ -254,7 +254,7 @@ namespace Gekko
                             this.state.failed = true;
                             return return2;
                         }
-                        NoViableAltException exception = new NoViableAltException("", ASTDECOMPFROM, 1, this.input);
+                        NoViableAltException exception = new NoViableAltException("", 14, 1, this.input);
                         throw exception;
                     }
                 }
@@ -273,7 +273,7 @@ namespace Gekko
                         this.state.failed = true;
                         return return2;
                     }
-                    NoViableAltException exception2 = new NoViableAltException("", ASTDECOMPFROM, 0, this.input);
+                    NoViableAltException exception2 = new NoViableAltException("", 14, 0, this.input);
                     throw exception2;
                 }
                 switch (num2)
@@ -342,7 +342,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTDECOMPGROUP1, num);
+                    this.Memoize(this.input, 19, num);
                 }
             }
             return return2;
@@ -366,7 +366,7 @@ namespace Gekko
             RewriteRuleSubtreeStream stream2 = new RewriteRuleSubtreeStream(this.adaptor, "rule indexerExpressionHelper");
             try
             {
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, ASTDECOMPGROUP1c))
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, 20))
                 {
                     return return2;
                 }
@@ -458,7 +458,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTDECOMPGROUP1c, num);
+                    this.Memoize(this.input, 20, num);
                 }
             }
             return return2;
@@ -477,7 +477,7 @@ namespace Gekko
             Cmd3Parser.matrixCol_return return3 = null;
             try
             {
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, ASTDECOMPGROUP1d))
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, 21))
                 {
                     return return2;
                 }
@@ -510,7 +510,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTDECOMPGROUP1d, num);
+                    this.Memoize(this.input, 21, num);
                 }
             }
             return return2;
@@ -539,7 +539,7 @@ namespace Gekko
             RewriteRuleSubtreeStream stream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule leftBracketNoGlue");
             try
             {
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, ASTLOCALOPTIONS))
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, 22))
                 {
                     return return2;
                 }
@@ -654,7 +654,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTLOCALOPTIONS, num);
+                    this.Memoize(this.input, 22, num);
                 }
             }
             return return2;
@@ -677,7 +677,7 @@ namespace Gekko
             RewriteRuleSubtreeStream stream2 = new RewriteRuleSubtreeStream(this.adaptor, "rule expression");
             try
             {
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, ASTFORTYPE2))
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, 23))
                 {
                     return return2;
                 }
@@ -773,7 +773,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTFORTYPE2, num);
+                    this.Memoize(this.input, 23, num);
                 }
             }
             return return2;

@@ -86,7 +86,7 @@ public partial class Cmd3Parser : Parser
     	{
     	    // While backtracking, a memo hit means this rule was already tried at this input
     	    // position, so the stored result is reused and no input is consumed twice.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTNAMESLIST) )
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 136) )
     	    {
     	    	return retval; 
     	    }
@@ -483,7 +483,7 @@ public partial class Cmd3Parser : Parser
             	// Results are recorded only while backtracking, and under the same rule key that
             	// is checked on entry; the key must stay the same in both places or memo lookups
             	// will miss.
-            	Memoize(input, ASTNAMESLIST, analyzeOpt1_StartIndex); 
+            	Memoize(input, 136, analyzeOpt1_StartIndex); 
             }
         }
         return retval;
@@ -513,7 +513,7 @@ public partial class Cmd3Parser : Parser
     	{
     	    // Same memoisation pattern as above, with its own key, so a rule tried speculatively
     	    // is not parsed twice at one position.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTPROCEDURE) )
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 137) )
     	    {
     	    	return retval; 
     	    }
@@ -574,7 +574,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTPROCEDURE, analyzeOpt1h_StartIndex); 
+            	Memoize(input, 137, analyzeOpt1h_StartIndex); 
             }
         }
         return retval;

@@ -38,7 +38,7 @@ public partial class Cmd3Parser : Antlr.Runtime.Parser
 		    // While backtracking, a rule already tried at this input position is skipped, and the
 		    // memo recorded in the finally block is reused. Memoize and this lookup must use the
 		    // same rule index.
-		    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTMAPDEF) ) 
+		    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 153) ) 
 		    {
 		    	return retval; 
 		    }
@@ -252,7 +252,7 @@ public partial class Cmd3Parser : Antlr.Runtime.Parser
             // the top of the rule consults them.
             if ( (state.backtracking > 0) ) 
             {
-            	Memoize(input, ASTMAPDEF, compare_StartIndex); 
+            	Memoize(input, 153, compare_StartIndex); 
             }
         }
         return retval;
@@ -298,7 +298,7 @@ public partial class Cmd3Parser : Antlr.Runtime.Parser
 		RewriteRuleSubtreeStream stream_leftAngleNo2 = new RewriteRuleSubtreeStream(adaptor,"rule leftAngleNo2");
 		try 
     	{
-		    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTMAPITEM) ) 
+		    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 154) ) 
 		    {
 		    	return retval; 
 		    }
@@ -332,7 +332,7 @@ public partial class Cmd3Parser : Antlr.Runtime.Parser
 				    // exception, so the enclosing speculative parse can try something else.
 				    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
 					NoViableAltException nvae2 =
-					    new NoViableAltException("", ASTAT, 2, input);
+					    new NoViableAltException("", 249, 2, input);
 
 					throw nvae2;
 				}
@@ -346,7 +346,7 @@ public partial class Cmd3Parser : Antlr.Runtime.Parser
 			default:
 			    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
 				NoViableAltException nvae1 =
-				    new NoViableAltException("", ASTAT, 0, input);
+				    new NoViableAltException("", 249, 0, input);
 
 				throw nvae1;
 			}
@@ -723,7 +723,7 @@ public partial class Cmd3Parser : Antlr.Runtime.Parser
     	{
             if ( (state.backtracking > 0) ) 
             {
-            	Memoize(input, ASTMAPITEM, compareOpt1_StartIndex); 
+            	Memoize(input, 154, compareOpt1_StartIndex); 
             }
         }
         return retval;

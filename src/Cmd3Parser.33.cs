@@ -54,7 +54,7 @@ namespace Gekko {
         // While backtracking, a memo hit at this input position skips the rule and returns an
         // empty result. The memo is recorded in the finally block under the same rule index, so
         // the index used here and in Memoize must stay the same.
-        if (state.backtracking > 0 && AlreadyParsedRule(input, Cmd3Parser.ASTSERIES)) {
+        if (state.backtracking > 0 && AlreadyParsedRule(input, 195)) {
           return retval; }
 
         // Cmd/Cmd3Parser.g:2010:4: ( ISNOTQUAL | leftAngle2 localOptions RIGHTANGLE -> ^( ASTOPT1 localOptions ) | leftAngle2 ( dispOpt1h )* ( SEMICOLON localOptions )? RIGHTANGLE -> ^( ASTOPT1 ( dispOpt1h )* ( localOptions )? ) | leftAngleNo2 ( dates )? ( dispOpt1h )* ( SEMICOLON localOptions )? RIGHTANGLE -> ^( ASTOPT1 ^( ASTDATES ( dates )? ) ( dispOpt1h )* ( localOptions )? ) )
@@ -497,7 +497,7 @@ namespace Gekko {
         // same position by syntactic predicates stay cheap. The rule index must match the one in
         // AlreadyParsedRule at the top.
         if ( state.backtracking > 0 ) {
-          Memoize(input, ASTSERIES, dispOpt1_StartIndex); }
+          Memoize(input, 195, dispOpt1_StartIndex); }
       }
       return retval;
     }
@@ -527,7 +527,7 @@ namespace Gekko {
       try {
         // This memo check pairs with the Memoize call in the finally block, and both must use the
         // same rule index.
-        if (state.backtracking > 0 && AlreadyParsedRule(input, Cmd3Parser.ASTSERIESLHS)) {
+        if (state.backtracking > 0 && AlreadyParsedRule(input, 196)) {
           return retval; }
 
         // Cmd/Cmd3Parser.g:2039:4: ( INFO ( EQUAL yesNo )? -> ^( ASTOPT_STRING_INFO ( yesNo )? ) )
@@ -617,7 +617,7 @@ namespace Gekko {
       }
       finally {
         if ( state.backtracking > 0 ) {
-          Memoize(input, ASTSERIESLHS, dispOpt1h_StartIndex); }
+          Memoize(input, 196, dispOpt1h_StartIndex); }
       }
       return retval;
     }

@@ -56,7 +56,7 @@ namespace	Gekko
 	    	{
 			// When backtracking, a speculative attempt that already ran from this same token index
 			// returns at once, reusing the recorded outcome instead of parsing the option again.
-			if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTOPT_STRING_GCM) ) return retval;
+			if ( (state.backtracking > 0) && AlreadyParsedRule(input, 205) ) return retval;
 	
 			// PrepareAntlr3.g:284:1: ( ARRAY ( EQUAL yesNo )? -> ^( ASTOPT_STRING_ARRAY ( yesNo )? ) | KEY EQUAL expression -> ^( ASTOPT_STRING_KEY expression ) )
 			int alt10 = 2;
@@ -78,7 +78,7 @@ namespace	Gekko
 			    // caller can try another alternative. Only a real parse raises the exception.
 			    if (state.backtracking > 0) {state.failed = true; return retval;}
 			    NoViableAltException nvae_d10s0 =
-			        new NoViableAltException("", ASTFILENAMEFIRST1, 0, input);
+			        new NoViableAltException("", 346, 0, input);
 			
 			    throw nvae_d10s0;
 			}
@@ -258,7 +258,7 @@ namespace	Gekko
 					// Records the outcome for this start index only while backtracking, so a later
 					// speculative pass at the same position can skip the rule. On a normal pass
 					// nothing is stored.
-					Memoize(input, ASTOPT_STRING_GCM, downloadOpt1h_StartIndex); 
+					Memoize(input, 205, downloadOpt1h_StartIndex); 
 				}
 		    }
 			return retval;
@@ -281,7 +281,7 @@ namespace	Gekko
     	{
 		// Same memo check as in the other rules. A repeated speculative parse at this index
 		// returns at once.
-		if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTOPT_STRING_OP) ) return retval;
+		if ( (state.backtracking > 0) && AlreadyParsedRule(input, 206) ) return retval;
 
 		// PrepareAntlr3.g:193:1: ( expression )
 		// PrepareAntlr3.g:194:5: expression
@@ -322,7 +322,7 @@ namespace	Gekko
 			if ( state.backtracking > 0 ) 
 			{
 				// Memo entry for url at its start index, written only while backtracking.
-				Memoize(input, ASTOPT_STRING_OP, url_StartIndex); 
+				Memoize(input, 206, url_StartIndex); 
 			}
 	    }
 		return retval;
@@ -347,7 +347,7 @@ namespace	Gekko
 		try 
     	{
 		// A repeated speculative parse of edit at the same index returns the recorded outcome.
-		if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTOPT_STRING_PREFIX) ) return retval;
+		if ( (state.backtracking > 0) && AlreadyParsedRule(input, 207) ) return retval;
 
 		// PrepareAntlr3.g:1056:3: ( EDIT fileNameStar -> ^( ASTEDIT ^( ASTHANDLEFILENAME fileNameStar ) ) )
 		// PrepareAntlr3.g:1056:5: EDIT fileNameStar
@@ -424,7 +424,7 @@ namespace	Gekko
 			if ( state.backtracking > 0 ) 
 			{
 				// Memo entry for edit, written only while backtracking.
-				Memoize(input, ASTOPT_STRING_PREFIX, edit_StartIndex); 
+				Memoize(input, 207, edit_StartIndex); 
 			}
 	    }
 		return retval;
@@ -452,7 +452,7 @@ namespace	Gekko
 		try 
     	{
 		// Skips a repeated speculative parse of endo at this index.
-		if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTOPT_STRING_GDX) ) return retval;
+		if ( (state.backtracking > 0) && AlreadyParsedRule(input, 208) ) return retval;
 
 		// PrepareAntlr3.g:968:3: ( ENDO ( eeOpt1 )? eeHelper -> ^( ASTENDO ^( ASTPLACEHOLDER ( eeOpt1 )? ) eeHelper ) )
 		// PrepareAntlr3.g:968:5: ENDO ( eeOpt1 )? eeHelper
@@ -569,7 +569,7 @@ namespace	Gekko
 			if ( state.backtracking > 0 ) 
 			{
 				// Memo entry for endo, written only while backtracking.
-				Memoize(input, ASTOPT_STRING_GDX, endo_StartIndex); 
+				Memoize(input, 208, endo_StartIndex); 
 			}
 	    }
 		return retval;
@@ -597,7 +597,7 @@ namespace	Gekko
 		try 
     	{
 		// Skips a repeated speculative parse of exo at this index.
-		if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTOPT_STRING_GDXOPT) ) return retval;
+		if ( (state.backtracking > 0) && AlreadyParsedRule(input, 209) ) return retval;
 
 		// PrepareAntlr3.g:974:3: ( EXO ( eeOpt1 )? eeHelper -> ^( ASTEXO ^( ASTPLACEHOLDER ( eeOpt1 )? ) eeHelper ) )
 		// PrepareAntlr3.g:974:5: EXO ( eeOpt1 )? eeHelper
@@ -709,7 +709,7 @@ namespace	Gekko
 			if ( state.backtracking > 0 ) 
 			{
 				// Memo entry for exo, written only while backtracking.
-				Memoize(input, ASTOPT_STRING_GDXOPT, exo_StartIndex); 
+				Memoize(input, 209, exo_StartIndex); 
 			}
 	    }
 		return retval;

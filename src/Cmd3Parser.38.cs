@@ -77,7 +77,7 @@ public partial class Cmd3Parser : Parser
     	    // While backtracking, a rule already tried at this input index returns at once with
     	    // its recorded outcome. This keeps repeated trial parses of the same text from
     	    // re-running the rule each time.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTLIBRARYCLOSE) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 232) ) 
     	    {
     	    	return retval; 
     	    }
@@ -161,7 +161,7 @@ public partial class Cmd3Parser : Parser
                 // parse raises NoViableAltException.
                 if (state.backtracking > 0) {state.failed = true; return retval;}
                 NoViableAltException nvae_d168s0 =
-                    new NoViableAltException("", ASTFUNCTIONDEFTYPE, 0, input);
+                    new NoViableAltException("", 381, 0, input);
 
                 throw nvae_d168s0;
             }
@@ -489,7 +489,7 @@ public partial class Cmd3Parser : Parser
             // back. A normal parse records nothing here.
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTLIBRARYCLOSE, objectFunctionNaked_StartIndex); 
+            	Memoize(input, 232, objectFunctionNaked_StartIndex); 
             }
         }
         return retval;
@@ -529,7 +529,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_andOr = new RewriteRuleSubtreeStream(adaptor,"rule andOr");
         try 
     	{
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTLIBRARYCLEAR) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 233) ) 
     	    {
     	    	return retval; 
     	    }
@@ -705,7 +705,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTLIBRARYCLEAR, gekko_StartIndex); 
+            	Memoize(input, 233, gekko_StartIndex); 
             }
         }
         return retval;

@@ -31,7 +31,7 @@ public partial class Cmd3Parser : Parser
     	    // no tree, using the memo stored under the same key in the finally block below. The
     	    // key passed here and to Memoize must stay identical, or the cached result is never
     	    // found.
-    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, ASTCOLON) ) 
+    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, 29) ) 
     	    {
     	    		return retval; 
     	    }
@@ -57,7 +57,7 @@ public partial class Cmd3Parser : Parser
                 // exception.
                 if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                 NoViableAltException nvae_d33s0 =
-                    new NoViableAltException("", ASTFORTYPE2, 0, input);
+                    new NoViableAltException("", 23, 0, input);
 
                 throw nvae_d33s0;
             }
@@ -132,7 +132,7 @@ public partial class Cmd3Parser : Parser
             	// This runs in finally, so both success and failure at this start index are
             	// recorded while speculating. A later attempt at the same index then costs nothing
             	// instead of re-parsing.
-            	Memoize(input, ASTCOLON, repN_StartIndex);
+            	Memoize(input, 29, repN_StartIndex);
             }
         }
         return retval;
@@ -168,7 +168,7 @@ public partial class Cmd3Parser : Parser
     	{
     	    // The memo lookup and the Memoize call in finally share the same key constant.
     	    // Renaming one without the other disables caching for this rule.
-    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, ASTGEKKO) ) 
+    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, 30) ) 
     	    {
     	    		return retval; 
     	    }
@@ -208,7 +208,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTGEKKO, repStar_StartIndex);
+            	Memoize(input, 30, repStar_StartIndex);
             }
         }
         return retval;
@@ -261,7 +261,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_mapHelper = new RewriteRuleSubtreeStream(adaptor,"rule mapHelper");
         try 
     	{
-    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, ASTVERSION) ) 
+    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, 31) ) 
     	    {
     	    		return retval; 
     	    }
@@ -291,7 +291,7 @@ public partial class Cmd3Parser : Parser
                 // while backtracking and with an exception otherwise.
                 if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                 NoViableAltException nvae_d35s0 =
-                    new NoViableAltException("", ASTPARENTDIRECTORY, 0, input);
+                    new NoViableAltException("", 25, 0, input);
 
                 throw nvae_d35s0;
             }
@@ -440,7 +440,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTVERSION, map_StartIndex);
+            	Memoize(input, 31, map_StartIndex);
             }
         }
         return retval;
@@ -474,7 +474,7 @@ public partial class Cmd3Parser : Parser
 
         try 
     	{
-    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, ASTOPT_STRING_BANKNAME) ) 
+    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, 32) ) 
     	    {
     	    		return retval; 
     	    }
@@ -533,7 +533,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_BANKNAME, mapHelper_StartIndex);
+            	Memoize(input, 32, mapHelper_StartIndex);
             }
         }
         return retval;
@@ -571,7 +571,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_mapItem = new RewriteRuleSubtreeStream(adaptor,"rule mapItem");
         try 
     	{
-    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, ASTOPT_STRING_DUMPOPTIONS) ) 
+    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, 33) ) 
     	    {
     	    		return retval; 
     	    }
@@ -656,7 +656,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_DUMPOPTIONS, mapHelper1_StartIndex);
+            	Memoize(input, 33, mapHelper1_StartIndex);
             }
         }
         return retval;
@@ -692,7 +692,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_mapItem = new RewriteRuleSubtreeStream(adaptor,"rule mapItem");
         try 
     	{
-    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, ASTOPT_STRING_DATEFORMAT) ) 
+    	    if ( state.backtracking > 0 && AlreadyParsedRule(input, 34) ) 
     	    {
     	    		return retval; 
     	    }
@@ -738,7 +738,7 @@ public partial class Cmd3Parser : Parser
             			    if ( cnt38 >= 1 ) goto loop38;
             			    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             		            EarlyExitException eee38 =
-            		                new EarlyExitException(ASTARGS, input);
+            		                new EarlyExitException(28, input);
             		            throw eee38;
             	    }
             	    // cnt38 counts completed pairs. It is only compared against 1 to allow the
@@ -795,7 +795,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_DATEFORMAT, mapHelper2_StartIndex);
+            	Memoize(input, 34, mapHelper2_StartIndex);
             }
         }
         return retval;

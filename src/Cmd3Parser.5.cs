@@ -56,7 +56,7 @@ namespace Gekko {
             try {
                 // During backtracking, a memoized outcome for this position under the key
                 // ASTOPT_STRING_DATETYPE short-circuits the rule.
-                if ((((Antlr.Runtime.BaseRecognizer)(this)).state.backtracking > 0) && ((Antlr.Runtime.BaseRecognizer)(this)).AlreadyParsedRule(input, ASTOPT_STRING_DATETYPE)) {
+                if ((((Antlr.Runtime.BaseRecognizer)(this)).state.backtracking > 0) && ((Antlr.Runtime.BaseRecognizer)(this)).AlreadyParsedRule(input, 35)) {
                     return retval;
                 }
                 // Cmd3.g:104:3: ( assignmentMap2 -> ^( ASTMAPITEM assignmentMap2 ) )
@@ -124,7 +124,7 @@ namespace Gekko {
                 // The outcome is memoized in the finally block so that failures are recorded too.
                 // Any later speculative attempt at the same start index then reuses the result.
                 if (((Antlr.Runtime.BaseRecognizer)(this)).state.backtracking > 0) {
-                    ((Antlr.Runtime.BaseRecognizer)(this)).Memoize(input, ASTOPT_STRING_DATETYPE, mapItem_StartIndex);
+                    ((Antlr.Runtime.BaseRecognizer)(this)).Memoize(input, 35, mapItem_StartIndex);
                 }
             }
             return retval;
@@ -152,7 +152,7 @@ namespace Gekko {
                 // During backtracking, a result already memoized for this start index and key
                 // returns at once, without parsing again. Memoization here is keyed by
                 // ASTOPT_STRING_KEEPTYPES.
-                if ((((Antlr.Runtime.BaseRecognizer)(this)).state.backtracking > 0) && ((Antlr.Runtime.BaseRecognizer)(this)).AlreadyParsedRule(input, ASTOPT_STRING_KEEPTYPES)) {
+                if ((((Antlr.Runtime.BaseRecognizer)(this)).state.backtracking > 0) && ((Antlr.Runtime.BaseRecognizer)(this)).AlreadyParsedRule(input, 36)) {
                     return retval;
                 }
                 // Cmd3.g:3777:3: ( HASH leftParenGlue LISTFILE fileName RIGHTPAREN -> ^( ASTBANKVARNAME2 {...}|v= ASTPLACEHOLDER[\"ASTPLACEHOLDER\"], w= ASTVARNAME[\"ASTVARNAME\"], x= ASTPLACEHOLDER[\"ASTPLACEHOLDER\"], y= ASTHASH[\"ASTHASH\"], z= ASTHANDLEFILENAME[\"ASTHANDLEFILENAME\"], REWRITE= ASTPLACEHOLDER[\"ASTPLACEHOLDER\"], u= ASTPLACEHOLDER[\"ASTPLACEHOLDER\"] ) ) )
@@ -274,7 +274,7 @@ namespace Gekko {
             } finally {
                 // Success and failure are both memoized at the index where the rule began.
                 if (((Antlr.Runtime.BaseRecognizer)(this)).state.backtracking > 0) {
-                    ((Antlr.Runtime.BaseRecognizer)(this)).Memoize(input, ASTOPT_STRING_KEEPTYPES, listFile_StartIndex);
+                    ((Antlr.Runtime.BaseRecognizer)(this)).Memoize(input, 36, listFile_StartIndex);
                 }
             }
             return retval;
@@ -308,7 +308,7 @@ namespace Gekko {
             try {
                 // During backtracking, the result memoized under ASTOPT_STRING_VARIABLECODE at
                 // this index is reused, so both call forms are not tried again.
-                if ((((Antlr.Runtime.BaseRecognizer)(this)).state.backtracking > 0) && ((Antlr.Runtime.BaseRecognizer)(this)).AlreadyParsedRule(input, ASTOPT_STRING_VARIABLECODE)) {
+                if ((((Antlr.Runtime.BaseRecognizer)(this)).state.backtracking > 0) && ((Antlr.Runtime.BaseRecognizer)(this)).AlreadyParsedRule(input, 37)) {
                     return retval;
                 }
                 // Cmd3.g:3800:3: ( ( libraryWithColon )? ident leftParenGlue fargs RIGHTPAREN -> ^( ASTFUNCTION ^( ASTPLACEHOLDER ident ^( ASTPLACEHOLDER ( libraryWithColon )? ) ) fargs ) | ( libraryWithColon )? ident questionGlueLeft leftParenNoGlue fargs RIGHTPAREN -> ^( ASTFUNCTION_Q ^( ASTPLACEHOLDER ident ^( ASTPLACEHOLDER ( libraryWithColon )? ) ) fargs ) )
@@ -653,7 +653,7 @@ namespace Gekko {
                 // This memoizes under the same key as the check on entry. The two must stay in
                 // step, or a memo entry is stored where it is never read.
                 if (((Antlr.Runtime.BaseRecognizer)(this)).state.backtracking > 0) {
-                    ((Antlr.Runtime.BaseRecognizer)(this)).Memoize(input, ASTOPT_STRING_VARIABLECODE, function_StartIndex);
+                    ((Antlr.Runtime.BaseRecognizer)(this)).Memoize(input, 37, function_StartIndex);
                 }
             }
             return retval;

@@ -120,7 +120,7 @@ namespace Gekko {
                 if (state.backtracking > 0) {
                     // The memo key passed here is ASTCOPYWILDCARD3, whose value is 274, the same
                     // number checked by AlreadyParsedRule at the top of this rule.
-                    Memoize(input, ASTCOPYWILDCARD3, olsImpose_StartIndex); 
+                    Memoize(input, 274, olsImpose_StartIndex); 
                     }
             }
             return retval;
@@ -381,7 +381,7 @@ namespace Gekko {
                 if (state.backtracking > 0) {
                     // The result is memoized only during backtracking, under the ASTCOPYWILDCARD4
                     // value (275). This lets repeated trial parses at this position skip the work.
-                    Memoize(input, ASTCOPYWILDCARD4, olsOpt1_StartIndex); 
+                    Memoize(input, 275, olsOpt1_StartIndex); 
                     }
             }
             return retval;

@@ -180,7 +180,7 @@ public partial class Cmd3Parser : Parser
     	    // While backtracking, a result stored earlier for this start position ends the attempt
     	    // at once. The key here must match the one written by Memoize in the finally block, or
     	    // stored results are never found.
-    	    if ( ( (state.backtracking > 0) ) && AlreadyParsedRule(input, ASTCREATEQUESTION) ) 
+    	    if ( ( (state.backtracking > 0) ) && AlreadyParsedRule(input, 280) ) 
     	    {
     	    	return retval; 
     	    }
@@ -1991,7 +1991,7 @@ public partial class Cmd3Parser : Parser
             	// top.
             	if ( state.backtracking > 0 ) 
             	{
-            	    Memoize(input, ASTCREATEQUESTION, openOpt1h_StartIndex); 
+            	    Memoize(input, 280, openOpt1h_StartIndex); 
             	}
             }
         return retval;

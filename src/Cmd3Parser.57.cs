@@ -33,7 +33,7 @@ namespace Gekko {
 			// When this rule has already been tried at the current index during backtracking, the
 			// memoized outcome is reused. Returning here avoids reparsing, which would make nested
 			// predicates exponential.
-			if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTA3) ) 
+			if ( (state.backtracking > 0) && AlreadyParsedRule(input, 288) ) 
 			{
 				return retval;
 			}
@@ -87,7 +87,7 @@ namespace Gekko {
 			                // returns, so the enclosing syntactic predicate can try another path.
 			                // An exception is thrown only during a real parse.
 			                if (state.backtracking > 0) {state.failed = true; return retval;}
-			                NoViableAltException nvae_d40s6 = new NoViableAltException("", ASTOPT_DATE_XLINE, 6, input);
+			                NoViableAltException nvae_d40s6 = new NoViableAltException("", 514, 6, input);
 
 			                throw nvae_d40s6;
 			            }
@@ -95,7 +95,7 @@ namespace Gekko {
 			        else 
 			        {
 			            if (state.backtracking > 0) {state.failed = true; return retval;}
-			            NoViableAltException nvae_d40s4 = new NoViableAltException("", ASTOPT_DATE_XLINE, 4, input);
+			            NoViableAltException nvae_d40s4 = new NoViableAltException("", 514, 4, input);
 
 			            throw nvae_d40s4;
 			        }
@@ -107,7 +107,7 @@ namespace Gekko {
 			    else 
 			    {
 			        if (state.backtracking > 0) {state.failed = true; return retval;}
-			        NoViableAltException nvae_d40s1 = new NoViableAltException("", ASTOPT_DATE_XLINE, 1, input);
+			        NoViableAltException nvae_d40s1 = new NoViableAltException("", 514, 1, input);
 
 			        throw nvae_d40s1;
 			    }
@@ -137,7 +137,7 @@ namespace Gekko {
 			            else 
 			            {
 			                if (state.backtracking > 0) {state.failed = true; return retval;}
-			                NoViableAltException nvae_d40s6 = new NoViableAltException("", ASTOPT_DATE_XLINE, 6, input);
+			                NoViableAltException nvae_d40s6 = new NoViableAltException("", 514, 6, input);
 
 			                throw nvae_d40s6;
 			            }
@@ -145,7 +145,7 @@ namespace Gekko {
 			        else 
 			        {
 			            if (state.backtracking > 0) {state.failed = true; return retval;}
-			            NoViableAltException nvae_d40s4 = new NoViableAltException("", ASTOPT_DATE_XLINE, 4, input);
+			            NoViableAltException nvae_d40s4 = new NoViableAltException("", 514, 4, input);
 
 			            throw nvae_d40s4;
 			        }
@@ -153,7 +153,7 @@ namespace Gekko {
 			    else 
 			    {
 			        if (state.backtracking > 0) {state.failed = true; return retval;}
-			        NoViableAltException nvae_d40s2 = new NoViableAltException("", ASTOPT_DATE_XLINE, 2, input);
+			        NoViableAltException nvae_d40s2 = new NoViableAltException("", 514, 2, input);
 
 			        throw nvae_d40s2;
 			    }
@@ -162,7 +162,7 @@ namespace Gekko {
 			{
 			    // A first token in neither set cannot begin a procedure call.
 			    if (state.backtracking > 0) {state.failed = true; return retval;}
-			    NoViableAltException nvae_d40s0 = new NoViableAltException("", ASTOPT_DATE_XLINE, 0, input);
+			    NoViableAltException nvae_d40s0 = new NoViableAltException("", 514, 0, input);
 
 			    throw nvae_d40s0;
 			}
@@ -439,7 +439,7 @@ namespace Gekko {
 				// check at the top.
 				if (state.backtracking > 0) 
 				{
-					Memoize(input, ASTA3, ASTA3_StartIndex); 
+					Memoize(input, 288, ASTA3_StartIndex); 
 				}
 			}
 			return retval;

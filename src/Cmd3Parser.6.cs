@@ -40,7 +40,7 @@ namespace Gekko
                 // When backtracking, an earlier attempt at this input position is reused through
                 // memoization. The key passed here must match the one passed to Memoize in the
                 // finally block, or the cache is never hit.
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(input, ASTOPT_STRING_NOCR))
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(input, 38))
                     return retval;
 
                 int alt = 2;
@@ -96,7 +96,7 @@ namespace Gekko
                                         // The decision numbers 5, 4, 1 and 0 in these exceptions
                                         // mark which lookahead depth failed. Error reporting uses
                                         // them to tell the prediction points apart.
-                                        NoViableAltException nvaeFourth = new NoViableAltException("", ASTOPT_STRING_DATEFORMAT, 5, input);
+                                        NoViableAltException nvaeFourth = new NoViableAltException("", 34, 5, input);
                                         throw nvaeFourth;
                                     }
                                 }
@@ -107,7 +107,7 @@ namespace Gekko
                                         this.state.failed = true;
                                         return retval;
                                     }
-                                    NoViableAltException nvaeThird = new NoViableAltException("", ASTOPT_STRING_DATEFORMAT, 4, input);
+                                    NoViableAltException nvaeThird = new NoViableAltException("", 34, 4, input);
                                     throw nvaeThird;
                                 }
                                 break;
@@ -120,7 +120,7 @@ namespace Gekko
                                     this.state.failed = true;
                                     return retval;
                                 }
-                                NoViableAltException nvaeSecond = new NoViableAltException("", ASTOPT_STRING_DATEFORMAT, 1, input);
+                                NoViableAltException nvaeSecond = new NoViableAltException("", 34, 1, input);
                                 throw nvaeSecond;
                             }
                     }
@@ -132,7 +132,7 @@ namespace Gekko
                         this.state.failed = true;
                         return retval;
                     }
-                    NoViableAltException nvaeFirst = new NoViableAltException("", ASTOPT_STRING_DATEFORMAT, 0, input);
+                    NoViableAltException nvaeFirst = new NoViableAltException("", 34, 0, input);
                     throw nvaeFirst;
                 }
 
@@ -362,7 +362,7 @@ namespace Gekko
                 // entry. A later speculative attempt at the same position then skips reparsing.
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(input, ASTOPT_STRING_NOCR, startIndex);
+                    this.Memoize(input, 38, startIndex);
                 }
             }
             return retval;
@@ -388,7 +388,7 @@ namespace Gekko
             RewriteRuleSubtreeStream streamLeftAngleNo2 = new RewriteRuleSubtreeStream(this.adaptor, "rule leftAngleNo2");
             try
             {
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(input, ASTOPT_STRING_TRACE))
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(input, 39))
                     return retval;
 
                 int alt = 2;
@@ -414,7 +414,7 @@ namespace Gekko
                                 this.state.failed = true;
                                 return retval;
                             }
-                            NoViableAltException nvae = new NoViableAltException("", ASTOPT_STRING_KEEPTYPES, 0, input);
+                            NoViableAltException nvae = new NoViableAltException("", 36, 0, input);
                             throw nvae;
                         }
                 }
@@ -521,7 +521,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(input, ASTOPT_STRING_TRACE, startIndex);
+                    this.Memoize(input, 39, startIndex);
                 }
             }
             return retval;
@@ -541,7 +541,7 @@ namespace Gekko
             Cmd3Parser.expression_return expression113 = null;
             try
             {
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(input, ASTOPT_STRING_YOY))
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(input, 40))
                     return retval;
 
                 int alt = 2;
@@ -563,7 +563,7 @@ namespace Gekko
                         this.state.failed = true;
                         return retval;
                     }
-                    NoViableAltException nvae = new NoViableAltException("", ASTOPT_STRING_VARIABLECODE, 0, input);
+                    NoViableAltException nvae = new NoViableAltException("", 37, 0, input);
                     throw nvae;
                 }
                 switch (alt)
@@ -616,7 +616,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(input, ASTOPT_STRING_YOY, startIndex);
+                    this.Memoize(input, 40, startIndex);
                 }
             }
             return retval;

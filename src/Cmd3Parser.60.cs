@@ -42,7 +42,7 @@ namespace Gekko
             {
             	// While backtracking, a rule already tried at this index returns at once without
             	// building a tree, and the recorded failure flag carries over.
-            	if ((state.backtracking > 0) && AlreadyParsedRule(input, ASTD)) 
+            	if ((state.backtracking > 0) && AlreadyParsedRule(input, 295)) 
             	{
             	    return retval;
             	}
@@ -171,7 +171,7 @@ namespace Gekko
             	// start index can be visited again.
             	if ( state.backtracking > 0 ) 
             	{
-            	    Memoize(input, ASTD, procedureStatements_StartIndex); 
+            	    Memoize(input, 295, procedureStatements_StartIndex); 
             	}
             }
             return retval;
@@ -212,7 +212,7 @@ namespace Gekko
             {
             	// This skips the rule when a previous speculative attempt at this index is
             	// recorded.
-            	if ((state.backtracking > 0) && AlreadyParsedRule(input, ASTDATA)) 
+            	if ((state.backtracking > 0) && AlreadyParsedRule(input, 296)) 
             	{
             		return retval; 
             	}
@@ -378,7 +378,7 @@ namespace Gekko
             {
             	if ( state.backtracking > 0 ) 
             	{
-            	    Memoize(input, ASTDATA, print_StartIndex); 
+            	    Memoize(input, 296, print_StartIndex); 
             	}
             }
             return retval;
@@ -408,7 +408,7 @@ namespace Gekko
 
             try 
             {
-            	if ((state.backtracking > 0) && AlreadyParsedRule(input, ASTDATAADVANCED)) 
+            	if ((state.backtracking > 0) && AlreadyParsedRule(input, 297)) 
             	{
             		return retval; 
             	}
@@ -459,7 +459,7 @@ namespace Gekko
             {
             	if ( state.backtracking > 0 ) 
             	{
-            	    Memoize(input, ASTDATAADVANCED, prtHelper_StartIndex); 
+            	    Memoize(input, 297, prtHelper_StartIndex); 
             	}
             }
             return retval;
@@ -492,7 +492,7 @@ namespace Gekko
             RewriteRuleSubtreeStream stream_prtElement = new RewriteRuleSubtreeStream(adaptor,"rule prtElement");
             try 
             {
-            	if ((state.backtracking > 0) && AlreadyParsedRule(input, ASTDATAFORMAT)) 
+            	if ((state.backtracking > 0) && AlreadyParsedRule(input, 298)) 
             	{
             	    return retval;
             	}
@@ -607,7 +607,7 @@ namespace Gekko
             {
             	if ( state.backtracking > 0 ) 
             	{
-            	    Memoize(input, ASTDATAFORMAT, prtElements_StartIndex); 
+            	    Memoize(input, 298, prtElements_StartIndex); 
             	}
             }
             return retval;
@@ -639,7 +639,7 @@ namespace Gekko
             RewriteRuleSubtreeStream stream_prtElementOptionField = new RewriteRuleSubtreeStream(adaptor,"rule prtElementOptionField");
             try 
             {
-            	if ((state.backtracking > 0) && AlreadyParsedRule(input, ASTDATAORIENTATION)) 
+            	if ((state.backtracking > 0) && AlreadyParsedRule(input, 299)) 
             	{
             		return retval; 
             	}
@@ -813,7 +813,7 @@ namespace Gekko
             	{
             	    // This memoizes the element's outcome at its start index for later
             	    // backtracking attempts.
-            	    Memoize(input, ASTDATAORIENTATION, prtElement_StartIndex); 
+            	    Memoize(input, 299, prtElement_StartIndex); 
             	}
             }
             return retval;

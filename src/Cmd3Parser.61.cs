@@ -41,7 +41,7 @@ namespace Gekko
                 // Memoization is keyed on the ASTDATE rule index, so while backtracking this rule
                 // shares its memo slot with that rule; the same index is used when storing at the
                 // end.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTDATE)) return retval;
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 300)) return retval;
 
                 // ( leftAngle ( prtOptionField4Helper )* RIGHTANGLE -> ^( ASTPRTELEMENTOPTIONFIELD ( prtOptionField4Helper )* ) )
                 // leftAngle ( prtOptionField4Helper )* RIGHTANGLE
@@ -166,7 +166,7 @@ namespace Gekko
                 // from the same start index can skip reparsing.
                 if (this.state.backtracking > 0)
                 {
-                    Memoize(input, ASTDATE, prtElementOptionField_StartIndex);
+                    Memoize(input, 300, prtElementOptionField_StartIndex);
                 }
             }
             return retval;

@@ -66,7 +66,7 @@ public partial class Cmd3Parser : Parser
     	    // When backtracking has already tried this rule at the current input index, the
     	    // memoized result is reused instead of parsing again. This keeps speculative parsing
     	    // from repeating work.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTDECOMPITEMSNAME) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 311) ) 
     	    {
     	    	return retval; 
     	    }
@@ -101,7 +101,7 @@ public partial class Cmd3Parser : Parser
             	    // here, silently when backtracking, and with a NoViableAltException otherwise.
             	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             	    NoViableAltException nvae_d57s0 =
-            	        new NoViableAltException("", ASTOPT_STRING_L, 0, input);
+            	        new NoViableAltException("", 596, 0, input);
 
             	    throw nvae_d57s0;
             }
@@ -146,7 +146,7 @@ public partial class Cmd3Parser : Parser
                     		// being thrown.
                     		if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d46s0 =
-                    	        new NoViableAltException("", ASTOPT_STRING_LINEAR, 0, input);
+                    	        new NoViableAltException("", 592, 0, input);
 
                     	    throw nvae_d46s0;
                     	}
@@ -286,7 +286,7 @@ public partial class Cmd3Parser : Parser
                 		{
                 			if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                 		    NoViableAltException nvae_d47s0 =
-                		        new NoViableAltException("", ASTOPT_STRING_M, 0, input);
+                		        new NoViableAltException("", 593, 0, input);
 
                 		    throw nvae_d47s0;
                 		}
@@ -399,7 +399,7 @@ public partial class Cmd3Parser : Parser
                 		{
                 			if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                 		    NoViableAltException nvae_d48s0 =
-                		        new NoViableAltException("", ASTOPT_STRING_MERGE, 0, input);
+                		        new NoViableAltException("", 594, 0, input);
 
                 		    throw nvae_d48s0;
                 		}
@@ -511,7 +511,7 @@ public partial class Cmd3Parser : Parser
                 		{
                 			if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                 		    NoViableAltException nvae_d49s0 =
-                		        new NoViableAltException("", ASTOPT_STRING_MP, 0, input);
+                		        new NoViableAltException("", 595, 0, input);
 
                 		    throw nvae_d49s0;
                 		}
@@ -634,7 +634,7 @@ public partial class Cmd3Parser : Parser
             // entry. A later speculative pass from the same index can then skip the rule.
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTDECOMPITEMSNAME, opt2a_StartIndex); 
+            	Memoize(input, 311, opt2a_StartIndex); 
             }
         }
         return retval;

@@ -29,7 +29,7 @@ namespace Gekko
 				// When called from a predicate, a memoized result at this input index lets the
 				// rule skip reparsing. It returns at once with either success or the recorded
 				// failure.
-				if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTEXIT))
+				if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 337))
 					return retval;
 
 				int alt38 = 3;
@@ -64,7 +64,7 @@ namespace Gekko
 								this.state.failed = true;
 								return retval;
 							}
-							Antlr.Runtime.NoViableAltException noViableAltException = new Antlr.Runtime.NoViableAltException("", ASTOPT_VAL_NDEC, 2, this.input);
+							Antlr.Runtime.NoViableAltException noViableAltException = new Antlr.Runtime.NoViableAltException("", 650, 2, this.input);
 							throw noViableAltException;
 						}
 						break;
@@ -77,7 +77,7 @@ namespace Gekko
 							this.state.failed = true;
 							return retval;
 						}
-						Antlr.Runtime.NoViableAltException noViableAltException0 = new Antlr.Runtime.NoViableAltException("", ASTOPT_VAL_NDEC, 0, this.input);
+						Antlr.Runtime.NoViableAltException noViableAltException0 = new Antlr.Runtime.NoViableAltException("", 650, 0, this.input);
 						throw noViableAltException0;
 				}
 				switch (alt38)
@@ -247,7 +247,7 @@ namespace Gekko
 				// this start index so later speculative attempts are short-circuited. It runs in
 				// finally so that early returns are recorded as well.
 				if (this.state.backtracking > 0)
-					this.Memoize(this.input, ASTEXIT, num);
+					this.Memoize(this.input, 337, num);
 			}
 			return retval;
 		}
@@ -284,7 +284,7 @@ namespace Gekko
 			Antlr.Runtime.Tree.RewriteRuleSubtreeStream rewriteRuleSubtreeStream3 = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(this.adaptor, "rule asOrToBank");
 			try
 			{
-				if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTEXO))
+				if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 338))
 					return retval;
 
 				int alt39 = 4;
@@ -312,7 +312,7 @@ namespace Gekko
 							this.state.failed = true;
 							return retval;
 						}
-						Antlr.Runtime.NoViableAltException noViableAltException = new Antlr.Runtime.NoViableAltException("", ASTOPT_VAL_IGNORE, 0, this.input);
+						Antlr.Runtime.NoViableAltException noViableAltException = new Antlr.Runtime.NoViableAltException("", 652, 0, this.input);
 						throw noViableAltException;
 				}
 				switch (alt39)
@@ -506,7 +506,7 @@ namespace Gekko
 			finally
 			{
 				if (this.state.backtracking > 0)
-					this.Memoize(this.input, ASTEXO, num);
+					this.Memoize(this.input, 338, num);
 			}
 			return retval;
 		}
@@ -524,7 +524,7 @@ namespace Gekko
 			IToken token = (IToken) null;
 			try
 			{
-				if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTBANKVARNAMELIST))
+				if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 339))
 					return retval;
 
 				obj1 = this.adaptor.GetNilNode();
@@ -572,7 +572,7 @@ namespace Gekko
 			finally
 			{
 				if (this.state.backtracking > 0)
-					this.Memoize(this.input, ASTBANKVARNAMELIST, num);
+					this.Memoize(this.input, 339, num);
 			}
 			retval.Stop = this.input.LT(-1);
 			if (this.state.backtracking == 0)
@@ -596,7 +596,7 @@ namespace Gekko
 			IToken token = (IToken) null;
 			try
 			{
-				if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTEXOQUESTION))
+				if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 340))
 					return retval;
 
 				obj1 = this.adaptor.GetNilNode();
@@ -642,7 +642,7 @@ namespace Gekko
 			finally
 			{
 				if (this.state.backtracking > 0)
-					this.Memoize(this.input, ASTEXOQUESTION, num);
+					this.Memoize(this.input, 340, num);
 			}
 			retval.Stop = this.input.LT(-1);
 			if (this.state.backtracking == 0)

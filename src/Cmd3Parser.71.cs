@@ -33,7 +33,7 @@ public partial class Cmd3Parser : Parser
 		{
 			// While backtracking, a rule already tried at this position is skipped using the memo;
 			// the same key must be used here and in the finally block.
-			if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTEXPRESSION) )
+			if ( (state.backtracking > 0) && AlreadyParsedRule(input, 341) )
 			{
 				return retval;
 			}
@@ -94,7 +94,7 @@ public partial class Cmd3Parser : Parser
 				// Memoizing under ASTEXPRESSION rather than a rule index means read shares its
 				// memo slot with whatever else uses that number; the memo key must match the one
 				// checked on entry.
-				Memoize(input, ASTEXPRESSION, read_StartIndex);
+				Memoize(input, 341, read_StartIndex);
 			}
 		}
 		return retval;
@@ -120,7 +120,7 @@ public partial class Cmd3Parser : Parser
 		RewriteRuleSubtreeStream stream_readHelper = new RewriteRuleSubtreeStream(adaptor, "rule readHelper");
 		try
 		{
-			if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTEXPRESSIONTUPLE) )
+			if ( (state.backtracking > 0) && AlreadyParsedRule(input, 342) )
 			{
 				return retval;
 			}
@@ -258,7 +258,7 @@ public partial class Cmd3Parser : Parser
 		{
 			if ( state.backtracking > 0 )
 			{
-				Memoize(input, ASTEXPRESSIONTUPLE, read2_StartIndex);
+				Memoize(input, 342, read2_StartIndex);
 			}
 		}
 		return retval;
@@ -275,7 +275,7 @@ public partial class Cmd3Parser : Parser
 
 		try
 		{
-			if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTFILENAME1) )
+			if ( (state.backtracking > 0) && AlreadyParsedRule(input, 343) )
 			{
 				return retval;
 			}
@@ -328,7 +328,7 @@ public partial class Cmd3Parser : Parser
 		{
 			if ( state.backtracking > 0 )
 			{
-				Memoize(input, ASTFILENAME1, readHelper_StartIndex);
+				Memoize(input, 343, readHelper_StartIndex);
 			}
 		}
 		return retval;

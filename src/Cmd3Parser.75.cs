@@ -71,7 +71,7 @@ public partial class Cmd3Parser : Parser
     	{
     	// While backtracking, a rule already tried at this input index returns at once, with no
     	// tree, based on the memo the finally block records.
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTPREDICT) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 356) ) 
     	{
     	    return retval; 
     	}
@@ -110,7 +110,7 @@ public partial class Cmd3Parser : Parser
         	    // quietly through state.failed. Only a real parse throws NoViableAltException.
         	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
         	    NoViableAltException nvae_d90s0 =
-        	        new NoViableAltException("", ASTSP, 0, input);
+        	        new NoViableAltException("", 720, 0, input);
 
         	    throw nvae_d90s0;
         }
@@ -492,7 +492,7 @@ public partial class Cmd3Parser : Parser
             // the parse.
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTPREDICT, simOpt1h_StartIndex); 
+            	Memoize(input, 356, simOpt1h_StartIndex); 
             }
         }
         return retval;
@@ -528,7 +528,7 @@ public partial class Cmd3Parser : Parser
     	{
     	// Memo lookup for this rule during backtracking. A hit returns an empty result without
     	// re-parsing smooth2.
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTFIND) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 357) ) 
     	{
     	    return retval; 
     	}
@@ -597,7 +597,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTFIND, smooth_StartIndex); 
+            	Memoize(input, 357, smooth_StartIndex); 
             }
         }
         return retval;
@@ -645,7 +645,7 @@ public partial class Cmd3Parser : Parser
 		RewriteRuleSubtreeStream stream_smoothOpt2 = new RewriteRuleSubtreeStream(adaptor,"rule smoothOpt2");
 		try 
     	{
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTFLAT) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 358) ) 
     	{
     	    return retval; 
     	}
@@ -850,7 +850,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTFLAT, smooth2_StartIndex); 
+            	Memoize(input, 358, smooth2_StartIndex); 
             }
         }
         return retval;

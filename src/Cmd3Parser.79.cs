@@ -66,7 +66,7 @@ public partial class Cmd3Parser : Parser
     	    // During backtracking, a start index already recorded by Memoize is not parsed again.
     	    // The early return hands back an empty retval, so callers in that mode must rely only
     	    // on state.failed and the input position.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTFORSTRING) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 367) ) 
     	    {
     	    	return retval;
     	    }
@@ -325,7 +325,7 @@ public partial class Cmd3Parser : Parser
             	// Memoizing happens only while backtracking, whether the parse succeeded or
             	// failed. This is why the check at the top of the method can skip work on a
             	// repeated speculative attempt at the same index.
-            	Memoize(input, ASTFORSTRING, sysOpt1_StartIndex); 
+            	Memoize(input, 367, sysOpt1_StartIndex); 
             }
         }
         return retval;
@@ -356,7 +356,7 @@ public partial class Cmd3Parser : Parser
     	{
     	    // This is the same memo lookup as in sysOpt1, keyed on the current input index while
     	    // backtracking.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTFORVAL) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 368) ) 
     	    {
     	    	return retval;
     	    }
@@ -451,7 +451,7 @@ public partial class Cmd3Parser : Parser
             {
             	// This records the attempt at this start index so that repeated speculative parses
             	// of the same MUTE flag are skipped.
-            	Memoize(input, ASTFORVAL, sysOpt1h_StartIndex); 
+            	Memoize(input, 368, sysOpt1h_StartIndex); 
             }
         }
         return retval;

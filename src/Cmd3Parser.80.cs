@@ -83,7 +83,7 @@ namespace Gekko
             {
                 // When backtracking reaches this start position again, the stored result is reused
                 // and the input is not parsed a second time.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTFRML))
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 370))
                 {
                     return retval;
                 }
@@ -624,7 +624,7 @@ namespace Gekko
                 // more than once. The real parse stores nothing.
                 if (state.backtracking > 0)
                 {
-                    Memoize(input, ASTFRML, tableOpt1_StartIndex); 
+                    Memoize(input, 370, tableOpt1_StartIndex); 
                 }
             }
             return retval;
@@ -663,7 +663,7 @@ namespace Gekko
             RewriteRuleSubtreeStream stream_yesNo = new RewriteRuleSubtreeStream(adaptor, "rule yesNo");
             try
             {
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTFRMLCODE))
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 371))
                 {
                     return retval;
                 }
@@ -893,7 +893,7 @@ namespace Gekko
                 // start index taken on entry.
                 if (state.backtracking > 0)
                 {
-                    Memoize(input, ASTFRMLCODE, tableOpt1h_StartIndex); 
+                    Memoize(input, 371, tableOpt1h_StartIndex); 
                 }
             }
             return retval;

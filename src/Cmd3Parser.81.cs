@@ -33,7 +33,7 @@ namespace Gekko {
                 // Memo slot key is ASTFRMLTUPLE, a token-type constant reused as the rule index;
                 // it must match the key passed to Memoize in the finally block or memoized results
                 // will be looked up under the wrong rule.
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, ASTFRMLTUPLE)) { return retval; }
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, 372)) { return retval; }
 
                 // ( TABLE name GLUEDOT DOT CURROW GLUEDOT DOT -> name )
                 // TABLE name GLUEDOT DOT CURROW GLUEDOT DOT
@@ -115,7 +115,7 @@ namespace Gekko {
                 // Records where this rule stopped (or that it failed) at this start index, so a
                 // later speculative attempt at the same position skips straight past; this only
                 // happens while backtracking, when no tree is built.
-                if (this.state.backtracking > 0) { this.Memoize(this.input, ASTFRMLTUPLE, tableCurrow_StartIndex); }
+                if (this.state.backtracking > 0) { this.Memoize(this.input, 372, tableCurrow_StartIndex); }
             }
 
             return retval;
@@ -140,7 +140,7 @@ namespace Gekko {
             try {
                 // Memo key for this rule is ASTFUNCTIONDEF; it must be the same constant used by
                 // Memoize below.
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, ASTFUNCTIONDEF)) { return retval; }
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, 373)) { return retval; }
 
                 // ( TARGET ident -> ^( ASTTARGET ident ) )
                 // TARGET ident
@@ -200,7 +200,7 @@ namespace Gekko {
             }
             finally {
                 // Memoized under ASTFUNCTIONDEF, matching the lookup at the start of the rule.
-                if (this.state.backtracking > 0) { this.Memoize(this.input, ASTFUNCTIONDEF, target2_StartIndex); }
+                if (this.state.backtracking > 0) { this.Memoize(this.input, 373, target2_StartIndex); }
             }
 
             return retval;
@@ -228,7 +228,7 @@ namespace Gekko {
             try {
                 // Memo key for this rule is ASTFUNCTIONDEFARG and must match the Memoize call in
                 // the finally block.
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, ASTFUNCTIONDEFARG)) { return retval; }
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, 374)) { return retval; }
 
                 // ( TELL ( tellOpt1 )? ( expression | ) -> ^( ASTTELL[$TELL,\"ASTTELL\"] ^( ASTPLACEHOLDER ( expression )? ) ^( ASTPLACEHOLDER ( tellOpt1 )? ) ) )
                 // TELL ( tellOpt1 )? ( expression | )
@@ -370,7 +370,7 @@ namespace Gekko {
                 ((Antlr.Runtime.RuleReturnScope) retval).Tree = (object) this.adaptor.ErrorNode(this.input, (Antlr.Runtime.IToken) ((Antlr.Runtime.RuleReturnScope) retval).Start, this.input.LT(-1), re);
             }
             finally {
-                if (this.state.backtracking > 0) { this.Memoize(this.input, ASTFUNCTIONDEFARG, tell_StartIndex); }
+                if (this.state.backtracking > 0) { this.Memoize(this.input, 374, tell_StartIndex); }
             }
 
             return retval;
@@ -413,7 +413,7 @@ namespace Gekko {
             try {
                 // Memo key for this rule is ASTFUNCTIONDEFARGS and must match the Memoize call
                 // below.
-                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, ASTFUNCTIONDEFARGS)) { return retval; }
+                if ((this.state.backtracking > 0) && this.AlreadyParsedRule(this.input, 375)) { return retval; }
 
                 // ( ISNOTQUAL | leftAngle2 localOptions RIGHTANGLE -> ^( ASTOPT1 localOptions ) | leftAngle ( tellOpt1h )* ( SEMICOLON localOptions )? RIGHTANGLE -> ( tellOpt1h )* ( localOptions )? )
                 int alt174 = 3;
@@ -443,7 +443,7 @@ namespace Gekko {
                         if (this.state.backtracking > 0) {this.state.failed = true; return retval;}
                         // Outside backtracking, an unmatched second token raises an error that the
                         // catch block below reports and recovers from.
-                        Antlr.Runtime.NoViableAltException nvae_d174s2 = new Antlr.Runtime.NoViableAltException("", ASTTIME, 2, this.input);
+                        Antlr.Runtime.NoViableAltException nvae_d174s2 = new Antlr.Runtime.NoViableAltException("", 758, 2, this.input);
 
                         throw nvae_d174s2;
                     }
@@ -459,7 +459,7 @@ namespace Gekko {
                     // No option opener at all: fails quietly while backtracking, otherwise raises
                     // a no-viable-alternative error.
                     if (this.state.backtracking > 0) {this.state.failed = true; return retval;}
-                    Antlr.Runtime.NoViableAltException nvae_d174s0 = new Antlr.Runtime.NoViableAltException("", ASTTIME, 0, this.input);
+                    Antlr.Runtime.NoViableAltException nvae_d174s0 = new Antlr.Runtime.NoViableAltException("", 758, 0, this.input);
 
                     throw nvae_d174s0;
                 }
@@ -641,7 +641,7 @@ namespace Gekko {
             }
             finally {
                 // Memoized under ASTFUNCTIONDEFARGS, matching the lookup at the start of the rule.
-                if (this.state.backtracking > 0) { this.Memoize(this.input, ASTFUNCTIONDEFARGS, tellOpt1_StartIndex); }
+                if (this.state.backtracking > 0) { this.Memoize(this.input, 375, tellOpt1_StartIndex); }
             }
 
             return retval;

@@ -110,7 +110,7 @@ namespace Gekko
                 // Under backtracking, a rule already tried at this input position is skipped using
                 // the memo table; the key passed is ASTGENERIC1, the same key used by Memoize in
                 // the finally block, so the lookup and the store stay paired.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTGENERIC1))
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 386))
                 {
                     return retval;
                 }
@@ -152,7 +152,7 @@ namespace Gekko
                         // Any token other than the six option keywords ends up here. The exception
                         // carries ASTUPD as its decision number, which is a different constant
                         // from the memo key, and the message is empty.
-                        var noViableAlt = new NoViableAltException("", ASTUPD, 0, input);
+                        var noViableAlt = new NoViableAltException("", 780, 0, input);
                         throw noViableAlt;
                     }
 
@@ -489,7 +489,7 @@ namespace Gekko
                     // Records the outcome for this start index only while backtracking, so a later
                     // speculative pass can skip the rule through AlreadyParsedRule. The key must
                     // match the one checked at entry.
-                    Memoize(input, ASTGENERIC1, startIndex);
+                    Memoize(input, 386, startIndex);
                 }
             }
 

@@ -30,7 +30,7 @@ public partial class Cmd3Parser : Parser
     	{
     	    // While backtracking, this rule reuses any memoized outcome at this index. The key is
     	    // the ASTGENRLISTINDEXER value and must match the Memoize call below.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTGENRLISTINDEXER) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 391) ) 
     	    {
     	    	return retval; 
     	    }
@@ -105,7 +105,7 @@ public partial class Cmd3Parser : Parser
             // try at the same index is answered without parsing again.
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTGENRLISTINDEXER, reset_StartIndex); 
+            	Memoize(input, 391, reset_StartIndex); 
             }
         }
         return retval;
@@ -133,7 +133,7 @@ public partial class Cmd3Parser : Parser
     	{
     	    // The memo key is the ASTGOTO value. The lookup here and the Memoize in the finally
     	    // block must agree.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTGOTO) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 392) ) 
     	    {
     	    	return retval; 
     	    }
@@ -242,7 +242,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTGOTO, return2_StartIndex); 
+            	Memoize(input, 392, return2_StartIndex); 
             }
         }
         return retval;
@@ -267,7 +267,7 @@ public partial class Cmd3Parser : Parser
     	    // While backtracking, a stored result for this start index lets the rule return at
     	    // once without re-parsing. The memo key here is the ASTHANDLEFILENAME value, so the
     	    // lookup and the Memoize call in the finally block must keep using the same key.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTHANDLEFILENAME) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 393) ) 
     	    {
     	    	return retval; 
     	    }
@@ -340,7 +340,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTHANDLEFILENAME, truncate_StartIndex); 
+            	Memoize(input, 393, truncate_StartIndex); 
             }
         }
         return retval;
@@ -371,7 +371,7 @@ public partial class Cmd3Parser : Parser
     	{
     	    // The memo key is the ASTHANDLEFILENAME2 value. The lookup here and the Memoize in the
     	    // finally block must agree.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTHANDLEFILENAME2) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 394) ) 
     	    {
     	    	return retval; 
     	    }
@@ -486,7 +486,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTHANDLEFILENAME2, truncate2_StartIndex); 
+            	Memoize(input, 394, truncate2_StartIndex); 
             }
         }
         return retval;
@@ -532,7 +532,7 @@ public partial class Cmd3Parser : Parser
     	{
     	    // The memo key is the ASTHASHNAMESIMPLE value. The lookup here and the Memoize in the
     	    // finally block must agree.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTHASHNAMESIMPLE) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 395) ) 
     	    {
     	    	return retval; 
     	    }
@@ -572,7 +572,7 @@ public partial class Cmd3Parser : Parser
                 // This exception is raised only outside backtracking, when the token after
                 // TRUNCATE is none of ISNOTQUAL, LEFTANGLESPECIAL or LEFTANGLESIMPLE.
                 NoViableAltException nvae_d349s0 =
-                    new NoViableAltException("", ASTYES, 0, input);
+                    new NoViableAltException("", 817, 0, input);
             
                 throw nvae_d349s0;
             }
@@ -773,7 +773,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTHASHNAMESIMPLE, truncateOpt1_StartIndex); 
+            	Memoize(input, 395, truncateOpt1_StartIndex); 
             }
         }
         return retval;

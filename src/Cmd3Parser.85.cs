@@ -56,7 +56,7 @@ public partial class Cmd3Parser : Parser {
     	    // When backtracking, a memo hit for this input position skips the rule entirely, and
     	    // retval keeps only Start and no tree. The finally block records the memo under the
     	    // same rule index, so both places must keep using the same constant.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTHPFILTER) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 399) ) 
     	    {
     	    	return retval; 
     	    }
@@ -94,7 +94,7 @@ public partial class Cmd3Parser : Parser {
 	    	        // throws, and the catch below reports the error and recovers.
 	    	        if ( state.backtracking > 0 ) {state.failed = true; return retval;}
 	    	        NoViableAltException nvae_d46s2 =
-	    	            new NoViableAltException("", DFMIN, 2, input);
+	    	            new NoViableAltException("", 824, 2, input);
 	    	
 	    	        throw nvae_d46s2;
 	    	    }
@@ -107,7 +107,7 @@ public partial class Cmd3Parser : Parser {
 	    	{
 	    	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
 	    	    NoViableAltException nvae_d46s0 =
-	    	        new NoViableAltException("", DFMIN, 0, input);
+	    	        new NoViableAltException("", 824, 0, input);
 	    	
 	    	    throw nvae_d46s0;
 	    	}
@@ -443,7 +443,7 @@ public partial class Cmd3Parser : Parser {
             // at the same position. A normal parse pass never consults or records the memo.
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTHPFILTER, x12aOpt1_StartIndex); 
+            	Memoize(input, 399, x12aOpt1_StartIndex); 
             }
         }
         return retval;
@@ -479,7 +479,7 @@ public partial class Cmd3Parser : Parser {
         RewriteRuleSubtreeStream stream_name = new RewriteRuleSubtreeStream(adaptor,"rule name");
         try 
     	{
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTHPFILTERLAMBDA) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 400) ) 
     	    {
     	    	return retval; 
     	    }
@@ -501,7 +501,7 @@ public partial class Cmd3Parser : Parser {
             {
                 if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                 NoViableAltException nvae_d48s0 =
-                    new NoViableAltException("", LEAD, 0, input);
+                    new NoViableAltException("", 825, 0, input);
             
                 throw nvae_d48s0;
             }
@@ -612,7 +612,7 @@ public partial class Cmd3Parser : Parser {
             {
             	// Memoised under a separate rule index from x12aOpt1, so the two rules keep
             	// independent memo entries at the same input position.
-            	Memoize(input, ASTHPFILTERLAMBDA, x12aOpt1h_StartIndex); 
+            	Memoize(input, 400, x12aOpt1h_StartIndex); 
             }
         }
         return retval;

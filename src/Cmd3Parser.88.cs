@@ -69,7 +69,7 @@ namespace Gekko
                     }
                     // The exception carries the decision's identifying constant, so the error
                     // message can name where no alternative matched.
-                    NoViableAltException viableAltException = new NoViableAltException("", GDXOPT, 0, (IIntStream)this.input);
+                    NoViableAltException viableAltException = new NoViableAltException("", 855, 0, (IIntStream)this.input);
                     throw viableAltException;
                 }
                 switch (alt1)

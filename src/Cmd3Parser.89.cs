@@ -23,7 +23,7 @@ public partial class Cmd3Parser : Parser
         {
             // While backtracking, a rule that already ran at this input index returns the memoized
             // result. Parsing does not repeat, and the rule builds no tree in that case.
-            if ( ( state.backtracking > 0 ) && AlreadyParsedRule( input, ASTLABEL2 ) )
+            if ( ( state.backtracking > 0 ) && AlreadyParsedRule( input, 414 ) )
             {
                 return retval;
             }
@@ -94,7 +94,7 @@ public partial class Cmd3Parser : Parser
             {
                 // The start index is recorded only during backtracking. The speculative pass can
                 // then skip this rule at the same position when it comes back.
-                Memoize( input, ASTLABEL2, append_StartIndex );
+                Memoize( input, 414, append_StartIndex );
             }
         }
         return retval;
@@ -135,7 +135,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_no = new RewriteRuleSubtreeStream( adaptor, "rule no" );
         try
         {
-            if ( ( state.backtracking > 0 ) && AlreadyParsedRule( input, ASTLABELS ) )
+            if ( ( state.backtracking > 0 ) && AlreadyParsedRule( input, 415 ) )
             {
                 return retval;
             }
@@ -169,7 +169,7 @@ public partial class Cmd3Parser : Parser
                         return retval;
                     }
                     NoViableAltException nvae_d53s1 =
-                        new NoViableAltException( "", ADDBANK, 1, input );
+                        new NoViableAltException( "", 857, 1, input );
 
                     throw nvae_d53s1;
                 }
@@ -188,7 +188,7 @@ public partial class Cmd3Parser : Parser
                     return retval;
                 }
                 NoViableAltException nvae_d53s0 =
-                    new NoViableAltException( "", ADDBANK, 0, input );
+                    new NoViableAltException( "", 857, 0, input );
 
                 throw nvae_d53s0;
             }
@@ -251,7 +251,7 @@ public partial class Cmd3Parser : Parser
                                         return retval;
                                     }
                                     NoViableAltException nvae_d51s0 =
-                                        new NoViableAltException( "", LAGFIX, 0, input );
+                                        new NoViableAltException( "", 856, 0, input );
 
                                     throw nvae_d51s0;
                                 }
@@ -541,7 +541,7 @@ public partial class Cmd3Parser : Parser
             // later attempt at the same index then fails without parsing again.
             if ( state.backtracking > 0 )
             {
-                Memoize( input, ASTLABELS, filter_StartIndex );
+                Memoize( input, 415, filter_StartIndex );
             }
         }
         return retval;
@@ -578,7 +578,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_fileNamePart = new RewriteRuleSubtreeStream( adaptor, "rule fileNamePart" );
         try
         {
-            if ( ( state.backtracking > 0 ) && AlreadyParsedRule( input, ASTLAGORLEAD ) )
+            if ( ( state.backtracking > 0 ) && AlreadyParsedRule( input, 416 ) )
             {
                 return retval;
             }
@@ -838,7 +838,7 @@ public partial class Cmd3Parser : Parser
                 // The outcome of fileName is memoized at its start index. Because the DFA may
                 // already have scanned ahead, a second attempt at the same index reuses that
                 // result.
-                Memoize( input, ASTLAGORLEAD, fileName_StartIndex );
+                Memoize( input, 416, fileName_StartIndex );
             }
         }
         return retval;

@@ -47,7 +47,7 @@ namespace  Gekko
 			    // During backtracking, a rule already tried at this input index is not run again.
 			    // AlreadyParsedRule reuses the memoised outcome, and that outcome has no tree,
 			    // because trees are only built when backtracking is 0.
-			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTMEM) ) 
+			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 450) ) 
 			    {
 			    	return retval; 
 			    }
@@ -133,7 +133,7 @@ namespace  Gekko
 			    	// The memo key passed here is a token-type constant rather than a rule number.
 			    	// It must stay distinct from the keys used by the other rules, or two rules
 			    	// would share one memo entry.
-			    	Memoize(input, ASTMEM, doubleVerticalBar_StartIndex); 
+			    	Memoize(input, 450, doubleVerticalBar_StartIndex); 
 			    }
 			}
 			return retval;
@@ -163,7 +163,7 @@ namespace  Gekko
 
 			try 
 			{
-			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTMENUTABLE) ) 
+			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 451) ) 
 			    {
 			    	return retval; 
 			    }
@@ -233,7 +233,7 @@ namespace  Gekko
 			{
 			    if ( state.backtracking > 0 ) 
 			    {
-			    	Memoize(input, ASTMENUTABLE, doubleDot_StartIndex); 
+			    	Memoize(input, 451, doubleDot_StartIndex); 
 			    }
 			}
 			return retval;
@@ -263,7 +263,7 @@ namespace  Gekko
 
 			try 
 			{
-			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTMERGE) ) 
+			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 452) ) 
 			    {
 			    	return retval; 
 			    }
@@ -352,7 +352,7 @@ namespace  Gekko
 			{
 			    if ( state.backtracking > 0 ) 
 			    {
-			    	Memoize(input, ASTMERGE, doubleDot2_StartIndex); 
+			    	Memoize(input, 452, doubleDot2_StartIndex); 
 			    }
 			}
 			return retval;
@@ -386,7 +386,7 @@ namespace  Gekko
 
 			try 
 			{
-			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTMETA) ) 
+			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 453) ) 
 			    {
 			    	return retval; 
 			    }
@@ -466,7 +466,7 @@ namespace  Gekko
 			{
 			    if ( state.backtracking > 0 ) 
 			    {
-			    	Memoize(input, ASTMETA, tripleDot_StartIndex); 
+			    	Memoize(input, 453, tripleDot_StartIndex); 
 			    }
 			}
 			return retval;
@@ -488,7 +488,7 @@ namespace  Gekko
 			RewriteRuleSubtreeStream stream_double2Helper = new RewriteRuleSubtreeStream(adaptor,"rule double2Helper");
 			try 
 			{
-			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTMISSING) ) 
+			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 454) ) 
 			    {
 			    	return retval; 
 			    }
@@ -554,7 +554,7 @@ namespace  Gekko
 			{
 			    if ( state.backtracking > 0 ) 
 			    {
-			    	Memoize(input, ASTMISSING, double2_StartIndex); 
+			    	Memoize(input, 454, double2_StartIndex); 
 			    }
 			}
 			return retval;
@@ -576,7 +576,7 @@ namespace  Gekko
 
 			try 
 			{
-			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTMODE) ) 
+			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 455) ) 
 			    {
 			    	return retval; 
 			    }
@@ -623,7 +623,7 @@ namespace  Gekko
 			{
 			    if ( state.backtracking > 0 ) 
 			    {
-			    	Memoize(input, ASTMODE, double2Helper_StartIndex); 
+			    	Memoize(input, 455, double2Helper_StartIndex); 
 			    }
 			}
 			return retval;
@@ -651,7 +651,7 @@ namespace  Gekko
 
 			try 
 			{
-			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTMODEL) ) 
+			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 456) ) 
 			    {
 			    	return retval; 
 			    }
@@ -739,7 +739,7 @@ namespace  Gekko
 			{
 			    if ( state.backtracking > 0 ) 
 			    {
-			    	Memoize(input, ASTMODEL, star_StartIndex); 
+			    	Memoize(input, 456, star_StartIndex); 
 			    }
 			}
 			return retval;
@@ -767,7 +767,7 @@ namespace  Gekko
 
 			try 
 			{
-			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTMODELFILE) ) 
+			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 457) ) 
 			    {
 			    	return retval; 
 			    }
@@ -807,7 +807,7 @@ namespace  Gekko
 			{
 			    if ( state.backtracking > 0 ) 
 			    {
-			    	Memoize(input, ASTMODELFILE, starGlueBoth_StartIndex); 
+			    	Memoize(input, 457, starGlueBoth_StartIndex); 
 			    }
 			}
 			return retval;
@@ -833,7 +833,7 @@ namespace  Gekko
 
 			try 
 			{
-			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTMODEQUESTION) ) 
+			    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 458) ) 
 			    {
 			    	return retval; 
 			    }
@@ -870,7 +870,7 @@ namespace  Gekko
 			{
 			    if ( state.backtracking > 0 ) 
 			    {
-			    	Memoize(input, ASTMODEQUESTION, starGlueLeft_StartIndex); 
+			    	Memoize(input, 458, starGlueLeft_StartIndex); 
 			    }
 			}
 			return retval;

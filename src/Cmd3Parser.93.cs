@@ -29,7 +29,7 @@ namespace Gekko
                 // The memo key checked here must be the same one stored by Memoize in the finally
                 // block. If the two differ, backtracking either never reuses the earlier result or
                 // reuses the result of another rule at the same index.
-                if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTNAMEWITHBANK) ) 
+                if ( (state.backtracking > 0) && AlreadyParsedRule(input, 470) ) 
                 {
                     return retval; 
                 }
@@ -119,7 +119,7 @@ namespace Gekko
             	// The result is recorded only while backtracking, keyed on the index where the
             	// rule started. A later speculative attempt at that index then skips the rule or
             	// fails at once.
-            	Memoize(input, ASTNAMEWITHBANK, identWithoutCommand_StartIndex);
+            	Memoize(input, 470, identWithoutCommand_StartIndex);
             }
         }
         
@@ -143,7 +143,7 @@ namespace Gekko
             {
                 // Same memoisation as in identWithoutCommand. The key has to match the one passed
                 // to Memoize below.
-                if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTNAMEWITHDOT) ) 
+                if ( (state.backtracking > 0) && AlreadyParsedRule(input, 471) ) 
                 {
                     return retval; 
                 }
@@ -198,7 +198,7 @@ namespace Gekko
         {
             if ( state.backtracking > 0 )
             {
-            	Memoize(input, ASTNAMEWITHDOT, ident2_StartIndex);
+            	Memoize(input, 471, ident2_StartIndex);
             }
         }
         
@@ -222,7 +222,7 @@ namespace Gekko
             try 
             {
                 // Memo key for ident3. It must match the Memoize call in the finally block.
-                if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTNEW) ) 
+                if ( (state.backtracking > 0) && AlreadyParsedRule(input, 472) ) 
                 {
                     return retval; 
                 }
@@ -276,7 +276,7 @@ namespace Gekko
             {
             	// The start index is kept so that a later speculative parse at the same position
             	// can reuse this outcome.
-            	Memoize(input, ASTNEW, ident3_StartIndex);
+            	Memoize(input, 472, ident3_StartIndex);
             }
         }
         
@@ -298,7 +298,7 @@ namespace Gekko
             try 
             {
                 // Memo key for expression1. It must match the Memoize call below.
-                if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTNEWTABLE) ) 
+                if ( (state.backtracking > 0) && AlreadyParsedRule(input, 473) ) 
                 {
                     return retval; 
                 }
@@ -339,7 +339,7 @@ namespace Gekko
         {
             if ( state.backtracking > 0 )
             {
-            	Memoize(input, ASTNEWTABLE, expression1_StartIndex);
+            	Memoize(input, 473, expression1_StartIndex);
             }
         }
         
@@ -360,7 +360,7 @@ namespace Gekko
             try 
             {
                 // Memo key for expression2. It must match the Memoize call below.
-                if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTNO) ) 
+                if ( (state.backtracking > 0) && AlreadyParsedRule(input, 474) ) 
                 {
                     return retval; 
                 }
@@ -398,7 +398,7 @@ namespace Gekko
         {
             if ( state.backtracking > 0 )
             {
-            	Memoize(input, ASTNO, expression2_StartIndex);
+            	Memoize(input, 474, expression2_StartIndex);
             }
         }
         
@@ -419,7 +419,7 @@ namespace Gekko
             try 
             {
                 // Memo key for expression3. It must match the Memoize call below.
-                if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTNULL) ) 
+                if ( (state.backtracking > 0) && AlreadyParsedRule(input, 475) ) 
                 {
                     return retval; 
                 }
@@ -457,7 +457,7 @@ namespace Gekko
         {
             if ( state.backtracking > 0 )
             {
-            	Memoize(input, ASTNULL, expression3_StartIndex);
+            	Memoize(input, 475, expression3_StartIndex);
             }
         }
         
@@ -478,7 +478,7 @@ namespace Gekko
             try 
             {
                 // Memo key for expression4. It must match the Memoize call below.
-                if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTNUMBER) ) 
+                if ( (state.backtracking > 0) && AlreadyParsedRule(input, 476) ) 
                 {
                     return retval; 
                 }
@@ -505,7 +505,7 @@ namespace Gekko
                     // cheaply.
                     if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     NoViableAltException nvae_d1s0 =
-                        new NoViableAltException("", ERRORS, 0, input);
+                        new NoViableAltException("", 887, 0, input);
 
                     throw nvae_d1s0;
                 }
@@ -557,7 +557,7 @@ namespace Gekko
                 {
                 	// Both outcomes are memoised, the empty one included, so later speculation at
                 	// this index skips the lookahead test.
-                	Memoize(input, ASTNUMBER, expression4_StartIndex);
+                	Memoize(input, 476, expression4_StartIndex);
                 }
             }
             

@@ -21,7 +21,7 @@ namespace Gekko {
                 // During backtracking, memoization records where this rule already succeeded or
                 // failed at this input position, so a repeated speculative attempt returns at once
                 // instead of reparsing the list.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTPLUS2))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 72))
                     return listItemsWildRange_return;
                 this.PushFollow(Cmd3Parser.FOLLOW_listItemWildRange_in_listItemsWildRange23271);
                 wildRange1 = this.listItemWildRange();
@@ -98,7 +98,7 @@ namespace Gekko {
                 // early or failed, which is what lets a later backtracking attempt skip this
                 // position.
                 if (this.state.backtracking > 0)
-                    this.Memoize(this.input, ASTPLUS2, startIndex);
+                    this.Memoize(this.input, 72, startIndex);
             }
             return listItemsWildRange_return;
         }
@@ -122,7 +122,7 @@ namespace Gekko {
             RewriteRuleSubtreeStream ruleSubtreeStream3 = new RewriteRuleSubtreeStream(this.adaptor, "rule identDigit");
             RewriteRuleSubtreeStream ruleSubtreeStream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule rangeWithBank");
             try {
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTPLUS7))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 73))
                     return listItemWildRange_return;
                 // The DFA picks the alternative by looking ahead, because a range, a wildcard name
                 // and an expression can begin with the same tokens.
@@ -219,7 +219,7 @@ namespace Gekko {
                 listItemWildRange_return.Tree = this.adaptor.ErrorNode(this.input, (IToken)listItemWildRange_return.Start, this.input.LT(-1), ex);
             } finally {
                 if (this.state.backtracking > 0)
-                    this.Memoize(this.input, ASTPLUS7, startIndex);
+                    this.Memoize(this.input, 73, startIndex);
             }
             return listItemWildRange_return;
         }
@@ -236,7 +236,7 @@ namespace Gekko {
             Cmd3Parser.wildcard_return wildcard = (Cmd3Parser.wildcard_return)null;
             Cmd3Parser.varname_return varname = (Cmd3Parser.varname_return)null;
             try {
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTMINUS2))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 74))
                     return varnameOrWildcard_return;
                 int num = 2;
                 int la1 = this.input.LA(1);
@@ -263,14 +263,14 @@ namespace Gekko {
                                 this.state.failed = true;
                                 return varnameOrWildcard_return;
                             }
-                            throw new NoViableAltException("", ASTDATE2, 6, this.input);
+                            throw new NoViableAltException("", 101, 6, this.input);
                         }
                     } else {
                         if (this.state.backtracking > 0) {
                             this.state.failed = true;
                             return varnameOrWildcard_return;
                         }
-                        throw new NoViableAltException("", ASTDATE2, 1, this.input);
+                        throw new NoViableAltException("", 101, 1, this.input);
                     }
                 } else if (la1 == PERCENT) {
                     // As with a hash, the percent prefix is only valid when glued to the next
@@ -288,14 +288,14 @@ namespace Gekko {
                                 this.state.failed = true;
                                 return varnameOrWildcard_return;
                             }
-                            throw new NoViableAltException("", ASTDATE2, 7, this.input);
+                            throw new NoViableAltException("", 101, 7, this.input);
                         }
                     } else {
                         if (this.state.backtracking > 0) {
                             this.state.failed = true;
                             return varnameOrWildcard_return;
                         }
-                        throw new NoViableAltException("", ASTDATE2, 2, this.input);
+                        throw new NoViableAltException("", 101, 2, this.input);
                     }
                 } else if ((la1 >= MAXLAG && la1 <= ABS) || (la1 >= ACCEPT && la1 <= FAIR) || (la1 >= FAST && la1 <= A3) || (la1 >= ADP && la1 <= A3P) || (la1 >= AD && la1 <= MAIN) || (la1 >= MATRIX && la1 <= NDIFPRT) || (la1 >= NEW && la1 <= TIMEFILTER) || (la1 >= TIMESPAN && la1 <= TREL) || (la1 >= TRUNCATE && la1 <= ZVAR) || la1 == Ident) {
                     num = this.synpred139_Cmd4() ? 1 : 2;
@@ -308,7 +308,7 @@ namespace Gekko {
                         this.state.failed = true;
                         return varnameOrWildcard_return;
                     }
-                    throw new NoViableAltException("", ASTDATE2, 0, this.input);
+                    throw new NoViableAltException("", 101, 0, this.input);
                 }
                 switch (num) {
                     case 1:
@@ -347,7 +347,7 @@ namespace Gekko {
                 varnameOrWildcard_return.Tree = this.adaptor.ErrorNode(this.input, (IToken)varnameOrWildcard_return.Start, this.input.LT(-1), ex);
             } finally {
                 if (this.state.backtracking > 0)
-                    this.Memoize(this.input, ASTMINUS2, startIndex);
+                    this.Memoize(this.input, 74, startIndex);
             }
             return varnameOrWildcard_return;
         }
@@ -377,7 +377,7 @@ namespace Gekko {
             RewriteRuleTokenStream ruleTokenStream3 = new RewriteRuleTokenStream(this.adaptor, "token GLUE");
             RewriteRuleSubtreeStream ruleSubtreeStream = new RewriteRuleSubtreeStream(this.adaptor, "rule varnameOrWildcard");
             try {
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTSTAR2))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 75))
                     return wildcardWithBank_return;
                 // The DFA decides between the at-glue form, the bank:name form and a bare name,
                 // because all three can start with a name-like token or a glued prefix.
@@ -518,7 +518,7 @@ namespace Gekko {
                 wildcardWithBank_return.Tree = this.adaptor.ErrorNode(this.input, (IToken)wildcardWithBank_return.Start, this.input.LT(-1), ex);
             } finally {
                 if (this.state.backtracking > 0)
-                    this.Memoize(this.input, ASTSTAR2, startIndex);
+                    this.Memoize(this.input, 75, startIndex);
             }
             return wildcardWithBank_return;
         }

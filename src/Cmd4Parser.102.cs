@@ -134,7 +134,7 @@ public partial class Cmd4Parser : Parser
         // the enclosing synpred backtracks instead of an exception ending the whole parse.
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, STEPS, _s, input);
+            new NoViableAltException(dfa.Description, 864, _s, input);
         dfa.Error(nvae);
         throw nvae;
     }
@@ -213,7 +213,7 @@ public partial class Cmd4Parser : Parser
         }
         if (state.backtracking > 0) {state.failed = true; return -1;}
         NoViableAltException nvae =
-            new NoViableAltException(dfa.Description, IMPULSES, _s, input);
+            new NoViableAltException(dfa.Description, 866, _s, input);
         dfa.Error(nvae);
         throw nvae;
     }

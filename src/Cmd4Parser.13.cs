@@ -171,7 +171,7 @@ public partial class Cmd4Parser : Parser
     	// During a speculative parse, returns at once if this rule was already tried at this input
     	// position. The memo key is the number ASTOPT_STRING_UNITS, and the finally block stores
     	// under the same key, so both must change together.
-    	if (state.backtracking > 0 && AlreadyParsedRule(input, ASTOPT_STRING_UNITS)) 
+    	if (state.backtracking > 0 && AlreadyParsedRule(input, 113)) 
     	{
     	    return retval; 
     	}
@@ -264,7 +264,7 @@ public partial class Cmd4Parser : Parser
             // shortcut above.
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_UNITS, rule_StartIndex);
+            	Memoize(input, 113, rule_StartIndex);
             }
         }
         
@@ -288,7 +288,7 @@ public partial class Cmd4Parser : Parser
 
         try
     	{
-    	if (state.backtracking > 0 && AlreadyParsedRule(input, ASTOPT_STRING_SORT)) 
+    	if (state.backtracking > 0 && AlreadyParsedRule(input, 114)) 
     	{
     	    return retval; 
     	}
@@ -332,7 +332,7 @@ public partial class Cmd4Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_SORT, rule_StartIndex);
+            	Memoize(input, 114, rule_StartIndex);
             }
         }
         
@@ -352,7 +352,7 @@ public partial class Cmd4Parser : Parser
 
         try
     	{
-    	if (state.backtracking > 0 && AlreadyParsedRule(input, ASTOPT_STRING_ALL)) 
+    	if (state.backtracking > 0 && AlreadyParsedRule(input, 115)) 
     	{
     	    return retval; 
     	}
@@ -409,7 +409,7 @@ public partial class Cmd4Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_ALL, rule_StartIndex);
+            	Memoize(input, 115, rule_StartIndex);
             }
         }
         
@@ -442,7 +442,7 @@ public partial class Cmd4Parser : Parser
 
         try
     	{
-    	if (state.backtracking > 0 && AlreadyParsedRule(input, ASTOPT_STRING_NAMECELL)) 
+    	if (state.backtracking > 0 && AlreadyParsedRule(input, 116)) 
     	{
     	    return retval; 
     	}
@@ -538,7 +538,7 @@ public partial class Cmd4Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_NAMECELL, rule_StartIndex);
+            	Memoize(input, 116, rule_StartIndex);
             }
         }
         
@@ -563,7 +563,7 @@ public partial class Cmd4Parser : Parser
         try
     	{
     	// Memo key ASTOPT_STRING_DATECELL; it must match the one used in the finally block.
-    	if (state.backtracking > 0 && AlreadyParsedRule(input, ASTOPT_STRING_DATECELL)) 
+    	if (state.backtracking > 0 && AlreadyParsedRule(input, 117)) 
     	{
     	    return retval; 
     	}
@@ -605,7 +605,7 @@ public partial class Cmd4Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTOPT_STRING_DATECELL, rule_StartIndex);
+            	Memoize(input, 117, rule_StartIndex);
             }
         }
         

@@ -37,7 +37,7 @@ namespace Gekko
                 // While backtracking, a rule already tried at this input position is skipped using
                 // the memo table. The memo key here is ASTMAPDEF, so the same key must be used in
                 // the Memoize call in the finally block or the lookup never hits.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTMAPDEF))
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 153))
                 {
                     return retval;
                 }
@@ -208,7 +208,7 @@ namespace Gekko
                 // AlreadyParsedRule check at the top.
                 if (state.backtracking > 0)
                 {
-                    Memoize(input, ASTMAPDEF, compare_StartIndex);
+                    Memoize(input, 153, compare_StartIndex);
                 }
             }
             return retval;
@@ -258,7 +258,7 @@ namespace Gekko
             {
                 // Memoization uses the key ASTMAPITEM, which must stay identical to the key used
                 // in the Memoize call below.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTMAPITEM))
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 154))
                 {
                     return retval;
                 }
@@ -298,7 +298,7 @@ namespace Gekko
                                     state.failed = true;
                                     return retval;
                                 }
-                                NoViableAltException nvae_2 = new NoViableAltException("", ASTAT, 2, input);
+                                NoViableAltException nvae_2 = new NoViableAltException("", 249, 2, input);
                                 throw nvae_2;
                             }
                         }
@@ -312,7 +312,7 @@ namespace Gekko
                             state.failed = true;
                             return retval;
                         }
-                        NoViableAltException nvae_0 = new NoViableAltException("", ASTAT, 0, input);
+                        NoViableAltException nvae_0 = new NoViableAltException("", 249, 0, input);
                         throw nvae_0;
                 }
 
@@ -565,7 +565,7 @@ namespace Gekko
             {
                 if (state.backtracking > 0)
                 {
-                    Memoize(input, ASTMAPITEM, compareOpt1_StartIndex);
+                    Memoize(input, 154, compareOpt1_StartIndex);
                 }
             }
             return retval;

@@ -38,7 +38,7 @@ namespace Gekko
             Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_seqOfBankvarnamesOnly1Alias = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(this.adaptor, "rule seqOfBankvarnamesOnly1Alias");
             try
             {
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(input, ASTELSEIFSTATEMENTS))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(input, 170))
                     return retval;
                 int num = 2;
                 num = this.dfa278.Predict(this.input);
@@ -121,7 +121,7 @@ namespace Gekko
             finally
             {
                 if (this.state.backtracking > 0)
-                    this.Memoize(this.input, ASTELSEIFSTATEMENTS, decompVar2_StartIndex);
+                    this.Memoize(this.input, 170, decompVar2_StartIndex);
             }
             return retval;
         }

@@ -44,7 +44,7 @@ namespace Gekko
             {
                 // While backtracking, this returns at once if this rule has already been tried at
                 // the current index. The memo also records whether that try failed.
-                if (state.backtracking > 0 && this.AlreadyParsedRule(input, ASTOPT_STRING_NOCR))
+                if (state.backtracking > 0 && this.AlreadyParsedRule(input, 38))
                     return retval;
                 // Which alternative is taken is decided only by the lookahead tokens below.
                 // Alternative 1 is the GLUE form and builds ASTOBJECTFUNCTION. Alternative 2 is
@@ -90,7 +90,7 @@ namespace Gekko
                                                 state.failed = true;
                                                 return retval;
                                             }
-                                            NoViableAltException nvaeLa4 = new NoViableAltException("", ASTOPT_STRING_DATEFORMAT, 5, input);
+                                            NoViableAltException nvaeLa4 = new NoViableAltException("", 34, 5, input);
                                             throw nvaeLa4;
                                         }
                                     }
@@ -102,7 +102,7 @@ namespace Gekko
                                         state.failed = true;
                                         return retval;
                                     }
-                                    NoViableAltException nvaeLa3 = new NoViableAltException("", ASTOPT_STRING_DATEFORMAT, 2, input);
+                                    NoViableAltException nvaeLa3 = new NoViableAltException("", 34, 2, input);
                                     throw nvaeLa3;
                                 }
                                 break;
@@ -125,7 +125,7 @@ namespace Gekko
                                 state.failed = true;
                                 return retval;
                             }
-                            NoViableAltException nvaeLa2 = new NoViableAltException("", ASTOPT_STRING_DATEFORMAT, 1, input);
+                            NoViableAltException nvaeLa2 = new NoViableAltException("", 34, 1, input);
                             throw nvaeLa2;
                     }
                 }
@@ -136,7 +136,7 @@ namespace Gekko
                         state.failed = true;
                         return retval;
                     }
-                    NoViableAltException nvaeLa1 = new NoViableAltException("", ASTOPT_STRING_DATEFORMAT, 0, input);
+                    NoViableAltException nvaeLa1 = new NoViableAltException("", 34, 0, input);
                     throw nvaeLa1;
                 }
                 switch (alt)
@@ -365,7 +365,7 @@ namespace Gekko
                 // early return alike, because it sits in the finally block.
                 if (state.backtracking > 0)
                 {
-                    Memoize(input, ASTOPT_STRING_NOCR, startIndex);
+                    Memoize(input, 38, startIndex);
                 }
             }
 
@@ -396,7 +396,7 @@ namespace Gekko
             RewriteRuleSubtreeStream stream_leftAngleNo2 = new RewriteRuleSubtreeStream(adaptor, "rule leftAngleNo2");
             try
             {
-                if (state.backtracking > 0 && this.AlreadyParsedRule(input, ASTOPT_STRING_TRACE))
+                if (state.backtracking > 0 && this.AlreadyParsedRule(input, 39))
                     return retval;
                 // The first token alone selects the form. ISNOTQUAL gives an empty argument set.
                 // LEFTANGLESIMPLE opens a bracketed date list.
@@ -419,7 +419,7 @@ namespace Gekko
                     }
                     // Any other first token is a syntax error, unless backtracking, in which case
                     // it is a quiet failure.
-                    NoViableAltException nvae = new NoViableAltException("", ASTOPT_STRING_KEEPTYPES, 0, input);
+                    NoViableAltException nvae = new NoViableAltException("", 36, 0, input);
                     throw nvae;
                 }
 
@@ -532,7 +532,7 @@ namespace Gekko
             {
                 if (state.backtracking > 0)
                 {
-                    Memoize(input, ASTOPT_STRING_TRACE, startIndex);
+                    Memoize(input, 39, startIndex);
                 }
             }
 
@@ -554,7 +554,7 @@ namespace Gekko
             {
                 // This rule's memo key is separate from the keys used by the other rules in this
                 // file, so their entries do not collide.
-                if (state.backtracking > 0 && this.AlreadyParsedRule(input, ASTOPT_STRING_YOY))
+                if (state.backtracking > 0 && this.AlreadyParsedRule(input, 40))
                     return retval;
                 int alt = 2;
                 int la1 = ((IIntStream)input).LA(1);
@@ -575,7 +575,7 @@ namespace Gekko
                         state.failed = true;
                         return retval;
                     }
-                    NoViableAltException nvae = new NoViableAltException("", ASTOPT_STRING_VARIABLECODE, 0, input);
+                    NoViableAltException nvae = new NoViableAltException("", 37, 0, input);
                     throw nvae;
                 }
 
@@ -636,7 +636,7 @@ namespace Gekko
             {
                 if (state.backtracking > 0)
                 {
-                    Memoize(input, ASTOPT_STRING_YOY, startIndex);
+                    Memoize(input, 40, startIndex);
                 }
             }
 

@@ -38,7 +38,7 @@ namespace Gekko
                 // While backtracking, a result already memoized at this input index under
                 // ASTOPT_STRING_GMS skips the rule. The finally block records under the same key,
                 // so the lookup key and the Memoize key must stay equal.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTOPT_STRING_GMS))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 199))
                     return retval;
                 int alt357 = 2;
                 int LA357_0 = ((IIntStream) this.input).LA(1);
@@ -56,7 +56,7 @@ namespace Gekko
                         this.state.failed = true;
                         return retval;
                     }
-                    NoViableAltException nvae = new NoViableAltException("", ASTENDOQUESTION, 0, this.input);
+                    NoViableAltException nvae = new NoViableAltException("", 336, 0, this.input);
                     throw nvae;
                 }
                 switch (alt357)
@@ -183,7 +183,7 @@ namespace Gekko
                 // after recovery alike. This lets a later speculative pass at the same index
                 // return at once.
                 if (this.state.backtracking > 0)
-                    this.Memoize(this.input, ASTOPT_STRING_GMS, ruleNestingLevel);
+                    this.Memoize(this.input, 199, ruleNestingLevel);
             }
             return retval;
         }
@@ -204,7 +204,7 @@ namespace Gekko
             {
                 // This rule caches under ASTOPT_STRING_PX. The key is shared with the Memoize call
                 // in finally and must match it.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTOPT_STRING_PX))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 200))
                     return retval;
                 // A nil root lets each option's subtree be added as a sibling. RulePostProcessing
                 // later flattens a single child or leaves the list flat.
@@ -251,7 +251,7 @@ namespace Gekko
             finally
             {
                 if (this.state.backtracking > 0)
-                    this.Memoize(this.input, ASTOPT_STRING_PX, ruleNestingLevel);
+                    this.Memoize(this.input, 200, ruleNestingLevel);
             }
             return retval;
         }
@@ -303,7 +303,7 @@ namespace Gekko
             {
                 // This rule caches under ASTOPT_STRING_NOMAX, the same key used by Memoize in
                 // finally.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTOPT_STRING_NOMAX))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 201))
                     return retval;
                 int alt361 = 5;
                 // Dispatch uses one token of lookahead. The cases must stay aligned with the token
@@ -333,7 +333,7 @@ namespace Gekko
                             this.state.failed = true;
                             return retval;
                         }
-                        NoViableAltException nvae = new NoViableAltException("", ASTEXO, 0, this.input);
+                        NoViableAltException nvae = new NoViableAltException("", 338, 0, this.input);
                         throw nvae;
                 }
                 switch (alt361)
@@ -521,7 +521,7 @@ namespace Gekko
             finally
             {
                 if (this.state.backtracking > 0)
-                    this.Memoize(this.input, ASTOPT_STRING_NOMAX, ruleNestingLevel);
+                    this.Memoize(this.input, 201, ruleNestingLevel);
             }
             return retval;
         }
@@ -542,7 +542,7 @@ namespace Gekko
             {
                 // This rule caches under ASTOPT_STRING_BOLD, the same key used by Memoize in
                 // finally.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTOPT_STRING_BOLD))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 202))
                     return retval;
                 this.PushFollow(Cmd3Parser.FOLLOW_download2_in_download37814);
                 download2655 = this.download2();
@@ -591,7 +591,7 @@ namespace Gekko
             finally
             {
                 if (this.state.backtracking > 0)
-                    this.Memoize(this.input, ASTOPT_STRING_BOLD, ruleNestingLevel);
+                    this.Memoize(this.input, 202, ruleNestingLevel);
             }
             return retval;
         }

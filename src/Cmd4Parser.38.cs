@@ -61,7 +61,7 @@ namespace Gekko
 	    {
 		// Inside a trial parse, if this rule was already tried at the current input index, the
 		// stored outcome is used and nothing is parsed again.
-		if (( state.backtracking > 0 ) && AlreadyParsedRule(input, ASTLIBRARYCLOSE) ) 
+		if (( state.backtracking > 0 ) && AlreadyParsedRule(input, 232) ) 
 		{
 		    return retval; 
 		}
@@ -147,7 +147,7 @@ namespace Gekko
 	    	    // quietly.
 	    	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
 	    	    NoViableAltException nvae =
-	    	        new NoViableAltException("", ASTFUNCTIONDEFTYPE, 0, input);
+	    	        new NoViableAltException("", 381, 0, input);
 	    	
 	    	    throw nvae;
 	    	}
@@ -467,7 +467,7 @@ namespace Gekko
 		    // A later trial at the same position then skips the work.
 		    if ( state.backtracking > 0 ) 
 		    {
-		    	Memoize(input, ASTLIBRARYCLOSE, antlr_threshold); 
+		    	Memoize(input, 232, antlr_threshold); 
 		    }
 		}
 		return retval;
@@ -510,7 +510,7 @@ namespace Gekko
     	    {
     	    	// As in the other rule, a trial parse at an index already tried reuses the stored
     	    	// result.
-    	    	if ( state.backtracking > 0 && AlreadyParsedRule(input, ASTLIBRARYCLEAR) ) 
+    	    	if ( state.backtracking > 0 && AlreadyParsedRule(input, 233) ) 
     	    	{
     	    	    return retval; 
     	    	}
@@ -685,7 +685,7 @@ namespace Gekko
     	        // started.
     	        if ( state.backtracking > 0 ) 
     	        {
-    	        	Memoize(input, ASTLIBRARYCLEAR, antlr_threshold); 
+    	        	Memoize(input, 233, antlr_threshold); 
     	        }
     	    }
     	    return retval;

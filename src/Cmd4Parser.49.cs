@@ -54,7 +54,7 @@ namespace Gekko
                 // When this rule is re-entered during backtracking at an input position already
                 // tried, the memoized outcome is reused and the rule returns at once, so nothing
                 // is matched twice and no tree is built.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTCOPYWILDCARD3)) { return retval; }
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 274)) { return retval; }
 
                 {
                     // CmdParser.g:1281:1: ( IMPOSE EQUAL expression -> ^( ASTIMPOSE expression ) )
@@ -170,7 +170,7 @@ namespace Gekko
                     // Only speculative runs record their outcome, keyed on the start index
                     // captured before any token was consumed; a normal run leaves the memo
                     // untouched so later backtracking still sees real results.
-                    Memoize(input, ASTCOPYWILDCARD3, olsImpose_StartIndex);
+                    Memoize(input, 274, olsImpose_StartIndex);
                 }
             }
             DebugLocation(1283, 4);
@@ -216,7 +216,7 @@ namespace Gekko
             {
                 DebugEnterRule(GrammarFileName, "olsOpt1");
                 DebugLocation(1294, 1);
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTCOPYWILDCARD4)) { return retval; }
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 275)) { return retval; }
 
                 {
                     // CmdParser.g:1295:1: ( ISNOTQUAL | ( leftAngle2 localOptions RIGHTANGLE ) -> ^( ASTOPT1 localOptions ) | ( leftAngle ( olsOpt1h )* ( SEMICOLON localOptions )? RIGHTANGLE ) -> ( olsOpt1h )* ( localOptions )? )
@@ -561,7 +561,7 @@ namespace Gekko
                     // The outcome is memoized against the index where the rule began, matching the
                     // lookup at the top of the rule, so a repeated speculative attempt at that
                     // index returns at once.
-                    Memoize(input, ASTCOPYWILDCARD4, olsOpt1_StartIndex);
+                    Memoize(input, 275, olsOpt1_StartIndex);
                 }
             }
             DebugLocation(1301, 4);

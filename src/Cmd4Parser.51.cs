@@ -60,7 +60,7 @@ namespace Gekko
                 // While backtracking, a rule start already recorded for this input index returns
                 // at once instead of parsing again; the finally block records each start, so every
                 // predicate re-entry costs one lookup.
-                if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTAP) ) 
+                if ( (state.backtracking > 0) && AlreadyParsedRule(input, 284) ) 
                 {
                     return retval; 
                 }
@@ -319,7 +319,7 @@ namespace Gekko
             // the rule can short-circuit a repeated failure.
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTAP, pipeOpt1_StartIndex); 
+            	Memoize(input, 284, pipeOpt1_StartIndex); 
             }
         }
         return retval;

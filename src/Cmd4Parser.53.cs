@@ -100,7 +100,7 @@ namespace Gekko
                                 // Outside backtracking, any token sequence that matches no form
                                 // raises a syntax error. The catch block below reports the error
                                 // and recovers from it.
-                                Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 6, (Antlr.Runtime.IIntStream)input);
+                                Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 6, (Antlr.Runtime.IIntStream)input);
                                 throw nvae;
                             }
                         }
@@ -111,7 +111,7 @@ namespace Gekko
                                 this.state.failed = true;
                                 return retval;
                             }
-                            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 5, (Antlr.Runtime.IIntStream)input);
+                            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 5, (Antlr.Runtime.IIntStream)input);
                             throw nvae;
                         }
                     }
@@ -122,7 +122,7 @@ namespace Gekko
                             this.state.failed = true;
                             return retval;
                         }
-                        Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 1, (Antlr.Runtime.IIntStream)input);
+                        Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 1, (Antlr.Runtime.IIntStream)input);
                         throw nvae;
                     }
                 }
@@ -154,7 +154,7 @@ namespace Gekko
                                     this.state.failed = true;
                                     return retval;
                                 }
-                                Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 6, (Antlr.Runtime.IIntStream)input);
+                                Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 6, (Antlr.Runtime.IIntStream)input);
                                 throw nvae;
                             }
                         }
@@ -165,7 +165,7 @@ namespace Gekko
                                 this.state.failed = true;
                                 return retval;
                             }
-                            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 5, (Antlr.Runtime.IIntStream)input);
+                            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 5, (Antlr.Runtime.IIntStream)input);
                             throw nvae;
                         }
                     }
@@ -176,7 +176,7 @@ namespace Gekko
                             this.state.failed = true;
                             return retval;
                         }
-                        Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 2, (Antlr.Runtime.IIntStream)input);
+                        Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 2, (Antlr.Runtime.IIntStream)input);
                         throw nvae;
                     }
                 }
@@ -187,7 +187,7 @@ namespace Gekko
                         this.state.failed = true;
                         return retval;
                     }
-                    Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 0, (Antlr.Runtime.IIntStream)input);
+                    Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 0, (Antlr.Runtime.IIntStream)input);
                     throw nvae;
                 }
 

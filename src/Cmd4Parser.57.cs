@@ -61,7 +61,7 @@ public partial class Cmd4Parser : Parser {
           // While backtracking, a rule already tried at this input index returns at once instead
           // of parsing again. The memo key here is the same one used in the finally block, so the
           // two must stay matched.
-          if (state.backtracking > 0 && AlreadyParsedRule(input, ASTDATES)) {
+          if (state.backtracking > 0 && AlreadyParsedRule(input, 301)) {
         return retval; }
           // ( ISNOTQUAL | leftAngle2 localOptions RIGHTANGLE -> ^( ASTOPT1 localOptions ) | leftAngle2 ( prtOpt1Helper )* ( SEMICOLON localOptions )? RIGHTANGLE -> ^( ASTOPT1 ( prtOpt1Helper )* ( localOptions )? ) | leftAngleNo2 ( dates )? ( prtOpt1Helper )* ( SEMICOLON localOptions )? RIGHTANGLE -> ^( ASTOPT1 ^( ASTDATES ( dates )? ) ( prtOpt1Helper )* ( localOptions )? ) )
           switch (input.LA(1))
@@ -92,7 +92,7 @@ public partial class Cmd4Parser : Parser {
                   // instead.
                   if (state.backtracking > 0) {state.failed = true; return retval;}
                   NoViableAltException nvae_d13s2 =
-                      new NoViableAltException("", ASTOPT_STRING_META, 2, input);
+                      new NoViableAltException("", 537, 2, input);
 
                   throw nvae_d13s2;
               }
@@ -107,7 +107,7 @@ public partial class Cmd4Parser : Parser {
           	    // Any other first token fits none of the four forms.
           	    if (state.backtracking > 0) {state.failed = true; return retval;}
           	    NoViableAltException nvae_d13s0 =
-          	        new NoViableAltException("", ASTOPT_STRING_META, 0, input);
+          	        new NoViableAltException("", 537, 0, input);
 
           	    throw nvae_d13s0;
           }
@@ -451,7 +451,7 @@ public partial class Cmd4Parser : Parser {
             // the same index.
             if ( state.backtracking > 0 ) 
             {
-              Memoize(input, ASTDATES, prtOpt1_StartIndex); 
+              Memoize(input, 301, prtOpt1_StartIndex); 
             }
           }
           return retval;

@@ -60,7 +60,7 @@ public partial class Cmd3Parser : Parser
     	    // Memoization key for this rule is ASTDIRECT, shared with the Memoize call in the
     	    // finally block; while backtracking, a start index already recorded under that key
     	    // skips a second parse. Both places must use the same key or the cache is never hit.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTDIRECT) )
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 317) )
     	    {
     	    	return retval; 
     	    }
@@ -93,7 +93,7 @@ public partial class Cmd3Parser : Parser
             	    // real parse.
             	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             	    NoViableAltException nvae_d22s0 =
-            	        new NoViableAltException("930:1: gdif : (GDIF EQUAL yesNoAppend -> ^( ASTGDIF yesNoAppend ) | GDIFF EQUAL yesNoAppend -> ^( ASTGDIF yesNoAppend ) | NOGDIF -> ^( ASTGDIF ASTNO ) | NOGDIFF -> ^( ASTGDIF ASTNO ) | GDIF -> ^( ASTGDIF ASTYES ) | GDIFF -> ^( ASTGDIF ASTYES ) | UGDIF -> ^( ASTGDIF ASTAPPEND ) | UGDIFF -> ^( ASTGDIF ASTAPPEND ) );", ASTOPT_STRING_PRIM, 0, input);
+            	        new NoViableAltException("930:1: gdif : (GDIF EQUAL yesNoAppend -> ^( ASTGDIF yesNoAppend ) | GDIFF EQUAL yesNoAppend -> ^( ASTGDIF yesNoAppend ) | NOGDIF -> ^( ASTGDIF ASTNO ) | NOGDIFF -> ^( ASTGDIF ASTNO ) | GDIF -> ^( ASTGDIF ASTYES ) | GDIFF -> ^( ASTGDIF ASTYES ) | UGDIF -> ^( ASTGDIF ASTAPPEND ) | UGDIFF -> ^( ASTGDIF ASTAPPEND ) );", 613, 0, input);
 
             	    throw nvae_d22s0;
             }
@@ -121,7 +121,7 @@ public partial class Cmd3Parser : Parser
                     	{
                     	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d22s1 =
-                    	        new NoViableAltException("", ASTOPT_STRING_PRESERVE, 0, input);
+                    	        new NoViableAltException("", 609, 0, input);
 
                     	    throw nvae_d22s1;
                     	}
@@ -158,7 +158,7 @@ public partial class Cmd3Parser : Parser
                     	{
                     	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d22s2 =
-                    	        new NoViableAltException("", ASTOPT_STRING_MISSING, 0, input);
+                    	        new NoViableAltException("", 610, 0, input);
 
                     	    throw nvae_d22s2;
                     	}
@@ -273,7 +273,7 @@ public partial class Cmd3Parser : Parser
                     	{
                     	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d22s3 =
-                    	        new NoViableAltException("", ASTOPT_STRING_SHARES, 0, input);
+                    	        new NoViableAltException("", 611, 0, input);
 
                     	    throw nvae_d22s3;
                     	}
@@ -343,7 +343,7 @@ public partial class Cmd3Parser : Parser
                     	{
                     	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d22s4 =
-                    	        new NoViableAltException("", ASTOPT_STRING_ERRORS, 0, input);
+                    	        new NoViableAltException("", 612, 0, input);
 
                     	    throw nvae_d22s4;
                     	}
@@ -422,7 +422,7 @@ public partial class Cmd3Parser : Parser
             // of the rule.
             if ( state.backtracking > 0 ) 
     	    {
-            	Memoize(input, ASTDIRECT, gdif_StartIndex); 
+            	Memoize(input, 317, gdif_StartIndex); 
     	    }
         }
         return retval;
@@ -462,7 +462,7 @@ public partial class Cmd3Parser : Parser
     	{
     	    // Memoization key for this rule is ASTDISP, and the Memoize call in finally uses it
     	    // too. The key is not derived from the rule name, so keep the two in step.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTDISP) )
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 318) )
     	    {
     	    	return retval; 
     	    }
@@ -482,7 +482,7 @@ public partial class Cmd3Parser : Parser
             	default:
             	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             	    NoViableAltException nvae_d23s0 =
-            	        new NoViableAltException("952:1: v : (V EQUAL yesNo -> ^( ASTV yesNo ) | NOV -> ^( ASTV ASTNO ));", ASTOPT_STRING_MATRIX, 0, input);
+            	        new NoViableAltException("952:1: v : (V EQUAL yesNo -> ^( ASTV yesNo ) | NOV -> ^( ASTV ASTNO ));", 615, 0, input);
 
             	    throw nvae_d23s0;
             }
@@ -512,7 +512,7 @@ public partial class Cmd3Parser : Parser
                     	{
                     	    if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                     	    NoViableAltException nvae_d23s1 =
-                    	        new NoViableAltException("", ASTOPT_STRING_PRN, 0, input);
+                    	        new NoViableAltException("", 614, 0, input);
 
                     	    throw nvae_d23s1;
                     	}
@@ -658,7 +658,7 @@ public partial class Cmd3Parser : Parser
             // not retried from this start index.
             if ( state.backtracking > 0 ) 
     	    {
-            	Memoize(input, ASTDISP, v_StartIndex); 
+            	Memoize(input, 318, v_StartIndex); 
     	    }
         }
         return retval;

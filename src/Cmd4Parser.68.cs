@@ -44,7 +44,7 @@ namespace Gekko
             {
                 // While speculating, a previous attempt at this same input position is reused
                 // instead of reparsed. This keeps repeated backtracking over the same text linear.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTEXIT))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 337))
                 {
                     return retval;
                 }
@@ -75,7 +75,7 @@ namespace Gekko
                                     this.state.failed = true;
                                     return retval;
                                 }
-                                NoViableAltException ex = new NoViableAltException("", ASTOPT_VAL_NDEC, 2, this.input);
+                                NoViableAltException ex = new NoViableAltException("", 650, 2, this.input);
                                 throw ex;
 
                             }
@@ -101,7 +101,7 @@ namespace Gekko
                             return retval;
                         }
                         {
-                            NoViableAltException ex2 = new NoViableAltException("", ASTOPT_VAL_NDEC, 0, this.input);
+                            NoViableAltException ex2 = new NoViableAltException("", 650, 0, this.input);
                             throw ex2;
                         }
                 }
@@ -314,7 +314,7 @@ namespace Gekko
                 // the early return at the top can reuse it.
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTEXIT, num);
+                    this.Memoize(this.input, 337, num);
                 }
             }
             return retval;
@@ -359,7 +359,7 @@ namespace Gekko
             RewriteRuleSubtreeStream stream3 = new RewriteRuleSubtreeStream(this.adaptor, "rule asOrToBank");
             try
             {
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTEXO))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 338))
                 {
                     return retval;
                 }
@@ -390,7 +390,7 @@ namespace Gekko
                             return retval;
                         }
                         {
-                            NoViableAltException ex = new NoViableAltException("", ASTOPT_VAL_IGNORE, 0, this.input);
+                            NoViableAltException ex = new NoViableAltException("", 652, 0, this.input);
                             throw ex;
                         }
                 }
@@ -618,7 +618,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTEXO, num);
+                    this.Memoize(this.input, 338, num);
                 }
             }
             return retval;
@@ -639,7 +639,7 @@ namespace Gekko
             {
                 // The rule body is skipped only when speculating and this position has already
                 // been tried. In that case retval returns with no tree.
-                if (this.state.backtracking <= 0 || !this.AlreadyParsedRule(this.input, ASTBANKVARNAMELIST))
+                if (this.state.backtracking <= 0 || !this.AlreadyParsedRule(this.input, 339))
                 {
                     obj = this.adaptor.GetNilNode();
                     token = this.input.LT(1);
@@ -689,7 +689,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTBANKVARNAMELIST, num);
+                    this.Memoize(this.input, 339, num);
                 }
             }
             return retval;
@@ -708,7 +708,7 @@ namespace Gekko
             object obj2 = null;
             try
             {
-                if (this.state.backtracking <= 0 || !this.AlreadyParsedRule(this.input, ASTEXOQUESTION))
+                if (this.state.backtracking <= 0 || !this.AlreadyParsedRule(this.input, 340))
                 {
                     obj = this.adaptor.GetNilNode();
                     token = this.input.LT(1);
@@ -763,7 +763,7 @@ namespace Gekko
                 // so that repeated speculation at the same position is not reparsed.
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize(this.input, ASTEXOQUESTION, num);
+                    this.Memoize(this.input, 340, num);
                 }
             }
             return retval;

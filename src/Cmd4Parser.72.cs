@@ -54,7 +54,7 @@ public partial class Cmd4Parser : Parser
             // While backtracking, a rule already tried at this input index returns immediately
             // using the memo table. Note that this rule memoizes under the ASTPREDICT index rather
             // than under a name of its own, so a cache entry under that index is shared.
-            if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTPREDICT))
+            if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 356))
             {
                 return simOpt1H_return;
             }
@@ -83,7 +83,7 @@ public partial class Cmd4Parser : Parser
                 default:
                     if (this.state.backtracking <= 0)
                     {
-                        throw new NoViableAltException("", ASTSP, 0, (IIntStream) this.input);
+                        throw new NoViableAltException("", 720, 0, (IIntStream) this.input);
                     }
                     this.state.failed = true;
                     return simOpt1H_return;
@@ -354,7 +354,7 @@ public partial class Cmd4Parser : Parser
             // Only results produced during backtracking are recorded, so a predicate that retries
             // at the same index is answered from the memo instead of re-parsing.
             if (this.state.backtracking > 0)
-                this.Memoize(this.input, ASTPREDICT, ruleMemo);
+                this.Memoize(this.input, 356, ruleMemo);
         }
         return simOpt1H_return;
     }
@@ -376,7 +376,7 @@ public partial class Cmd4Parser : Parser
             // This rule memoizes under the ASTFIND index, and smooth2 uses ASTFLAT. These index
             // values must stay distinct from those of any other rule that memoizes, or the cached
             // results would collide.
-            if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTFIND))
+            if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 357))
             {
                 return smoothReturn;
             }
@@ -426,7 +426,7 @@ public partial class Cmd4Parser : Parser
         finally
         {
             if (this.state.backtracking > 0)
-                this.Memoize(this.input, ASTFIND, ruleMemo);
+                this.Memoize(this.input, 357, ruleMemo);
         }
         return smoothReturn;
     }
@@ -459,7 +459,7 @@ public partial class Cmd4Parser : Parser
         RewriteRuleSubtreeStream ruleSubtreeStream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule smoothOpt2");
         try
         {
-            if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTFLAT))
+            if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 358))
                 return result;
             // The token order SMOOTH, target list, '=', source list is fixed, and each step
             // returns early if backtracking fails.
@@ -598,7 +598,7 @@ public partial class Cmd4Parser : Parser
         finally
         {
             if (this.state.backtracking > 0)
-                this.Memoize(this.input, ASTFLAT, ruleMemo);
+                this.Memoize(this.input, 358, ruleMemo);
         }
         return result;
     }

@@ -46,7 +46,7 @@ public partial class Cmd4Parser : Parser {
 	    	// During backtracking, a result stored earlier at this input index lets the rule
 	    	// return at once. This lookup and the Memoize call in the finally block must use the
 	    	// same key, or the stored result is never found.
-	    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTFORSTRING) ) 
+	    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 367) ) 
 	    	{
 	    		return retval;
 	    	}
@@ -303,7 +303,7 @@ public partial class Cmd4Parser : Parser {
 	      	    // Stores success or failure at the start index whenever the rule ran
 	      	    // speculatively, including after an early return for failure, so a later attempt
 	      	    // at the same position is not parsed again.
-	      	    Memoize(input, ASTFORSTRING, sysOpt1_StartIndex); 
+	      	    Memoize(input, 367, sysOpt1_StartIndex); 
 	        }
 	    }
 	    return retval;
@@ -332,7 +332,7 @@ public partial class Cmd4Parser : Parser {
     	{
 	    	// Memoization check for this rule. It pairs with the Memoize call in the finally block
 	    	// and must use the same key.
-	    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTFORVAL) ) 
+	    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 368) ) 
 	    	{
 	    		return retval;
 	    	}
@@ -429,7 +429,7 @@ public partial class Cmd4Parser : Parser {
 	        // do for sure before leaving
 	        if ( state.backtracking > 0 ) 
 	        {
-	      	    Memoize(input, ASTFORVAL, sysOpt1h_StartIndex); 
+	      	    Memoize(input, 368, sysOpt1h_StartIndex); 
 	        }
 	    }
 	    return retval;

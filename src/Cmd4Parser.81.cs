@@ -33,7 +33,7 @@ public partial class Cmd4Parser : Parser
         // While backtracking, a memo entry for this start index lets the rule return at once
         // without consuming input; the key is the shared ASTGENRLISTINDEXER constant, which must
         // match the one used by Memoize below.
-        if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTGENRLISTINDEXER) ) 
+        if ( (state.backtracking > 0) && AlreadyParsedRule(input, 391) ) 
         {
             return retval; 
         }
@@ -93,7 +93,7 @@ public partial class Cmd4Parser : Parser
         	{
         	    // Memoization happens only during backtracking, keyed by the start index, so a
         	    // later speculative attempt at the same position can skip the rule.
-        	    Memoize(input, ASTGENRLISTINDEXER, reset_StartIndex); 
+        	    Memoize(input, 391, reset_StartIndex); 
         	}
         }
         return retval;
@@ -121,7 +121,7 @@ public partial class Cmd4Parser : Parser
         {
         // The memo key ASTGOTO is shared with the Memoize call in the finally block; changing one
         // without the other breaks the cached result.
-        if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTGOTO) ) 
+        if ( (state.backtracking > 0) && AlreadyParsedRule(input, 392) ) 
         {
             return retval; 
         }
@@ -216,7 +216,7 @@ public partial class Cmd4Parser : Parser
         finally {
         	if ( state.backtracking > 0 ) 
         	{
-        	    Memoize(input, ASTGOTO, return2_StartIndex); 
+        	    Memoize(input, 392, return2_StartIndex); 
         	}
         }
         return retval;
@@ -242,7 +242,7 @@ public partial class Cmd4Parser : Parser
         {
         // The memo key ASTHANDLEFILENAME must stay the same as the one passed to Memoize in the
         // finally block.
-        if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTHANDLEFILENAME) ) 
+        if ( (state.backtracking > 0) && AlreadyParsedRule(input, 393) ) 
         {
             return retval; 
         }
@@ -310,7 +310,7 @@ public partial class Cmd4Parser : Parser
         finally {
         	if ( state.backtracking > 0 ) 
         	{
-        	    Memoize(input, ASTHANDLEFILENAME, truncate_StartIndex); 
+        	    Memoize(input, 393, truncate_StartIndex); 
         	}
         }
         return retval;
@@ -341,7 +341,7 @@ public partial class Cmd4Parser : Parser
         {
         // The memo key ASTHANDLEFILENAME2 must stay the same as the one passed to Memoize in the
         // finally block.
-        if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTHANDLEFILENAME2) ) 
+        if ( (state.backtracking > 0) && AlreadyParsedRule(input, 394) ) 
         {
             return retval; 
         }
@@ -454,7 +454,7 @@ public partial class Cmd4Parser : Parser
         finally {
         	if ( state.backtracking > 0 ) 
         	{
-        	    Memoize(input, ASTHANDLEFILENAME2, truncate2_StartIndex); 
+        	    Memoize(input, 394, truncate2_StartIndex); 
         	}
         }
         return retval;
@@ -495,7 +495,7 @@ public partial class Cmd4Parser : Parser
         RewriteRuleSubtreeStream stream_localOptions = new RewriteRuleSubtreeStream(adaptor, "rule localOptions");
         try
         {
-        if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTHASHNAMESIMPLE) ) 
+        if ( (state.backtracking > 0) && AlreadyParsedRule(input, 395) ) 
         {
             return retval; 
         }
@@ -540,7 +540,7 @@ public partial class Cmd4Parser : Parser
                 state.failed = true;
                 return retval;
             }
-            NoViableAltException nvae = new NoViableAltException("", ASTYES, 0, input);
+            NoViableAltException nvae = new NoViableAltException("", 817, 0, input);
 
             throw nvae;
         }
@@ -747,7 +747,7 @@ public partial class Cmd4Parser : Parser
         	{
         	    // The memo key ASTHASHNAMESIMPLE must stay the same as the one checked at the
         	    // start of this rule.
-        	    Memoize(input, ASTHASHNAMESIMPLE, truncateOpt1_StartIndex); 
+        	    Memoize(input, 395, truncateOpt1_StartIndex); 
         	}
         }
         return retval;

@@ -42,7 +42,7 @@ namespace Gekko {
                 // returns at once with the stored outcome. The key passed here must be the same
                 // one passed to Memoize in the finally block. If the two differ, the stored result
                 // is never found, or the wrong rule's result is used.
-                if ((state.backtracking > 0) && AlreadyParsedRule(input, Cmd4Parser.ASTHTTP)) {
+                if ((state.backtracking > 0) && AlreadyParsedRule(input, 402)) {
                     return return_value;
                 }
                 int alt1297 = 3;
@@ -294,7 +294,7 @@ namespace Gekko {
                 if ((state.backtracking > 0)) {
                     // Records the outcome for this start position, but only during speculative
                     // parsing. A real parse never stores or reads these entries.
-                    Memoize(input, ASTHTTP, optionType2_StartIndex);
+                    Memoize(input, 402, optionType2_StartIndex);
                 }
             }
             return return_value;
@@ -310,7 +310,7 @@ namespace Gekko {
             object root_0 = null; Antlr.Runtime.IToken q = null; ident_return ident9 = default(ident_return);
             object q_tree = null; RewriteRuleTokenStream stream_COLON = new RewriteRuleTokenStream(adaptor, "token COLON"); RewriteRuleSubtreeStream stream_ident = new RewriteRuleSubtreeStream(adaptor, "rule ident");
             try {
-                if ((state.backtracking > 0) && AlreadyParsedRule(input, Cmd4Parser.ASTIDENTADVANCEDDOT)) {
+                if ((state.backtracking > 0) && AlreadyParsedRule(input, 403)) {
                     return return_value;
                 }
                 PushFollow(FOLLOW_ident_in_libraryWithColon61492);
@@ -345,7 +345,7 @@ namespace Gekko {
                 ((ParserRuleReturnScope)return_value).Tree = (object)adaptor.ErrorNode(input, (Antlr.Runtime.IToken)((ParserRuleReturnScope)return_value).Start, input.LT(-1), re);
             } finally {
                 if ((state.backtracking > 0)) {
-                    Memoize(input, ASTIDENTADVANCEDDOT, libraryWithColon_StartIndex);
+                    Memoize(input, 403, libraryWithColon_StartIndex);
                 }
             }
             return return_value;
@@ -361,7 +361,7 @@ namespace Gekko {
             object root_0 = null; Antlr.Runtime.IToken q = null;
             object q_tree = null; RewriteRuleTokenStream stream_Integer = new RewriteRuleTokenStream(adaptor, "token Integer");
             try {
-                if ((state.backtracking > 0) && AlreadyParsedRule(input, Cmd4Parser.ASTIDENTITYCODE)) {
+                if ((state.backtracking > 0) && AlreadyParsedRule(input, 404)) {
                     return return_value;
                 }
                 q = (Antlr.Runtime.IToken)Match(input, Cmd4Parser.Integer, FOLLOW_Integer_in_integer61524);
@@ -396,7 +396,7 @@ namespace Gekko {
                 ((ParserRuleReturnScope)return_value).Tree = (object)adaptor.ErrorNode(input, (Antlr.Runtime.IToken)((ParserRuleReturnScope)return_value).Start, input.LT(-1), re);
             } finally {
                 if ((state.backtracking > 0)) {
-                    Memoize(input, ASTIDENTITYCODE, integer_StartIndex);
+                    Memoize(input, 404, integer_StartIndex);
                 }
             }
             return return_value;
@@ -412,7 +412,7 @@ namespace Gekko {
             int numberIntegerOrDouble_StartIndex = input.Index();
             object root_0 = null; integer_return integer10 = default(integer_return); double2_return double211 = default(double2_return);
             try {
-                if ((state.backtracking > 0) && AlreadyParsedRule(input, Cmd4Parser.ASTIFCONDITION)) {
+                if ((state.backtracking > 0) && AlreadyParsedRule(input, 405)) {
                     return return_value;
                 }
                 int alt1299 = 2;
@@ -463,7 +463,7 @@ namespace Gekko {
                 ((ParserRuleReturnScope)return_value).Tree = (object)adaptor.ErrorNode(input, (Antlr.Runtime.IToken)((ParserRuleReturnScope)return_value).Start, input.LT(-1), re);
             } finally {
                 if ((state.backtracking > 0)) {
-                    Memoize(input, ASTIFCONDITION, numberIntegerOrDouble_StartIndex);
+                    Memoize(input, 405, numberIntegerOrDouble_StartIndex);
                 }
             }
             return return_value;
@@ -479,7 +479,7 @@ namespace Gekko {
             object root_0 = null; expression_return expression12 = default(expression_return);
             RewriteRuleSubtreeStream stream_expression = new RewriteRuleSubtreeStream(adaptor, "rule expression");
             try {
-                if ((state.backtracking > 0) && AlreadyParsedRule(input, Cmd4Parser.ASTIFFALSE)) {
+                if ((state.backtracking > 0) && AlreadyParsedRule(input, 406)) {
                     return return_value;
                 }
                 PushFollow(FOLLOW_expression_in_gekkoLabel61579);
@@ -516,7 +516,7 @@ namespace Gekko {
                 ((ParserRuleReturnScope)return_value).Tree = (object)adaptor.ErrorNode(input, (Antlr.Runtime.IToken)((ParserRuleReturnScope)return_value).Start, input.LT(-1), re);
             } finally {
                 if ((state.backtracking > 0)) {
-                    Memoize(input, ASTIFFALSE, gekkoLabel_StartIndex);
+                    Memoize(input, 406, gekkoLabel_StartIndex);
                 }
             }
             return return_value;

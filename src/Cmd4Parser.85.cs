@@ -34,7 +34,7 @@ public partial class Cmd3Parser : Parser
     	// While backtracking, a rule already tried at this input position is not parsed again. The
     	// memo key used here must be the same one passed to Memoize in the finally block, or the
     	// stored result would never be found.
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTLEV) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 417) ) 
     	{
     		return retval; 
     	}
@@ -118,7 +118,7 @@ public partial class Cmd3Parser : Parser
             	// Stores this attempt's outcome under the start index so that later speculative
             	// tries at the same position can skip it. The key has to match the one checked on
             	// entry.
-            	Memoize(input, ASTLEV, fileNameFirstPart_StartIndex); 
+            	Memoize(input, 417, fileNameFirstPart_StartIndex); 
             }
         }
         return retval;
@@ -162,7 +162,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_fileNamePart = new RewriteRuleSubtreeStream(adaptor,"rule fileNamePart");
         try 
     	{
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTLIST2) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 418) ) 
     	{
     		return retval; 
     	}
@@ -236,7 +236,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTLIST2, fileNameFirstPart1_StartIndex); 
+            	Memoize(input, 418, fileNameFirstPart1_StartIndex); 
             }
         }
         return retval;
@@ -270,7 +270,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_fileNamePart = new RewriteRuleSubtreeStream(adaptor,"rule fileNamePart");
         try 
     	{
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTLIST2OLD) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 419) ) 
     	{
     		return retval; 
     	}
@@ -334,7 +334,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTLIST2OLD, fileNameFirstPart2_StartIndex); 
+            	Memoize(input, 419, fileNameFirstPart2_StartIndex); 
             }
         }
         return retval;
@@ -365,7 +365,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_fileNamePart = new RewriteRuleSubtreeStream(adaptor,"rule fileNamePart");
         try 
     	{
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTLIST3) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 420) ) 
     	{
     		return retval; 
     	}
@@ -423,7 +423,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTLIST3, fileNameFirstPart3_StartIndex); 
+            	Memoize(input, 420, fileNameFirstPart3_StartIndex); 
             }
         }
         return retval;
@@ -462,7 +462,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_fileNamePartHelper = new RewriteRuleSubtreeStream(adaptor,"rule fileNamePartHelper");
         try 
     	{
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTLIST4) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 421) ) 
     	{
     		return retval; 
     	}
@@ -562,7 +562,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTLIST4, fileNamePart_StartIndex); 
+            	Memoize(input, 421, fileNamePart_StartIndex); 
             }
         }
         return retval;
@@ -597,7 +597,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_doubleDot = new RewriteRuleSubtreeStream(adaptor,"rule doubleDot");
         try 
     	{
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTLIST) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 422) ) 
     	{
     		return retval; 
     	}
@@ -626,7 +626,7 @@ public partial class Cmd3Parser : Parser
                 // another path. Outside backtracking it throws.
                 if ( state.backtracking > 0 ) {state.failed = true; return retval;}
                 NoViableAltException nvae_d116s1 =
-                    new NoViableAltException("", BOXES, 1, input);
+                    new NoViableAltException("", 862, 1, input);
 
                 throw nvae_d116s1;
             }
@@ -651,7 +651,7 @@ public partial class Cmd3Parser : Parser
         {
             if ( state.backtracking > 0 ) {state.failed = true; return retval;}
             NoViableAltException nvae_d116s0 =
-                new NoViableAltException("", BOXES, 0, input);
+                new NoViableAltException("", 862, 0, input);
 
             throw nvae_d116s0;
         }
@@ -730,7 +730,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTLIST, fileNamePartHelper_StartIndex); 
+            	Memoize(input, 422, fileNamePartHelper_StartIndex); 
             }
         }
         return retval;
@@ -761,7 +761,7 @@ public partial class Cmd3Parser : Parser
 
         try 
     	{
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTLISTCONCATENATION) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 423) ) 
     	{
     		return retval; 
     	}
@@ -810,7 +810,7 @@ public partial class Cmd3Parser : Parser
     	{
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTLISTCONCATENATION, slashHelper1_StartIndex); 
+            	Memoize(input, 423, slashHelper1_StartIndex); 
             }
         }
         return retval;

@@ -39,7 +39,7 @@ namespace Gekko
                 // While backtracking, a rule already tried at this input position is not parsed
                 // again. The memo key used here must be the same as the one stored in the finally
                 // block, or the cache would never hit.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTDOTORINDEXER))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 64))
                     return result;
                 int alt81 = 5;
                 // The DFA chooses among the five forms: stars only, a name followed by wildcard
@@ -261,7 +261,7 @@ namespace Gekko
                 // at rule entry is stored, so a later trial at the same position can skip straight
                 // to the recorded outcome, whether that was a success or a failure.
                 if (this.state.backtracking > 0)
-                    this.Memoize(this.input, ASTDOTORINDEXER, ruleNestingLevel);
+                    this.Memoize(this.input, 64, ruleNestingLevel);
             }
             return result;
         }
@@ -278,7 +278,7 @@ namespace Gekko
             {
                 // This is the memo lookup for this rule. Its key has to stay paired with the
                 // Memoize call at the end of the method.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, ASTSPECIALARGSDEF))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 65))
                     return result;
                 int alt94 = 6;
                 // The DFA chooses among six forms: triple stars, stars, a name-led pattern, a name
@@ -641,7 +641,7 @@ namespace Gekko
             finally
             {
                 if (this.state.backtracking > 0)
-                    this.Memoize(this.input, ASTSPECIALARGSDEF, ruleNestingLevel);
+                    this.Memoize(this.input, 65, ruleNestingLevel);
             }
             return result;
         }

@@ -835,7 +835,7 @@ namespace Gekko
                         return;
                     }
 
-                    var eee = new EarlyExitException(Cmd4Parser.PCH, this.input);
+                    var eee = new EarlyExitException(1237, this.input);
                     throw eee;
                 }
 
@@ -905,7 +905,7 @@ namespace Gekko
                         return;
                     }
 
-                    var eee = new EarlyExitException(Cmd4Parser.PCIM, this.input);
+                    var eee = new EarlyExitException(1238, this.input);
                     throw eee;
                 }
 

@@ -197,7 +197,7 @@ namespace Gekko
             // Outside backtracking this is a real syntax error. It is reported through dfa.Error
             // before being thrown, so the report happens before the stack unwinds.
             NoViableAltException nvae46 =
-                new NoViableAltException(dfa.Description, ASTBANKVARNAME, _s, input);
+                new NoViableAltException(dfa.Description, 66, _s, input);
             dfa.Error(nvae46);
             throw nvae46;
         }
@@ -366,7 +366,7 @@ namespace Gekko
             // quietly. Otherwise it throws after reporting.
             if (state.backtracking > 0) {state.failed = true; return -1;}
             NoViableAltException nvae47 =
-                new NoViableAltException(dfa.Description, ASTBLOCK, _s, input);
+                new NoViableAltException(dfa.Description, 67, _s, input);
             dfa.Error(nvae47);
             throw nvae47;
         }
@@ -409,7 +409,7 @@ namespace Gekko
             // Reached only for a state number other than 0 or 1.
             if (state.backtracking > 0) {state.failed = true; return -1;}
             NoViableAltException nvae48 =
-                new NoViableAltException(dfa.Description, ASTBANKVARNAME2, _s, input);
+                new NoViableAltException(dfa.Description, 68, _s, input);
             dfa.Error(nvae48);
             throw nvae48;
         }
@@ -439,7 +439,7 @@ namespace Gekko
             // For s other than 0: this fails during backtracking, and otherwise throws.
             if (state.backtracking > 0) {state.failed = true; return -1;}
             NoViableAltException nvae49 =
-                new NoViableAltException(dfa.Description, ASTHASH, _s, input);
+                new NoViableAltException(dfa.Description, 69, _s, input);
             dfa.Error(nvae49);
             throw nvae49;
         }
@@ -514,7 +514,7 @@ namespace Gekko
             // Reached only when s is outside 0 to 4.
             if (state.backtracking > 0) {state.failed = true; return -1;}
             NoViableAltException nvae50 =
-                new NoViableAltException(dfa.Description, ASTMINUS2, _s, input);
+                new NoViableAltException(dfa.Description, 74, _s, input);
             dfa.Error(nvae50);
             throw nvae50;
         }
@@ -648,7 +648,7 @@ namespace Gekko
             if (state.backtracking > 0) {state.failed = true; return -1;}
             // _s records the state the DFA was in when it entered, not the -1 left in s.
             NoViableAltException nvae54 =
-                new NoViableAltException(dfa.Description, ASTDATES_BLOCK, _s, input);
+                new NoViableAltException(dfa.Description, 81, _s, input);
             dfa.Error(nvae54);
             throw nvae54;
         }

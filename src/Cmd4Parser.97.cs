@@ -68,7 +68,7 @@ namespace Gekko
             // This point is reached only when no speculation is running. The exception is built
             // from the original state in _s, so the message points at the decision state that had
             // no viable path.
-            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException(dfa.Description, ASTAS, _s, input);
+            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException(dfa.Description, 246, _s, input);
             // The DFA gets to record or report the error before it propagates. The exception is
             // then rethrown so the caller's rule stops parsing this input.
             dfa.Error(nvae);
@@ -131,7 +131,7 @@ namespace Gekko
             {
                 state.failed = true; return -1;
             }
-            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException(dfa.Description, ASTCELL, _s, input);
+            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException(dfa.Description, 257, _s, input);
             dfa.Error(nvae);
             throw nvae;
         }
@@ -329,7 +329,7 @@ namespace Gekko
             {
                 state.failed = true; return -1;
             }
-            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException(dfa.Description, ASTCOPYWILDCARD, _s, input);
+            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException(dfa.Description, 276, _s, input);
             dfa.Error(nvae);
             throw nvae;
         }
@@ -457,7 +457,7 @@ namespace Gekko
             {
                 state.failed = true; return -1;
             }
-            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException(dfa.Description, ASTCREATE, _s, input);
+            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException(dfa.Description, 278, _s, input);
             dfa.Error(nvae);
             throw nvae;
         }
@@ -638,7 +638,7 @@ namespace Gekko
             {
                 state.failed = true; return -1;
             }
-            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException(dfa.Description, ASTCREATEQUESTION, _s, input);
+            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException(dfa.Description, 280, _s, input);
             dfa.Error(nvae);
             throw nvae;
         }
@@ -765,7 +765,7 @@ namespace Gekko
             {
                 state.failed = true; return -1;
             }
-            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException(dfa.Description, ASTAP, _s, input);
+            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException(dfa.Description, 284, _s, input);
             dfa.Error(nvae);
             throw nvae;
         }

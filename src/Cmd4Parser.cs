@@ -36,7 +36,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
     	// During backtracking, a rule that has already been tried at this input position returns
     	// at once. The memo is keyed by the ASTDECOMPROWS constant, and the finally block stores
     	// under that same key, so the two must always agree.
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTDECOMPROWS) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 18) ) 
     	{
     	    return retval; 
     	}
@@ -58,7 +58,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
     	    // predicate can try another path. An exception is thrown only during a real parse.
     	    if (state.backtracking > 0) {state.failed = true; return retval;}
     	    Antlr.Runtime.NoViableAltException nvae_d24s0 =
-    	        new Antlr.Runtime.NoViableAltException("", ASTDECOMPWHERE2, 0, input);
+    	        new Antlr.Runtime.NoViableAltException("", 13, 0, input);
 
     	    throw nvae_d24s0;
     	}
@@ -198,7 +198,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
         	// fails. A failed trial is therefore not repeated at the same position.
         	if ( state.backtracking > 0 ) 
     	    {
-    	    	Memoize(input, ASTDECOMPROWS, dotOrIndexer_StartIndex); 
+    	    	Memoize(input, 18, dotOrIndexer_StartIndex); 
     	    }
         }
         return retval;
@@ -224,7 +224,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
 
     	try 
     	{
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTDECOMPGROUP1) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 19) ) 
     	{
     	    return retval; 
     	}
@@ -248,7 +248,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
     		else {
     		    if (state.backtracking > 0) {state.failed = true; return retval;}
     		    Antlr.Runtime.NoViableAltException nvae_d25s2 =
-    		        new Antlr.Runtime.NoViableAltException("", ASTDECOMPFROM, 1, input);
+    		        new Antlr.Runtime.NoViableAltException("", 14, 1, input);
 
     		    throw nvae_d25s2;
     		}
@@ -262,7 +262,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
     		else {
     		    if (state.backtracking > 0) {state.failed = true; return retval;}
     		    Antlr.Runtime.NoViableAltException nvae_d25s0 =
-    		        new Antlr.Runtime.NoViableAltException("", ASTDECOMPFROM, 0, input);
+    		        new Antlr.Runtime.NoViableAltException("", 14, 0, input);
 
     		    throw nvae_d25s0;
     		}
@@ -329,7 +329,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
     	{
         	if ( state.backtracking > 0 ) 
     	    {
-    	    	Memoize(input, ASTDECOMPGROUP1, dotHelper_StartIndex); 
+    	    	Memoize(input, 19, dotHelper_StartIndex); 
     	    }
         }
         return retval;
@@ -357,7 +357,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
 		Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_indexerExpressionHelper = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule indexerExpressionHelper");
 		try 
     	{
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTDECOMPGROUP1c) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 20) ) 
     	{
     	    return retval; 
     	}
@@ -462,7 +462,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
     	{
         	if ( state.backtracking > 0 ) 
     	    {
-    	    	Memoize(input, ASTDECOMPGROUP1c, indexerExpressionHelper2_StartIndex); 
+    	    	Memoize(input, 20, indexerExpressionHelper2_StartIndex); 
     	    }
         }
         return retval;
@@ -484,7 +484,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
     
     	try 
     	{
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTDECOMPGROUP1d) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 21) ) 
     	{
     	    return retval; 
     	}
@@ -518,7 +518,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
     	{
         	if ( state.backtracking > 0 ) 
     	    {
-    	    	Memoize(input, ASTDECOMPGROUP1d, matrix_StartIndex); 
+    	    	Memoize(input, 21, matrix_StartIndex); 
     	    }
         }
         return retval;
@@ -552,7 +552,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
 		Antlr.Runtime.Tree.RewriteRuleSubtreeStream stream_leftBracketNoGlue = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(adaptor,"rule leftBracketNoGlue");
 		try 
     	{
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTLOCALOPTIONS) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 22) ) 
     	{
     	    return retval; 
     	}
@@ -671,7 +671,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
     	{
         	if ( state.backtracking > 0 ) 
     	    {
-    	    	Memoize(input, ASTLOCALOPTIONS, matrixCol_StartIndex); 
+    	    	Memoize(input, 22, matrixCol_StartIndex); 
     	    }
         }
         return retval;
@@ -701,7 +701,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
     	{
     	// The memo slot for this rule is ASTFORTYPE2, and each rule uses its own constant. Sharing
     	// one key between two rules would mix up their cached results.
-    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTFORTYPE2) ) 
+    	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 23) ) 
     	{
     	    return retval; 
     	}
@@ -808,7 +808,7 @@ public partial class Cmd4Parser : Antlr.Runtime.Parser {
     	{
         	if ( state.backtracking > 0 ) 
     	    {
-    	    	Memoize(input, ASTFORTYPE2, matrixRow_StartIndex); 
+    	    	Memoize(input, 23, matrixRow_StartIndex); 
     	    }
         }
         return retval;
