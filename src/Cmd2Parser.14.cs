@@ -62,7 +62,7 @@ namespace Gekko {
                 switch (num2) {
                 case 1:
                     nilNode = this.adaptor.GetNilNode();
-                    token = (Antlr.Runtime.IToken)this.Match(this.input, 1135, Cmd2Parser.FOLLOW_ISNOTQUAL_in_sysOpt132661);
+                    token = (Antlr.Runtime.IToken)this.Match(this.input, ISNOTQUAL, Cmd2Parser.FOLLOW_ISNOTQUAL_in_sysOpt132661);
                     if (this.state.failed) {
                         return sysOpt1_return;
                     }
@@ -108,7 +108,7 @@ namespace Gekko {
                         }
                         break;
                     }
-                    token2 = (Antlr.Runtime.IToken)this.Match(this.input, 1136, Cmd2Parser.FOLLOW_RIGHTANGLE_in_sysOpt132670);
+                    token2 = (Antlr.Runtime.IToken)this.Match(this.input, RIGHTANGLE, Cmd2Parser.FOLLOW_RIGHTANGLE_in_sysOpt132670);
                     if (this.state.failed) {
                         return sysOpt1_return;
                     }
@@ -178,7 +178,7 @@ namespace Gekko {
                     result = sysOpt1h_return;
                     return result;
                 }
-                token = (Antlr.Runtime.IToken)this.Match(this.input, 931, Cmd2Parser.FOLLOW_MUTE_in_sysOpt1h32699);
+                token = (Antlr.Runtime.IToken)this.Match(this.input, MUTE, Cmd2Parser.FOLLOW_MUTE_in_sysOpt1h32699);
                 if (this.state.failed) {
                     result = sysOpt1h_return;
                     return result;
@@ -194,7 +194,7 @@ namespace Gekko {
                     num2 = 1;
                 }
                 if (num2 == 1) {
-                    token2 = (Antlr.Runtime.IToken)this.Match(this.input, 1137, Cmd2Parser.FOLLOW_EQUAL_in_sysOpt1h32702);
+                    token2 = (Antlr.Runtime.IToken)this.Match(this.input, EQUAL, Cmd2Parser.FOLLOW_EQUAL_in_sysOpt1h32702);
                     if (this.state.failed) {
                         result = sysOpt1h_return;
                         return result;
@@ -218,7 +218,7 @@ namespace Gekko {
                     Antlr.Runtime.Tree.RewriteRuleSubtreeStream rewriteRuleSubtreeStream2 = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(this.adaptor, "rule retval", (sysOpt1h_return == null) ? null : sysOpt1h_return.Tree);
                     nilNode = this.adaptor.GetNilNode();
                     object nilNode2 = this.adaptor.GetNilNode();
-                    nilNode2 = this.adaptor.BecomeRoot(this.adaptor.Create(406, "ASTOPT_STRING_MUTE"), nilNode2);
+                    nilNode2 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTOPT_STRING_MUTE, "ASTOPT_STRING_MUTE"), nilNode2);
                     // An "if", not a "while", because at most one yesNo is collected per clause.
                     if (rewriteRuleSubtreeStream.HasNext()) {
                         this.adaptor.AddChild(nilNode2, (object)rewriteRuleSubtreeStream.NextTree());

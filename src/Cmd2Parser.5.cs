@@ -185,7 +185,7 @@ public partial class Cmd2Parser : Parser {
                         object nilNode4 = this.adaptor.GetNilNode();
                         // In the bank form, child 0 is the name subtree taken as the bank and
                         // child 1 is the nameWithDot subtree.
-                        nilNode3 = this.adaptor.BecomeRoot(this.adaptor.Create(75, "ASTPLACEHOLDER"), nilNode4);
+                        nilNode3 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"), nilNode4);
                         this.adaptor.AddChild(nilNode3, subtreeStream2.NextTree());
                         this.adaptor.AddChild(nilNode3, subtreeStream3.NextTree());
                         this.adaptor.AddChild(nilNode1, nilNode3);
@@ -218,10 +218,10 @@ public partial class Cmd2Parser : Parser {
                         RewriteRuleSubtreeStream subtreeStream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", (object)helperReturn != null ? ((RuleReturnScope)helperReturn).Tree : (object)null);
                         nilNode1 = this.adaptor.GetNilNode();
                         object nilNode4 = this.adaptor.GetNilNode();
-                        nilNode2 = this.adaptor.BecomeRoot(this.adaptor.Create(75, "ASTPLACEHOLDER"), nilNode4);
+                        nilNode2 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"), nilNode4);
                         // In the AT form, an ASTAT node fills the bank slot, so later stages can
                         // tell this form apart while still reading two children.
-                        this.adaptor.AddChild(nilNode2, this.adaptor.Create(61, "ASTAT"));
+                        this.adaptor.AddChild(nilNode2, this.adaptor.Create(ASTAT, "ASTAT"));
                         this.adaptor.AddChild(nilNode2, subtreeStream3.NextTree());
                         this.adaptor.AddChild(nilNode1, nilNode2);
                         ((RuleReturnScope)helperReturn).Tree = nilNode1;
@@ -241,10 +241,10 @@ public partial class Cmd2Parser : Parser {
                         RewriteRuleSubtreeStream subtreeStream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", (object)helperReturn != null ? ((RuleReturnScope)helperReturn).Tree : (object)null);
                         nilNode1 = this.adaptor.GetNilNode();
                         object nilNode4 = this.adaptor.GetNilNode();
-                        nilNode2 = this.adaptor.BecomeRoot(this.adaptor.Create(75, "ASTPLACEHOLDER"), nilNode4);
+                        nilNode2 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"), nilNode4);
                         // With no bank written, an empty ASTPLACEHOLDER fills the bank slot. This
                         // keeps the nameWithDot subtree at child 1 in all three forms.
-                        this.adaptor.AddChild(nilNode2, this.adaptor.Create(75, "ASTPLACEHOLDER"));
+                        this.adaptor.AddChild(nilNode2, this.adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"));
                         this.adaptor.AddChild(nilNode2, subtreeStream3.NextTree());
                         this.adaptor.AddChild(nilNode1, nilNode2);
                         ((RuleReturnScope)helperReturn).Tree = nilNode1;
@@ -381,7 +381,7 @@ public partial class Cmd2Parser : Parser {
                 object nilNode5 = this.adaptor.GetNilNode();
                 // The root node carries the line of the COMPARE keyword, not the line of the first
                 // list item.
-                object nilNode6 = this.adaptor.BecomeRoot((IToken)this.token("ASTCOMPARECOMMAND", 85, token1.Line), nilNode5);
+                object nilNode6 = this.adaptor.BecomeRoot((IToken)this.token("ASTCOMPARECOMMAND", ASTCOMPARECOMMAND, token1.Line), nilNode5);
                 // The item list is added only if one was parsed. When it is present, it comes
                 // before the option and file-name wrappers.
                 if (subtreeStream1.HasNext())
@@ -392,7 +392,7 @@ public partial class Cmd2Parser : Parser {
                 object nilNode7 = this.adaptor.GetNilNode();
                 // The ASTOPT_ wrapper is always added, even when it ends up empty, so later stages
                 // can find the options node without checking whether it exists.
-                object nilNode8 = this.adaptor.BecomeRoot(this.adaptor.Create(319, "ASTOPT_"), nilNode7);
+                object nilNode8 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTOPT_, "ASTOPT_"), nilNode7);
                 if (subtreeStream3.HasNext())
                     this.adaptor.AddChild(nilNode8, subtreeStream3.NextTree());
                 subtreeStream3.Reset();
@@ -400,7 +400,7 @@ public partial class Cmd2Parser : Parser {
                 object nilNode9 = this.adaptor.GetNilNode();
                 // The ASTHANDLEFILENAME wrapper is likewise always present. It has a child only
                 // when a FILE = clause was given.
-                object nilNode10 = this.adaptor.BecomeRoot(this.adaptor.Create(193, "ASTHANDLEFILENAME"), nilNode9);
+                object nilNode10 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTHANDLEFILENAME, "ASTHANDLEFILENAME"), nilNode9);
                 if (subtreeStream2.HasNext())
                     this.adaptor.AddChild(nilNode10, subtreeStream2.NextTree());
                 subtreeStream2.Reset();

@@ -88,7 +88,7 @@ namespace Gekko
                 switch (num)
                 {
                     case 1:
-                        token1 = (IToken)this.Match(this.input, 910, Cmd2Parser.FOLLOW_ROWNAMES_in_matrixOpt1h25761);
+                        token1 = (IToken)this.Match(this.input, ROWNAMES, Cmd2Parser.FOLLOW_ROWNAMES_in_matrixOpt1h25761);
                         if (this.state.failed)
                             return matrixOpt1h_return;
                         // Tokens and subtrees are collected into the rewrite streams only when not
@@ -96,7 +96,7 @@ namespace Gekko
                         // work and keeps the streams empty.
                         if (this.state.backtracking == 0)
                             ruleTokenStream2.Add(token1);
-                        token2 = (IToken)this.Match(this.input, 1137, Cmd2Parser.FOLLOW_EQUAL_in_matrixOpt1h25763);
+                        token2 = (IToken)this.Match(this.input, EQUAL, Cmd2Parser.FOLLOW_EQUAL_in_matrixOpt1h25763);
                         if (this.state.failed)
                             return matrixOpt1h_return;
                         if (this.state.backtracking == 0)
@@ -124,7 +124,7 @@ namespace Gekko
                             // expression subtree collected above.
                             object nilNode = this.adaptor.GetNilNode();
                             object target1 = nilNode;
-                            object target2 = this.adaptor.BecomeRoot(this.adaptor.Create(269, "ASTOPT_LIST_ROWNAMES"), target1);
+                            object target2 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTOPT_LIST_ROWNAMES, "ASTOPT_LIST_ROWNAMES"), target1);
                             this.adaptor.AddChild(target2, ruleSubtreeStream.NextTree());
                             this.adaptor.AddChild(obj1, target2);
                             matrixOpt1h_return.Tree = obj1;
@@ -132,12 +132,12 @@ namespace Gekko
                         }
                         break;
                     case 2:
-                        token3 = (IToken)this.Match(this.input, 911, Cmd2Parser.FOLLOW_COLNAMES_in_matrixOpt1h25803);
+                        token3 = (IToken)this.Match(this.input, COLNAMES, Cmd2Parser.FOLLOW_COLNAMES_in_matrixOpt1h25803);
                         if (this.state.failed)
                             return matrixOpt1h_return;
                         if (this.state.backtracking == 0)
                             ruleTokenStream1.Add(token3);
-                        token4 = (IToken)this.Match(this.input, 1137, Cmd2Parser.FOLLOW_EQUAL_in_matrixOpt1h25805);
+                        token4 = (IToken)this.Match(this.input, EQUAL, Cmd2Parser.FOLLOW_EQUAL_in_matrixOpt1h25805);
                         if (this.state.failed)
                             return matrixOpt1h_return;
                         if (this.state.backtracking == 0)
@@ -158,7 +158,7 @@ namespace Gekko
                             object target1 = nilNode;
                             // Same shape as the ROWNAMES branch, but with node type 270. Later
                             // tree walking tells the two options apart only by this root type.
-                            object target2 = this.adaptor.BecomeRoot(this.adaptor.Create(270, "ASTOPT_LIST_COLNAMES"), target1);
+                            object target2 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTOPT_LIST_COLNAMES, "ASTOPT_LIST_COLNAMES"), target1);
                             this.adaptor.AddChild(target2, ruleSubtreeStream.NextTree());
                             this.adaptor.AddChild(obj1, target2);
                             matrixOpt1h_return.Tree = obj1;
@@ -277,7 +277,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 94))
                     return memReturn;
-                token = (IToken)this.Match(this.input, 914, Cmd2Parser.FOLLOW_MEM_in_mem25879);
+                token = (IToken)this.Match(this.input, MEM, Cmd2Parser.FOLLOW_MEM_in_mem25879);
                 if (this.state.failed)
                     return memReturn;
                 if (this.state.backtracking == 0)
@@ -292,7 +292,7 @@ namespace Gekko
                     // The root comes from the parser's token helper rather than from the matched
                     // token. The node gets type 275 and the text ASTMEM but keeps the line of the
                     // input token.
-                    object target2 = this.adaptor.BecomeRoot((IToken)this.token("ASTMEM", 275, token.Line), target);
+                    object target2 = this.adaptor.BecomeRoot((IToken)this.token("ASTMEM", ASTMEM, token.Line), target);
                     this.adaptor.AddChild(obj1, target2);
                     memReturn.Tree = obj1;
                     memReturn.Tree = obj1;
@@ -387,7 +387,7 @@ namespace Gekko
                 switch (num)
                 {
                     case 1:
-                        token1 = (IToken)this.Match(this.input, 924, Cmd2Parser.FOLLOW_MODE_in_mode25914);
+                        token1 = (IToken)this.Match(this.input, MODE, Cmd2Parser.FOLLOW_MODE_in_mode25914);
                         if (this.state.failed)
                             return modeReturn;
                         if (this.state.backtracking == 0)
@@ -408,7 +408,7 @@ namespace Gekko
                             object target1 = nilNode;
                             // The ASTMODE node takes its line from the MODE token. The mode name
                             // subtree from mode2 is added as its only child.
-                            object target2 = this.adaptor.BecomeRoot((IToken)this.token("ASTMODE", 280, token1.Line), target1);
+                            object target2 = this.adaptor.BecomeRoot((IToken)this.token("ASTMODE", ASTMODE, token1.Line), target1);
                             this.adaptor.AddChild(target2, ruleSubtreeStream2.NextTree());
                             this.adaptor.AddChild(obj1, target2);
                             modeReturn.Tree = obj1;
@@ -416,7 +416,7 @@ namespace Gekko
                         }
                         break;
                     case 2:
-                        token2 = (IToken)this.Match(this.input, 924, Cmd2Parser.FOLLOW_MODE_in_mode25954);
+                        token2 = (IToken)this.Match(this.input, MODE, Cmd2Parser.FOLLOW_MODE_in_mode25954);
                         if (this.state.failed)
                             return modeReturn;
                         if (this.state.backtracking == 0)
@@ -438,7 +438,7 @@ namespace Gekko
                             // The question subtree is collected but not attached. The node type
                             // alone, ASTMODEQUESTION, tells later stages that the current mode was
                             // queried.
-                            object target2 = this.adaptor.BecomeRoot((IToken)this.token("ASTMODEQUESTION", 284, token2.Line), target1);
+                            object target2 = this.adaptor.BecomeRoot((IToken)this.token("ASTMODEQUESTION", ASTMODEQUESTION, token2.Line), target1);
                             this.adaptor.AddChild(obj1, target2);
                             modeReturn.Tree = obj1;
                             modeReturn.Tree = obj1;

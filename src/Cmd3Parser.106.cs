@@ -131,9 +131,9 @@ public partial class Cmd3Parser : Parser
 									RewriteRuleSubtreeStream rewriteRuleSubtreeStream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", (indexer7Naked_return != null) ? indexer7Naked_return.Tree : null);
 									obj = this.adaptor.GetNilNode();
 									object nilNode = this.adaptor.GetNilNode();
-									nilNode = this.adaptor.BecomeRoot(this.adaptor.Create(42, "ASTL0"), nilNode);
+									nilNode = this.adaptor.BecomeRoot(this.adaptor.Create(ASTL0, "ASTL0"), nilNode);
 									object nilNode2 = this.adaptor.GetNilNode();
-									nilNode2 = this.adaptor.BecomeRoot(this.adaptor.Create(50, "ASTL2"), nilNode2);
+									nilNode2 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTL2, "ASTL2"), nilNode2);
 									if (rewriteRuleSubtreeStream3.HasNext()) {
 										this.adaptor.AddChild(nilNode2, rewriteRuleSubtreeStream3.NextTree());
 									}
@@ -209,7 +209,7 @@ public partial class Cmd3Parser : Parser
 							minus_return.Tree = obj;
 							RewriteRuleSubtreeStream rewriteRuleSubtreeStream = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", (minus_return != null) ? minus_return.Tree : null);
 							obj = this.adaptor.GetNilNode();
-							this.adaptor.AddChild(obj, this.adaptor.Create(7, "ASTNUMBERMINUS"));
+							this.adaptor.AddChild(obj, this.adaptor.Create(ASTNUMBERMINUS, "ASTNUMBERMINUS"));
 							minus_return.Tree = obj;
 							minus_return.Tree = obj;
 						}
@@ -325,7 +325,7 @@ public partial class Cmd3Parser : Parser
 								RewriteRuleSubtreeStream rewriteRuleSubtreeStream3 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", (seqNumber_return != null) ? seqNumber_return.Tree : null);
 								obj = this.adaptor.GetNilNode();
 								object nilNode = this.adaptor.GetNilNode();
-								nilNode = this.adaptor.BecomeRoot(this.adaptor.Create(476, "ASTNUMBER"), nilNode);
+								nilNode = this.adaptor.BecomeRoot(this.adaptor.Create(ASTNUMBER, "ASTNUMBER"), nilNode);
 								// NextTree is called without a HasNext check because the double
 								// branch has always added exactly one double2 subtree by this
 								// point.
@@ -368,7 +368,7 @@ public partial class Cmd3Parser : Parser
 								RewriteRuleSubtreeStream rewriteRuleSubtreeStream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", (seqNumber_return != null) ? seqNumber_return.Tree : null);
 								obj = this.adaptor.GetNilNode();
 								object nilNode2 = this.adaptor.GetNilNode();
-								nilNode2 = this.adaptor.BecomeRoot(this.adaptor.Create(476, "ASTNUMBER"), nilNode2);
+								nilNode2 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTNUMBER, "ASTNUMBER"), nilNode2);
 								// The Integer token is turned into a tree node here, making it the
 								// first child of ASTNUMBER.
 								this.adaptor.AddChild(nilNode2, rewriteRuleTokenStream.NextNode());
@@ -450,7 +450,7 @@ public partial class Cmd3Parser : Parser
 								RewriteRuleSubtreeStream rewriteRuleSubtreeStream3 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", (seqItem_return != null) ? seqItem_return.Tree : null);
 								obj = this.adaptor.GetNilNode();
 								object nilNode = this.adaptor.GetNilNode();
-								nilNode = this.adaptor.BecomeRoot(this.adaptor.Create(128, "ASTSEQITEMMINUS"), nilNode);
+								nilNode = this.adaptor.BecomeRoot(this.adaptor.Create(ASTSEQITEMMINUS, "ASTSEQITEMMINUS"), nilNode);
 								this.adaptor.AddChild(nilNode, rewriteRuleSubtreeStream.NextTree());
 								this.adaptor.AddChild(obj, nilNode);
 								seqItem_return.Tree = obj;
@@ -492,7 +492,7 @@ public partial class Cmd3Parser : Parser
 								RewriteRuleSubtreeStream rewriteRuleSubtreeStream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", (seqItem_return != null) ? seqItem_return.Tree : null);
 								obj = this.adaptor.GetNilNode();
 								object nilNode2 = this.adaptor.GetNilNode();
-								nilNode2 = this.adaptor.BecomeRoot(this.adaptor.Create(698, "ASTRANGEWITHBANK"), nilNode2);
+								nilNode2 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTRANGEWITHBANK, "ASTRANGEWITHBANK"), nilNode2);
 								// The stream returns subtrees in the order they were added, so the
 								// first child is the lower bound and the second is the upper
 								// bound.

@@ -128,7 +128,7 @@ namespace Gekko
                         {
                             streamRepExpression.Add(repExpressionResult1.Tree);
                         }
-                        commaToken1 = (IToken)this.Match(this.input, 1442, Cmd3Parser.FOLLOW_COMMA2_in_list20277);
+                        commaToken1 = (IToken)this.Match(this.input, COMMA2, Cmd3Parser.FOLLOW_COMMA2_in_list20277);
                         if (this.state.failed)
                         {
                             return retval;
@@ -148,7 +148,7 @@ namespace Gekko
                         {
                             streamListHelper.Add(listHelperResult.Tree);
                         }
-                        rightParenToken1 = (IToken)this.Match(this.input, 1427, Cmd3Parser.FOLLOW_RIGHTPAREN_in_list20281);
+                        rightParenToken1 = (IToken)this.Match(this.input, RIGHTPAREN, Cmd3Parser.FOLLOW_RIGHTPAREN_in_list20281);
                         if (this.state.failed)
                         {
                             return retval;
@@ -169,7 +169,7 @@ namespace Gekko
                             RewriteRuleSubtreeStream streamRetval1 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", (retval != null) ? retval.Tree : null);
                             nilNode = this.adaptor.GetNilNode();
                             object listRoot1 = this.adaptor.GetNilNode();
-                            listRoot1 = this.adaptor.BecomeRoot(this.adaptor.Create(157, "ASTLISTDEF"), listRoot1);
+                            listRoot1 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTLISTDEF, "ASTLISTDEF"), listRoot1);
                             this.adaptor.AddChild(listRoot1, streamRepExpression.NextTree());
                             this.adaptor.AddChild(listRoot1, streamListHelper.NextTree());
                             this.adaptor.AddChild(nilNode, listRoot1);
@@ -200,7 +200,7 @@ namespace Gekko
                         {
                             streamRepExpression.Add(repExpressionResult2.Tree);
                         }
-                        commaToken2 = (IToken)this.Match(this.input, 1442, Cmd3Parser.FOLLOW_COMMA2_in_list20325);
+                        commaToken2 = (IToken)this.Match(this.input, COMMA2, Cmd3Parser.FOLLOW_COMMA2_in_list20325);
                         if (this.state.failed)
                         {
                             return retval;
@@ -209,7 +209,7 @@ namespace Gekko
                         {
                             streamComma.Add(commaToken2);
                         }
-                        rightParenToken2 = (IToken)this.Match(this.input, 1427, Cmd3Parser.FOLLOW_RIGHTPAREN_in_list20327);
+                        rightParenToken2 = (IToken)this.Match(this.input, RIGHTPAREN, Cmd3Parser.FOLLOW_RIGHTPAREN_in_list20327);
                         if (this.state.failed)
                         {
                             return retval;
@@ -227,7 +227,7 @@ namespace Gekko
                             RewriteRuleSubtreeStream streamRetval2 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", (retval != null) ? retval.Tree : null);
                             nilNode = this.adaptor.GetNilNode();
                             object listRoot2 = this.adaptor.GetNilNode();
-                            listRoot2 = this.adaptor.BecomeRoot(this.adaptor.Create(157, "ASTLISTDEF"), listRoot2);
+                            listRoot2 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTLISTDEF, "ASTLISTDEF"), listRoot2);
                             this.adaptor.AddChild(listRoot2, streamRepExpression.NextTree());
                             this.adaptor.AddChild(nilNode, listRoot2);
                             retval.Tree = nilNode;
@@ -380,7 +380,7 @@ namespace Gekko
                     {
                         streamRepExpression.Add(repExpressionResult1.Tree);
                     }
-                    commaToken = (IToken)this.Match(this.input, 1442, Cmd3Parser.FOLLOW_COMMA2_in_listHelper120396);
+                    commaToken = (IToken)this.Match(this.input, COMMA2, Cmd3Parser.FOLLOW_COMMA2_in_listHelper120396);
                     if (this.state.failed)
                     {
                         return retval;
@@ -500,7 +500,7 @@ namespace Gekko
                         {
                             streamRepExpression.Add(repExpressionResult.Tree);
                         }
-                        commaToken = (IToken)this.Match(this.input, 1442, Cmd3Parser.FOLLOW_COMMA2_in_listHelper220429);
+                        commaToken = (IToken)this.Match(this.input, COMMA2, Cmd3Parser.FOLLOW_COMMA2_in_listHelper220429);
                         if (this.state.failed)
                         {
                             return retval;
@@ -618,7 +618,7 @@ namespace Gekko
                         }
                         if (alt == 1)
                         {
-                            repToken = (IToken)this.Match(this.input, 1277, Cmd3Parser.FOLLOW_REP_in_repExpression20458);
+                            repToken = (IToken)this.Match(this.input, REP, Cmd3Parser.FOLLOW_REP_in_repExpression20458);
                             if (this.state.failed)
                             {
                                 result = retval;
@@ -650,7 +650,7 @@ namespace Gekko
                             // The child order is fixed, with the expression first and the repeat
                             // count second. Consumers can tell a repeated item from a plain one by
                             // the number of children.
-                            itemRoot = this.adaptor.BecomeRoot(this.adaptor.Create(158, "ASTLISTDEFITEM"), itemRoot);
+                            itemRoot = this.adaptor.BecomeRoot(this.adaptor.Create(ASTLISTDEFITEM, "ASTLISTDEFITEM"), itemRoot);
                             this.adaptor.AddChild(itemRoot, streamExpression.NextTree());
                             if (streamRepN.HasNext())
                             {

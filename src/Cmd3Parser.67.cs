@@ -280,14 +280,14 @@ namespace Gekko
                                 // everything this alternative consumed, not from the R_RUN token.
                                 // Near the end of a line, the reported line can therefore be the
                                 // next one.
-                                root_1 = (object)this.adaptor.BecomeRoot((IToken)this.token("ASTR_RUN", 696, this.input.LT(1).Line), root_1);
+                                root_1 = (object)this.adaptor.BecomeRoot((IToken)this.token("ASTR_RUN", ASTR_RUN, this.input.LT(1).Line), root_1);
 
                                 this.DebugLocation(311, 18);
 
                                 // Gekko2022.g:311:18: ^( ASTPLACEHOLDER ( r_runOpt1 )? )
                                 {
                                 object root_2 = (object)this.adaptor.GetNilNode();
-                                root_2 = (object)this.adaptor.BecomeRoot((object)this.adaptor.Create(96, "ASTPLACEHOLDER"), root_2);
+                                root_2 = (object)this.adaptor.BecomeRoot((object)this.adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"), root_2);
 
                                 this.DebugLocation(311, 33);
 
@@ -312,7 +312,7 @@ namespace Gekko
                                 // Gekko2022.g:311:45: ^( ASTPLACEHOLDER seqOfBankvarnames )
                                 {
                                 object root_2 = (object)this.adaptor.GetNilNode();
-                                root_2 = (object)this.adaptor.BecomeRoot((object)this.adaptor.Create(96, "ASTPLACEHOLDER"), root_2);
+                                root_2 = (object)this.adaptor.BecomeRoot((object)this.adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"), root_2);
 
                                 this.DebugLocation(311, 60);
                                 // seqOfBankvarnames is mandatory in this alternative, so NextTree
@@ -328,7 +328,7 @@ namespace Gekko
                                 // Gekko2022.g:312:7: ^( ASTHANDLEFILENAME ( fileName )? )
                                 {
                                 object root_2 = (object)this.adaptor.GetNilNode();
-                                root_2 = (object)this.adaptor.BecomeRoot((object)this.adaptor.Create(393, "ASTHANDLEFILENAME"), root_2);
+                                root_2 = (object)this.adaptor.BecomeRoot((object)this.adaptor.Create(ASTHANDLEFILENAME, "ASTHANDLEFILENAME"), root_2);
 
                                 this.DebugLocation(312, 27);
 
@@ -473,14 +473,14 @@ namespace Gekko
                                 // Gekko2022.g:316:7: ^( ASTR_RUN ^( ASTPLACEHOLDER ( r_runOpt1 )? ) ASTPLACEHOLDER ^( ASTHANDLEFILENAME ( fileName )? ) )
                                 {
                                 object root_1 = (object)this.adaptor.GetNilNode();
-                                root_1 = (object)this.adaptor.BecomeRoot((IToken)this.token("ASTR_RUN", 696, this.input.LT(1).Line), root_1);
+                                root_1 = (object)this.adaptor.BecomeRoot((IToken)this.token("ASTR_RUN", ASTR_RUN, this.input.LT(1).Line), root_1);
 
                                 this.DebugLocation(316, 18);
 
                                 // Gekko2022.g:316:18: ^( ASTPLACEHOLDER ( r_runOpt1 )? )
                                 {
                                 object root_2 = (object)this.adaptor.GetNilNode();
-                                root_2 = (object)this.adaptor.BecomeRoot((object)this.adaptor.Create(96, "ASTPLACEHOLDER"), root_2);
+                                root_2 = (object)this.adaptor.BecomeRoot((object)this.adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"), root_2);
 
                                 this.DebugLocation(316, 33);
 
@@ -501,14 +501,14 @@ namespace Gekko
                                 // alternatives give ASTR_RUN the same three children in the same
                                 // order: options, names, file. Code that reads children by
                                 // position relies on this.
-                                this.adaptor.AddChild(root_1, (object)this.adaptor.Create(96, "ASTPLACEHOLDER"));
+                                this.adaptor.AddChild(root_1, (object)this.adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"));
 
                                 this.DebugLocation(318, 7);
 
                                 // Gekko2022.g:318:7: ^( ASTHANDLEFILENAME ( fileName )? )
                                 {
                                 object root_2 = (object)this.adaptor.GetNilNode();
-                                root_2 = (object)this.adaptor.BecomeRoot((object)this.adaptor.Create(393, "ASTHANDLEFILENAME"), root_2);
+                                root_2 = (object)this.adaptor.BecomeRoot((object)this.adaptor.Create(ASTHANDLEFILENAME, "ASTHANDLEFILENAME"), root_2);
 
                                 this.DebugLocation(318, 27);
 
@@ -764,7 +764,7 @@ namespace Gekko
                                 // The option trees from the leftAngle2 form are wrapped in an
                                 // ASTOPT1 node. The leftAngle form below adds its items with no
                                 // wrapper.
-                                root_1 = (object)this.adaptor.BecomeRoot((object)this.adaptor.Create(494, "ASTOPT1"), root_1);
+                                root_1 = (object)this.adaptor.BecomeRoot((object)this.adaptor.Create(ASTOPT1, "ASTOPT1"), root_1);
 
                                 this.DebugLocation(328, 21);
                                 // localOptions is mandatory in this alternative, so no HasNext

@@ -133,7 +133,7 @@ namespace Gekko
                             RewriteRuleSubtreeStream rewriteRuleSubtreeStream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", fargs_return != null ? fargs_return.Tree : (object)null);
                             obj = this.adaptor.GetNilNode();
                             object nilNode = this.adaptor.GetNilNode();
-                            object second1 = this.adaptor.BecomeRoot(this.adaptor.Create(63, "ASTSPECIALARGS"), nilNode);
+                            object second1 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTSPECIALARGS, "ASTSPECIALARGS"), nilNode);
                             this.adaptor.AddChild(obj, second1);
                             fargs_return.Tree = obj;
                             // Tree is assigned twice in every branch. The second assignment has no
@@ -145,7 +145,7 @@ namespace Gekko
                     case 2:
                         // ISNOTQUAL is consumed but never written into the tree. The output of
                         // this form looks the same as the empty form.
-                        irq = (IToken)this.Match(this.input, 1439, Cmd3Parser.FOLLOW_ISNOTQUAL_in_fargs21164);
+                        irq = (IToken)this.Match(this.input, ISNOTQUAL, Cmd3Parser.FOLLOW_ISNOTQUAL_in_fargs21164);
                         if (this.state.failed)
                         {
                             return fargs_return;
@@ -158,7 +158,7 @@ namespace Gekko
                             RewriteRuleSubtreeStream rewriteRuleSubtreeStream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", fargs_return != null ? fargs_return.Tree : (object)null);
                             obj = this.adaptor.GetNilNode();
                             object nilNode = this.adaptor.GetNilNode();
-                            object second1 = this.adaptor.BecomeRoot(this.adaptor.Create(63, "ASTSPECIALARGS"), nilNode);
+                            object second1 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTSPECIALARGS, "ASTSPECIALARGS"), nilNode);
                             this.adaptor.AddChild(obj, second1);
                             fargs_return.Tree = obj;
                             fargs_return.Tree = obj;
@@ -166,7 +166,7 @@ namespace Gekko
                         }
                         break;
                     case 3:
-                        desc = (IToken)this.Match(this.input, 1439, Cmd3Parser.FOLLOW_ISNOTQUAL_in_fargs21182);
+                        desc = (IToken)this.Match(this.input, ISNOTQUAL, Cmd3Parser.FOLLOW_ISNOTQUAL_in_fargs21182);
                         if (this.state.failed)
                         {
                             return fargs_return;
@@ -184,7 +184,7 @@ namespace Gekko
                                 num3 = 1;
                             if (num3 == 1)
                             {
-                                desc2 = (IToken)this.Match(this.input, 1442, Cmd3Parser.FOLLOW_COMMA2_in_fargs21185);
+                                desc2 = (IToken)this.Match(this.input, COMMA2, Cmd3Parser.FOLLOW_COMMA2_in_fargs21185);
                                 if (this.state.failed)
                                 {
                                     return fargs_return;
@@ -210,7 +210,7 @@ namespace Gekko
                             RewriteRuleSubtreeStream rewriteRuleSubtreeStream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", fargs_return != null ? fargs_return.Tree : (object)null);
                             obj = this.adaptor.GetNilNode();
                             object nilNode = this.adaptor.GetNilNode();
-                            object second1 = this.adaptor.BecomeRoot(this.adaptor.Create(63, "ASTSPECIALARGS"), nilNode);
+                            object second1 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTSPECIALARGS, "ASTSPECIALARGS"), nilNode);
                             this.adaptor.AddChild(obj, second1);
                             // The expressions become siblings of the ASTSPECIALARGS node under the
                             // nil root, not its children. Because the root is nil,
@@ -265,7 +265,7 @@ namespace Gekko
                         // Token 1440 is the closing RIGHTANGLE, and it must follow whether or not
                         // dates were present. A missing one makes Match raise an error or set
                         // failed while backtracking.
-                        usemultiple = (IToken)this.Match(this.input, 1440, Cmd3Parser.FOLLOW_RIGHTANGLE_in_fargs21215);
+                        usemultiple = (IToken)this.Match(this.input, RIGHTANGLE, Cmd3Parser.FOLLOW_RIGHTANGLE_in_fargs21215);
                         if (this.state.failed)
                         {
                             return fargs_return;
@@ -279,7 +279,7 @@ namespace Gekko
                                 num3 = 1;
                             if (num3 == 1)
                             {
-                                usemultipledesc = (IToken)this.Match(this.input, 1442, Cmd3Parser.FOLLOW_COMMA2_in_fargs21218);
+                                usemultipledesc = (IToken)this.Match(this.input, COMMA2, Cmd3Parser.FOLLOW_COMMA2_in_fargs21218);
                                 if (this.state.failed)
                                 {
                                     return fargs_return;
@@ -305,7 +305,7 @@ namespace Gekko
                             RewriteRuleSubtreeStream rewriteRuleSubtreeStream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", fargs_return != null ? fargs_return.Tree : (object)null);
                             obj = this.adaptor.GetNilNode();
                             object nilNode = this.adaptor.GetNilNode();
-                            object second1 = this.adaptor.BecomeRoot(this.adaptor.Create(63, "ASTSPECIALARGS"), nilNode);
+                            object second1 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTSPECIALARGS, "ASTSPECIALARGS"), nilNode);
                             // The dates subtree, if present, becomes the single child of
                             // ASTSPECIALARGS. For example, a period followed by two expressions
                             // yields ASTSPECIALARGS(dates) followed by two expression siblings.
@@ -341,7 +341,7 @@ namespace Gekko
                                 num3 = 1;
                             if (num3 == 1)
                             {
-                                command_word = (IToken)this.Match(this.input, 1442, Cmd3Parser.FOLLOW_COMMA2_in_fargs21249);
+                                command_word = (IToken)this.Match(this.input, COMMA2, Cmd3Parser.FOLLOW_COMMA2_in_fargs21249);
                                 if (this.state.failed)
                                 {
                                     return fargs_return;
@@ -367,7 +367,7 @@ namespace Gekko
                             RewriteRuleSubtreeStream rewriteRuleSubtreeStream4 = new RewriteRuleSubtreeStream(this.adaptor, "rule retval", fargs_return != null ? fargs_return.Tree : (object)null);
                             obj = this.adaptor.GetNilNode();
                             object nilNode = this.adaptor.GetNilNode();
-                            object second1 = this.adaptor.BecomeRoot(this.adaptor.Create(63, "ASTSPECIALARGS"), nilNode);
+                            object second1 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTSPECIALARGS, "ASTSPECIALARGS"), nilNode);
                             this.adaptor.AddChild(obj, second1);
                             // This guards the one-or-more rewrite. Form 5 always adds at least one
                             // expression before reaching this point, so the exception can only

@@ -38,7 +38,7 @@ namespace Gekko {
                 // passed to Memoize below.
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 353))
                     return value;
-                Antlr.Runtime.IToken token2 = (Antlr.Runtime.IToken) this.Match(this.input, 1317, Cmd3Parser.FOLLOW_SIGN_in_sign54813);
+                Antlr.Runtime.IToken token2 = (Antlr.Runtime.IToken) this.Match(this.input, SIGN, Cmd3Parser.FOLLOW_SIGN_in_sign54813);
                 if (this.state.failed)
                     return value;
                 // Token streams and trees are built only when backtracking is zero. Speculative
@@ -54,7 +54,7 @@ namespace Gekko {
                     // The ASTSIGN node takes its line number from the next lookahead token, which
                     // comes after SIGN. So at the end of input or at a line break, the line
                     // reported can differ from the line of the keyword.
-                    object o3 = (object) this.adaptor.BecomeRoot(this.token("ASTSIGN", 715, this.input.LT(1).Line), o2);
+                    object o3 = (object) this.adaptor.BecomeRoot(this.token("ASTSIGN", ASTSIGN, this.input.LT(1).Line), o2);
                     this.adaptor.AddChild(obj1, o3);
                     ((Antlr.Runtime.RuleReturnScope) value).Tree = obj1;
                     ((Antlr.Runtime.RuleReturnScope) value).Tree = obj1;
@@ -101,7 +101,7 @@ namespace Gekko {
             {
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 354))
                     return value;
-                Antlr.Runtime.IToken token2 = (Antlr.Runtime.IToken) this.Match(this.input, 1318, Cmd3Parser.FOLLOW_SIM_in_sim54853);
+                Antlr.Runtime.IToken token2 = (Antlr.Runtime.IToken) this.Match(this.input, SIM, Cmd3Parser.FOLLOW_SIM_in_sim54853);
                 if (this.state.failed)
                     return value;
                 if (this.state.backtracking == 0)
@@ -129,7 +129,7 @@ namespace Gekko {
                     Antlr.Runtime.Tree.RewriteRuleSubtreeStream ruleSubtreeStream1 = new Antlr.Runtime.Tree.RewriteRuleSubtreeStream(this.adaptor, "rule retval", value != null ? ((Antlr.Runtime.RuleReturnScope) value).Tree : (object) null);
                     obj1 = (object) this.adaptor.GetNilNode();
                     object o2 = (object) this.adaptor.GetNilNode();
-                    object root_1 = (object) this.adaptor.BecomeRoot(this.token("ASTSIM", 716, this.input.LT(1).Line), o2);
+                    object root_1 = (object) this.adaptor.BecomeRoot(this.token("ASTSIM", ASTSIM, this.input.LT(1).Line), o2);
                     // HasNext guards this call because the options are optional. Without options,
                     // ASTSIM has no children.
                     if (ruleSubtreeStream.HasNext())
@@ -269,7 +269,7 @@ namespace Gekko {
                         // Alternative 1 has no rewrite, so the ISNOTQUAL token node is added
                         // directly under a nil root and becomes the result tree as it is.
                         obj1 = this.adaptor.GetNilNode();
-                        Antlr.Runtime.IToken token7 = (Antlr.Runtime.IToken) this.Match(this.input, 1439, Cmd3Parser.FOLLOW_ISNOTQUAL_in_simOpt154890);
+                        Antlr.Runtime.IToken token7 = (Antlr.Runtime.IToken) this.Match(this.input, ISNOTQUAL, Cmd3Parser.FOLLOW_ISNOTQUAL_in_simOpt154890);
                         if (this.state.failed)
                             return value;
                         if (this.state.backtracking == 0)
@@ -297,7 +297,7 @@ namespace Gekko {
                         // Token 1440 (RIGHTANGLE) closes the option block in every angle
                         // alternative. The token is collected into a stream but is never placed in
                         // the tree.
-                        token2 = (Antlr.Runtime.IToken) this.Match(this.input, 1440, Cmd3Parser.FOLLOW_RIGHTANGLE_in_simOpt154924);
+                        token2 = (Antlr.Runtime.IToken) this.Match(this.input, RIGHTANGLE, Cmd3Parser.FOLLOW_RIGHTANGLE_in_simOpt154924);
                         if (this.state.failed)
                             return value;
                         if (this.state.backtracking == 0)
@@ -314,7 +314,7 @@ namespace Gekko {
                             // In alternative 2, ASTOPT1 holds exactly one child, the localOptions
                             // tree. The leftAngle2 subtree that was collected is dropped by this
                             // rewrite.
-                            object root_1 = (object) this.adaptor.BecomeRoot(this.adaptor.Create(494, "ASTOPT1"), o2);
+                            object root_1 = (object) this.adaptor.BecomeRoot(this.adaptor.Create(ASTOPT1, "ASTOPT1"), o2);
                             // NextTree is called here without a HasNext check. That works only
                             // because localOptions is required in this alternative, so the stream
                             // always holds exactly one tree at this point.
@@ -370,7 +370,7 @@ namespace Gekko {
                             num3 = 1;
                         if (num3 == 1)
                         {
-                            token3 = (Antlr.Runtime.IToken) this.Match(this.input, 1437, Cmd3Parser.FOLLOW_SEMICOLON_in_simOpt154997);
+                            token3 = (Antlr.Runtime.IToken) this.Match(this.input, SEMICOLON, Cmd3Parser.FOLLOW_SEMICOLON_in_simOpt154997);
                             if (this.state.failed)
                                 return value;
                             if (this.state.backtracking == 0)
@@ -383,7 +383,7 @@ namespace Gekko {
                             if (this.state.backtracking == 0)
                                 ruleSubtreeStream4.Add(((Antlr.Runtime.RuleReturnScope) localOptionsReturn2).Tree);
                         }
-                        token4 = (Antlr.Runtime.IToken) this.Match(this.input, 1440, Cmd3Parser.FOLLOW_RIGHTANGLE_in_simOpt155003);
+                        token4 = (Antlr.Runtime.IToken) this.Match(this.input, RIGHTANGLE, Cmd3Parser.FOLLOW_RIGHTANGLE_in_simOpt155003);
                         if (this.state.failed)
                             return value;
                         if (this.state.backtracking == 0)
@@ -397,7 +397,7 @@ namespace Gekko {
                             // In alternative 3, ASTOPT1 holds every sub-option in source order,
                             // followed by at most one localOptions tree. The leftAngle2 subtree is
                             // not placed in the tree.
-                            object root_1 = (object) this.adaptor.BecomeRoot(this.adaptor.Create(494, "ASTOPT1"), o2);
+                            object root_1 = (object) this.adaptor.BecomeRoot(this.adaptor.Create(ASTOPT1, "ASTOPT1"), o2);
                             while (ruleSubtreeStream3.HasNext())
                                 this.adaptor.AddChild(root_1, ruleSubtreeStream3.NextTree());
                             // The stream is reset after being drained. This follows the standard
@@ -471,7 +471,7 @@ namespace Gekko {
                             num5 = 1;
                         if (num5 == 1)
                         {
-                            token5 = (Antlr.Runtime.IToken) this.Match(this.input, 1437, Cmd3Parser.FOLLOW_SEMICOLON_in_simOpt155043);
+                            token5 = (Antlr.Runtime.IToken) this.Match(this.input, SEMICOLON, Cmd3Parser.FOLLOW_SEMICOLON_in_simOpt155043);
                             if (this.state.failed)
                                 return value;
                             if (this.state.backtracking == 0)
@@ -484,7 +484,7 @@ namespace Gekko {
                             if (this.state.backtracking == 0)
                                 ruleSubtreeStream4.Add(((Antlr.Runtime.RuleReturnScope) localOptionsReturn3).Tree);
                         }
-                        token6 = (Antlr.Runtime.IToken) this.Match(this.input, 1440, Cmd3Parser.FOLLOW_RIGHTANGLE_in_simOpt155049);
+                        token6 = (Antlr.Runtime.IToken) this.Match(this.input, RIGHTANGLE, Cmd3Parser.FOLLOW_RIGHTANGLE_in_simOpt155049);
                         if (this.state.failed)
                             return value;
                         if (this.state.backtracking == 0)
@@ -499,9 +499,9 @@ namespace Gekko {
                             // whether or not a range was given. Sub-options follow in source
                             // order, and then at most one localOptions tree. Tree consumers can
                             // therefore find the range at a fixed position, the first child.
-                            object root_1 = (object) this.adaptor.BecomeRoot(this.adaptor.Create(494, "ASTOPT1"), o2);
+                            object root_1 = (object) this.adaptor.BecomeRoot(this.adaptor.Create(ASTOPT1, "ASTOPT1"), o2);
                             object o3 = (object) this.adaptor.GetNilNode();
-                            object root_2 = (object) this.adaptor.BecomeRoot(this.adaptor.Create(301, "ASTDATES"), o3);
+                            object root_2 = (object) this.adaptor.BecomeRoot(this.adaptor.Create(ASTDATES, "ASTDATES"), o3);
                             if (ruleSubtreeStream1.HasNext())
                                 this.adaptor.AddChild(root_2, ruleSubtreeStream1.NextTree());
                             ruleSubtreeStream1.Reset();

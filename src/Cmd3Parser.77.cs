@@ -136,7 +136,7 @@ namespace Gekko
           object obj4 = this.adaptor.GetNilNode();
           // The placeholder root is always created, even without settings, so the names always sit
           // at the second position of the result and later steps can find them by position.
-          object node = this.adaptor.BecomeRoot(this.adaptor.Create(96, "ASTPLACEHOLDER"), obj4);
+          object node = this.adaptor.BecomeRoot(this.adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"), obj4);
           if (subtreeStream3.HasNext())
             this.adaptor.AddChild(node, subtreeStream3.NextTree());
           // Resetting lets the stream be read again if the rewrite is run a second time; a rule
@@ -314,7 +314,7 @@ namespace Gekko
               object node = this.adaptor.GetNilNode();
               // The leftAngle2 form wraps its local options in an ASTOPT1 node, and the angle
               // tokens are left out of the tree.
-              object obj6 = this.adaptor.BecomeRoot(this.adaptor.Create(494, "ASTOPT1"), node);
+              object obj6 = this.adaptor.BecomeRoot(this.adaptor.Create(ASTOPT1, "ASTOPT1"), node);
               this.adaptor.AddChild(obj6, subtreeStream4.NextTree());
               this.adaptor.AddChild(obj1, obj6);
               spliceOpt1Return.Tree = obj1;

@@ -399,7 +399,7 @@ namespace Gekko
                     object root_1 = (object)adaptor.GetNilNode();
                     // The node type is given as the literal 156 rather than a named constant. It
                     // must stay equal to the ASTDOLLARCONDITIONAL token type.
-                    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(156, "ASTDOLLARCONDITIONAL"), root_1);
+                    root_1 = (object)adaptor.BecomeRoot((object)adaptor.Create(ASTDOLLARCONDITIONAL, "ASTDOLLARCONDITIONAL"), root_1);
                     // Exactly one logicalOr tree was collected, so NextTree is called once without
                     // a HasNext check.
                     adaptor.AddChild(root_1, stream_logicalOr.NextTree());

@@ -74,7 +74,7 @@ namespace Gekko {
                 // Token type 991 is COPY. While backtracking a failed match only sets state.failed
                 // and does not throw, so every sub-step is followed by a failed check that unwinds
                 // without building anything.
-                tk_c2 = (IToken)Match(input, 991, Cmd4Parser.FOLLOW_COPY_in_copy234116);
+                tk_c2 = (IToken)Match(input, COPY, Cmd4Parser.FOLLOW_COPY_in_copy234116);
                 if (state.failed) {
                     return retval;
                 }
@@ -159,15 +159,15 @@ namespace Gekko {
                     RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
                     root_0 = adaptor.GetNilNode();
                     object root_1 = adaptor.GetNilNode();
-                    root_1 = adaptor.BecomeRoot(adaptor.Create(96, "ASTPLACEHOLDER"), root_1);
+                    root_1 = adaptor.BecomeRoot(adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"), root_1);
                     // NextTree on an empty stream throws, but assignmentType and seqOfBankvarnames
                     // are required. A successful parse therefore always fills their streams.
                     adaptor.AddChild(root_1, stream_assignmentType.NextTree());
                     adaptor.AddChild(root_0, root_1);
                     object root_2 = adaptor.GetNilNode();
-                    root_2 = adaptor.BecomeRoot(adaptor.Create(96, "ASTPLACEHOLDER"), root_2);
+                    root_2 = adaptor.BecomeRoot(adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"), root_2);
                     object root_3 = adaptor.GetNilNode();
-                    root_3 = adaptor.BecomeRoot(adaptor.Create(496, "ASTOPT_"), root_3);
+                    root_3 = adaptor.BecomeRoot(adaptor.Create(ASTOPT_, "ASTOPT_"), root_3);
                     // With no options given, ASTOPT_ keeps zero children rather than being
                     // dropped.
                     if (stream_copyOpt1.HasNext()) {
@@ -313,7 +313,7 @@ namespace Gekko {
                             // ASTOPT1 wrapper. Consumers must tell this shape apart from the other
                             // three.
                             root_0 = adaptor.GetNilNode();
-                            tk_c1 = (IToken)Match(input, 1439, Cmd4Parser.FOLLOW_ISNOTQUAL_in_copyOpt134178);
+                            tk_c1 = (IToken)Match(input, ISNOTQUAL, Cmd4Parser.FOLLOW_ISNOTQUAL_in_copyOpt134178);
                             if (state.failed) {
                                 return retval;
                             }
@@ -342,7 +342,7 @@ namespace Gekko {
                             if (state.backtracking == 0) {
                                 stream_localOptions.Add(localOptions25.Tree);
                             }
-                            RIGHTANGLE6 = (IToken)Match(input, 1440, Cmd4Parser.FOLLOW_RIGHTANGLE_in_copyOpt134212);
+                            RIGHTANGLE6 = (IToken)Match(input, RIGHTANGLE, Cmd4Parser.FOLLOW_RIGHTANGLE_in_copyOpt134212);
                             if (state.failed) {
                                 return retval;
                             }
@@ -356,7 +356,7 @@ namespace Gekko {
                                 RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
                                 root_0 = adaptor.GetNilNode();
                                 object root_1 = adaptor.GetNilNode();
-                                root_1 = adaptor.BecomeRoot(adaptor.Create(494, "ASTOPT1"), root_1);
+                                root_1 = adaptor.BecomeRoot(adaptor.Create(ASTOPT1, "ASTOPT1"), root_1);
                                 adaptor.AddChild(root_1, stream_localOptions.NextTree());
                                 adaptor.AddChild(root_0, root_1);
                                 retval.Tree = root_0;
@@ -413,7 +413,7 @@ namespace Gekko {
                                 alt34 = 1;
                             }
                             if (alt34 == 1) {
-                                SEMICOLON8 = (IToken)Match(input, 1437, Cmd4Parser.FOLLOW_SEMICOLON_in_copyOpt134286);
+                                SEMICOLON8 = (IToken)Match(input, SEMICOLON, Cmd4Parser.FOLLOW_SEMICOLON_in_copyOpt134286);
                                 if (state.failed) {
                                     return retval;
                                 }
@@ -430,7 +430,7 @@ namespace Gekko {
                                     stream_localOptions.Add(localOptions28.Tree);
                                 }
                             }
-                            RIGHTANGLE9 = (IToken)Match(input, 1440, Cmd4Parser.FOLLOW_RIGHTANGLE_in_copyOpt134292);
+                            RIGHTANGLE9 = (IToken)Match(input, RIGHTANGLE, Cmd4Parser.FOLLOW_RIGHTANGLE_in_copyOpt134292);
                             if (state.failed) {
                                 return retval;
                             }
@@ -445,7 +445,7 @@ namespace Gekko {
                                 RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
                                 root_0 = adaptor.GetNilNode();
                                 object root_2 = adaptor.GetNilNode();
-                                root_2 = adaptor.BecomeRoot(adaptor.Create(494, "ASTOPT1"), root_2);
+                                root_2 = adaptor.BecomeRoot(adaptor.Create(ASTOPT1, "ASTOPT1"), root_2);
                                 while (stream_copyOpt1h.HasNext()) {
                                     adaptor.AddChild(root_2, stream_copyOpt1h.NextTree());
                                 }
@@ -523,7 +523,7 @@ namespace Gekko {
                                 alt37 = 1;
                             }
                             if (alt37 == 1) {
-                                SEMICOLON10 = (IToken)Match(input, 1437, Cmd4Parser.FOLLOW_SEMICOLON_in_copyOpt134327);
+                                SEMICOLON10 = (IToken)Match(input, SEMICOLON, Cmd4Parser.FOLLOW_SEMICOLON_in_copyOpt134327);
                                 if (state.failed) {
                                     return retval;
                                 }
@@ -540,7 +540,7 @@ namespace Gekko {
                                     stream_localOptions.Add(localOptions32.Tree);
                                 }
                             }
-                            tk_c2 = (IToken)Match(input, 1440, Cmd4Parser.FOLLOW_RIGHTANGLE_in_copyOpt134333);
+                            tk_c2 = (IToken)Match(input, RIGHTANGLE, Cmd4Parser.FOLLOW_RIGHTANGLE_in_copyOpt134333);
                             if (state.failed) {
                                 return retval;
                             }
@@ -556,9 +556,9 @@ namespace Gekko {
                                 RewriteRuleSubtreeStream stream_retval = new RewriteRuleSubtreeStream(adaptor, "rule retval", retval != null ? retval.Tree : null);
                                 root_0 = adaptor.GetNilNode();
                                 object root_2 = adaptor.GetNilNode();
-                                root_2 = adaptor.BecomeRoot(adaptor.Create(494, "ASTOPT1"), root_2);
+                                root_2 = adaptor.BecomeRoot(adaptor.Create(ASTOPT1, "ASTOPT1"), root_2);
                                 object root_3 = adaptor.GetNilNode();
-                                root_3 = adaptor.BecomeRoot(adaptor.Create(302, "ASTDATES_TYPE2"), root_3);
+                                root_3 = adaptor.BecomeRoot(adaptor.Create(ASTDATES_TYPE2, "ASTDATES_TYPE2"), root_3);
                                 if (stream_dates.HasNext()) {
                                     adaptor.AddChild(root_3, stream_dates.NextTree());
                                 }

@@ -190,7 +190,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 172))
                     return retval;
-                token = (Antlr.Runtime.IToken)this.Match(this.input, 1106, Cmd3Parser.FOLLOW_FROM_in_decompFrom35245);
+                token = (Antlr.Runtime.IToken)this.Match(this.input, FROM, Cmd3Parser.FOLLOW_FROM_in_decompFrom35245);
                 if (this.state.failed)
                     return retval;
                 else if (this.state.backtracking == 0)
@@ -247,7 +247,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 173))
                     return retval;
-                token = (Antlr.Runtime.IToken)this.Match(this.input, 1042, Cmd3Parser.FOLLOW_ENDO_in_decompEndo35273);
+                token = (Antlr.Runtime.IToken)this.Match(this.input, ENDO, Cmd3Parser.FOLLOW_ENDO_in_decompEndo35273);
                 if (this.state.failed)
                     return retval;
                 else if (this.state.backtracking == 0)
@@ -316,7 +316,7 @@ namespace Gekko
                         return retval;
                     else if (this.state.backtracking == 0)
                         ((Antlr.Runtime.Tree.RewriteRuleSubtreeStream)subtreeStream).Add((object)((Antlr.Runtime.RuleReturnScope)expression_return1).Tree);
-                    token = (Antlr.Runtime.IToken)this.Match(this.input, 1452, Cmd3Parser.FOLLOW_EQUAL_in_decompExpression235298);
+                    token = (Antlr.Runtime.IToken)this.Match(this.input, EQUAL, Cmd3Parser.FOLLOW_EQUAL_in_decompExpression235298);
                     if (this.state.failed)
                         return retval;
                     else if (this.state.backtracking == 0)
@@ -382,7 +382,7 @@ namespace Gekko
             {
                 if (this.state.backtracking > 0 && this.AlreadyParsedRule(this.input, 175))
                     return retval;
-                token1 = (Antlr.Runtime.IToken)this.Match(this.input, 1291, Cmd3Parser.FOLLOW_WHERE_in_decompWhere35329);
+                token1 = (Antlr.Runtime.IToken)this.Match(this.input, WHERE, Cmd3Parser.FOLLOW_WHERE_in_decompWhere35329);
                 if (this.state.failed)
                     return retval;
                 else if (this.state.backtracking == 0)
@@ -401,7 +401,7 @@ namespace Gekko
                         num = 1;
                     if (num != 1)
                         break;
-                    token2 = (Antlr.Runtime.IToken)this.Match(this.input, 1442, Cmd3Parser.FOLLOW_COMMA2_in_decompWhere35334);
+                    token2 = (Antlr.Runtime.IToken)this.Match(this.input, COMMA2, Cmd3Parser.FOLLOW_COMMA2_in_decompWhere35334);
                     if (this.state.failed)
                         return retval;
                     else if (this.state.backtracking == 0)

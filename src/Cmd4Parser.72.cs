@@ -91,7 +91,7 @@ public partial class Cmd4Parser : Parser
             switch (num)
             {
                 case 1:
-                    token1 = (IToken) this.Match(this.input, 1094, Cmd4Parser.FOLLOW_FIX_in_simOpt1h55012);
+                    token1 = (IToken) this.Match(this.input, FIX, Cmd4Parser.FOLLOW_FIX_in_simOpt1h55012);
                     if (this.state.failed)
                     {
                         return simOpt1H_return;
@@ -145,7 +145,7 @@ public partial class Cmd4Parser : Parser
                     ((RuleReturnScope) simOpt1H_return).Tree = obj;
                     break;
                 case 2:
-                    token3 = (IToken) this.Match(this.input, 1337, Cmd4Parser.FOLLOW_STATIC_in_simOpt1h55040);
+                    token3 = (IToken) this.Match(this.input, STATIC, Cmd4Parser.FOLLOW_STATIC_in_simOpt1h55040);
                     if (this.state.failed)
                     {
                         return simOpt1H_return;
@@ -192,7 +192,7 @@ public partial class Cmd4Parser : Parser
                     ((RuleReturnScope) simOpt1H_return).Tree = obj;
                     break;
                 case 3:
-                    token5 = (IToken) this.Match(this.input, 930, Cmd4Parser.FOLLOW_AFTER_in_simOpt1h55068);
+                    token5 = (IToken) this.Match(this.input, AFTER, Cmd4Parser.FOLLOW_AFTER_in_simOpt1h55068);
                     if (this.state.failed)
                     {
                         return simOpt1H_return;
@@ -239,7 +239,7 @@ public partial class Cmd4Parser : Parser
                     ((RuleReturnScope) simOpt1H_return).Tree = obj;
                     break;
                 case 4:
-                    token7 = (IToken) this.Match(this.input, 1280, Cmd4Parser.FOLLOW_RES_in_simOpt1h55096);
+                    token7 = (IToken) this.Match(this.input, RES, Cmd4Parser.FOLLOW_RES_in_simOpt1h55096);
                     if (this.state.failed)
                     {
                         return simOpt1H_return;
@@ -286,7 +286,7 @@ public partial class Cmd4Parser : Parser
                     ((RuleReturnScope) simOpt1H_return).Tree = obj;
                     break;
                 case 5:
-                    token9 = (IToken) this.Match(this.input, 1250, Cmd4Parser.FOLLOW_PREFIX_in_simOpt1h55142);
+                    token9 = (IToken) this.Match(this.input, PREFIX, Cmd4Parser.FOLLOW_PREFIX_in_simOpt1h55142);
                     if (this.state.failed)
                     {
                         return simOpt1H_return;
