@@ -68,10 +68,10 @@ namespace Gekko
             RewriteRuleSubtreeStream streamOlsImpose = new RewriteRuleSubtreeStream(this.adaptor, "rule olsImpose");
             try
             {
-                // While backtracking, a memoized result at this input position for rule 0x110 lets
+                // While backtracking, a memoized result at this input position for rule 272 lets
                 // the rule return at once. Without this check, repeated speculative attempts would
                 // reparse the whole statement.
-                if ((base.state.backtracking > 0) && this.AlreadyParsedRule(base.input, 0x110))
+                if ((base.state.backtracking > 0) && this.AlreadyParsedRule(base.input, 272))
                 {
                     return retval;
                 }
@@ -79,7 +79,7 @@ namespace Gekko
                 // parse in synpred737 succeeds.
                 int alt = 2;
                 int lookahead = base.input.LA(1);
-                if (lookahead == 0x4cc)
+                if (lookahead == OLS)
                 {
                     // Trying the name-less form first matters. A dependent expression can begin
                     // like a name, so alternative 2 would otherwise be chosen for statements that
@@ -103,14 +103,14 @@ namespace Gekko
                         base.state.failed = true;
                         return retval;
                     }
-                    NoViableAltException exception = new NoViableAltException("", 0x1c6, 0, base.input);
+                    NoViableAltException exception = new NoViableAltException("", 454, 0, base.input);
                     throw exception;
                 }
                 switch (alt)
                 {
                     case 1:
                         {
-                            olsToken1 = (IToken) this.Match(base.input, 0x4cc, FOLLOW_OLS_in_ols42433);
+                            olsToken1 = (IToken) this.Match(base.input, OLS, FOLLOW_OLS_in_ols42433);
                             if (base.state.failed)
                             {
                                 return retval;
@@ -127,7 +127,7 @@ namespace Gekko
                             // to the dependent expression.
                             int optAlt = 2;
                             int optLookahead = base.input.LA(1);
-                            if ((optLookahead == 0x59f) || ((optLookahead >= 0x5bb) && (optLookahead <= 0x5bc)))
+                            if ((optLookahead == ISNOTQUAL) || ((optLookahead >= LEFTANGLESPECIAL) && (optLookahead <= LEFTANGLESIMPLE)))
                             {
                                 optAlt = 1;
                             }
@@ -161,7 +161,7 @@ namespace Gekko
                             }
                             // The dependent expression must be followed by '='. If the match fails
                             // while backtracking, the rule returns with state.failed set.
-                            equalToken1 = (IToken) this.Match(base.input, 0x5ac, FOLLOW_EQUAL_in_ols42440);
+                            equalToken1 = (IToken) this.Match(base.input, EQUAL, FOLLOW_EQUAL_in_ols42440);
                             if (base.state.failed)
                             {
                                 return retval;
@@ -175,7 +175,7 @@ namespace Gekko
                             // that can start an expression.
                             int exprAlt = 2;
                             int exprLookahead = base.input.LA(1);
-                            if (((exprLookahead >= MAXLAG) && (exprLookahead <= XEDIT)) || ((exprLookahead >= CONSTANT) && (exprLookahead <= ABS)) || ((exprLookahead >= ACCEPT) && (exprLookahead <= FAIR)) || ((exprLookahead >= FAST) && (exprLookahead <= A3)) || ((exprLookahead >= ADP) && (exprLookahead <= A3P)) || ((exprLookahead >= AD) && (exprLookahead <= MAIN)) || ((exprLookahead >= MATRIX) && (exprLookahead <= NDIFPRT)) || ((exprLookahead >= NEW) && (exprLookahead <= TIMEFILTER)) || ((exprLookahead >= TIMESPAN) && (exprLookahead <= TREL)) || ((exprLookahead >= TRUNCATE) && (exprLookahead <= ZVAR)) || (exprLookahead == MINUS) || ((exprLookahead >= Integer) && (exprLookahead <= StringInQuotes)) || (exprLookahead == 0x598) || (exprLookahead == 0x59e) || (exprLookahead == 0x5a1) || ((exprLookahead >= AT) && (exprLookahead <= GLUE)) || (exprLookahead == 0x5a8) || (exprLookahead == 0x5b9) || ((exprLookahead >= DigitsEDigits) && (exprLookahead <= DateDef)) || (exprLookahead == 0x5c0) || (exprLookahead == 0x5c3) || (exprLookahead == Ident))
+                            if (((exprLookahead >= MAXLAG) && (exprLookahead <= XEDIT)) || ((exprLookahead >= CONSTANT) && (exprLookahead <= ABS)) || ((exprLookahead >= ACCEPT) && (exprLookahead <= FAIR)) || ((exprLookahead >= FAST) && (exprLookahead <= A3)) || ((exprLookahead >= ADP) && (exprLookahead <= A3P)) || ((exprLookahead >= AD) && (exprLookahead <= MAIN)) || ((exprLookahead >= MATRIX) && (exprLookahead <= NDIFPRT)) || ((exprLookahead >= NEW) && (exprLookahead <= TIMEFILTER)) || ((exprLookahead >= TIMESPAN) && (exprLookahead <= TREL)) || ((exprLookahead >= TRUNCATE) && (exprLookahead <= ZVAR)) || (exprLookahead == MINUS) || ((exprLookahead >= Integer) && (exprLookahead <= StringInQuotes)) || (exprLookahead == 1432) || (exprLookahead == 1438) || (exprLookahead == 1441) || ((exprLookahead >= AT) && (exprLookahead <= GLUE)) || (exprLookahead == 1448) || (exprLookahead == 1465) || ((exprLookahead >= DigitsEDigits) && (exprLookahead <= DateDef)) || (exprLookahead == 1472) || (exprLookahead == 1475) || (exprLookahead == Ident))
                             {
                                 exprAlt = 1;
                             }
@@ -186,7 +186,7 @@ namespace Gekko
                                 // IMPOSE or similar, it is read as part of an expression. Any
                                 // other second token leaves it for the impose clause after the
                                 // list.
-                                if ((exprLookahead2 == IMPOSE) || ((exprLookahead2 >= PLUS) && (exprLookahead2 <= DOLLAR)) || (exprLookahead2 == 0x59b) || (exprLookahead2 == 0x59d) || (exprLookahead2 == COMMA2) || ((exprLookahead2 >= GLUE) && (exprLookahead2 <= COLON)) || (exprLookahead2 == 0x5af) || (exprLookahead2 == 0x5b8) || (exprLookahead2 == 0x5ba) || ((exprLookahead2 >= DOUBLEVERTICALBAR1) && (exprLookahead2 <= DOUBLEVERTICALBAR2)) || ((exprLookahead2 >= STAR) && (exprLookahead2 <= STARS)))
+                                if ((exprLookahead2 == IMPOSE) || ((exprLookahead2 >= PLUS) && (exprLookahead2 <= DOLLAR)) || (exprLookahead2 == 1435) || (exprLookahead2 == 1437) || (exprLookahead2 == COMMA2) || ((exprLookahead2 >= GLUE) && (exprLookahead2 <= COLON)) || (exprLookahead2 == 1455) || (exprLookahead2 == 1464) || (exprLookahead2 == 1466) || ((exprLookahead2 >= DOUBLEVERTICALBAR1) && (exprLookahead2 <= DOUBLEVERTICALBAR2)) || ((exprLookahead2 >= STAR) && (exprLookahead2 <= STARS)))
                                 {
                                     exprAlt = 1;
                                 }
@@ -210,7 +210,7 @@ namespace Gekko
                                 while (true)
                                 {
                                     int loopAlt = 2;
-                                    if (base.input.LA(1) == 0x5a2)
+                                    if (base.input.LA(1) == COMMA2)
                                     {
                                         loopAlt = 1;
                                     }
@@ -218,7 +218,7 @@ namespace Gekko
                                     {
                                         break;
                                     }
-                                    commaToken1 = (IToken) this.Match(base.input, 0x5a2, FOLLOW_COMMA2_in_ols42446);
+                                    commaToken1 = (IToken) this.Match(base.input, COMMA2, FOLLOW_COMMA2_in_ols42446);
                                     if (base.state.failed)
                                     {
                                         return retval;
@@ -244,7 +244,7 @@ namespace Gekko
                             int imposeLookahead = base.input.LA(1);
                             // The impose clause can come only after the expression list, and at
                             // most one is accepted.
-                            if (imposeLookahead == 0x395)
+                            if (imposeLookahead == IMPOSE)
                             {
                                 imposeAlt = 1;
                             }
@@ -274,9 +274,9 @@ namespace Gekko
                                 object rootOls = this.adaptor.GetNilNode();
                                 // The line number comes from LT(1), the first token after the
                                 // statement, not from the OLS token itself.
-                                rootOls = this.adaptor.BecomeRoot(this.token("ASTOLS", 0x1de, base.input.LT(1).Line), rootOls);
+                                rootOls = this.adaptor.BecomeRoot(this.token("ASTOLS", ASTOLS, base.input.LT(1).Line), rootOls);
                                 object rootOpt = this.adaptor.GetNilNode();
-                                rootOpt = this.adaptor.BecomeRoot(this.adaptor.Create(0x1f0, "ASTOPT_"), rootOpt);
+                                rootOpt = this.adaptor.BecomeRoot(this.adaptor.Create(ASTOPT_, "ASTOPT_"), rootOpt);
                                 if (streamOlsOpt1.HasNext())
                                 {
                                     this.adaptor.AddChild(rootOpt, streamOlsOpt1.NextTree());
@@ -288,12 +288,12 @@ namespace Gekko
                                 object rootName = this.adaptor.GetNilNode();
                                 // In this alternative no name can be parsed, so ASTNAMEHELPER is
                                 // always added with no child.
-                                rootName = this.adaptor.BecomeRoot(this.adaptor.Create(0xec, "ASTNAMEHELPER"), rootName);
+                                rootName = this.adaptor.BecomeRoot(this.adaptor.Create(ASTNAMEHELPER, "ASTNAMEHELPER"), rootName);
                                 this.adaptor.AddChild(rootOls, rootName);
                                 object rootPlaceholder = this.adaptor.GetNilNode();
                                 // ASTPLACEHOLDER holds the impose clause when there is one and is
                                 // empty otherwise.
-                                rootPlaceholder = this.adaptor.BecomeRoot(this.adaptor.Create(0x60, "ASTPLACEHOLDER"), rootPlaceholder);
+                                rootPlaceholder = this.adaptor.BecomeRoot(this.adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"), rootPlaceholder);
                                 if (streamOlsImpose.HasNext())
                                 {
                                     this.adaptor.AddChild(rootPlaceholder, streamOlsImpose.NextTree());
@@ -317,7 +317,7 @@ namespace Gekko
                     // may come between the settings and the dependent expression.
                     case 2:
                         {
-                            olsToken2 = (IToken) this.Match(base.input, 0x4cc, FOLLOW_OLS_in_ols42520);
+                            olsToken2 = (IToken) this.Match(base.input, OLS, FOLLOW_OLS_in_ols42520);
                             if (base.state.failed)
                             {
                                 return retval;
@@ -328,7 +328,7 @@ namespace Gekko
                             }
                             int optAlt = 2;
                             int optLookahead = base.input.LA(1);
-                            if ((optLookahead == 0x59f) || ((optLookahead >= 0x5bb) && (optLookahead <= 0x5bc)))
+                            if ((optLookahead == ISNOTQUAL) || ((optLookahead >= LEFTANGLESPECIAL) && (optLookahead <= LEFTANGLESIMPLE)))
                             {
                                 optAlt = 1;
                             }
@@ -375,7 +375,7 @@ namespace Gekko
                             {
                                 streamOlsExpression.Add(leftExpression2.Tree);
                             }
-                            equalToken2 = (IToken) this.Match(base.input, 0x5ac, FOLLOW_EQUAL_in_ols42530);
+                            equalToken2 = (IToken) this.Match(base.input, EQUAL, FOLLOW_EQUAL_in_ols42530);
                             if (base.state.failed)
                             {
                                 return retval;
@@ -389,14 +389,14 @@ namespace Gekko
                             // after it.
                             int exprAlt = 2;
                             int exprLookahead = base.input.LA(1);
-                            if (((exprLookahead >= MAXLAG) && (exprLookahead <= XEDIT)) || ((exprLookahead >= CONSTANT) && (exprLookahead <= ABS)) || ((exprLookahead >= ACCEPT) && (exprLookahead <= FAIR)) || ((exprLookahead >= FAST) && (exprLookahead <= A3)) || ((exprLookahead >= ADP) && (exprLookahead <= A3P)) || ((exprLookahead >= AD) && (exprLookahead <= MAIN)) || ((exprLookahead >= MATRIX) && (exprLookahead <= NDIFPRT)) || ((exprLookahead >= NEW) && (exprLookahead <= TIMEFILTER)) || ((exprLookahead >= TIMESPAN) && (exprLookahead <= TREL)) || ((exprLookahead >= TRUNCATE) && (exprLookahead <= ZVAR)) || (exprLookahead == MINUS) || ((exprLookahead >= Integer) && (exprLookahead <= StringInQuotes)) || (exprLookahead == 0x598) || (exprLookahead == 0x59e) || (exprLookahead == 0x5a1) || ((exprLookahead >= AT) && (exprLookahead <= GLUE)) || (exprLookahead == 0x5a8) || (exprLookahead == 0x5b9) || ((exprLookahead >= DigitsEDigits) && (exprLookahead <= DateDef)) || (exprLookahead == 0x5c0) || (exprLookahead == 0x5c3) || (exprLookahead == Ident))
+                            if (((exprLookahead >= MAXLAG) && (exprLookahead <= XEDIT)) || ((exprLookahead >= CONSTANT) && (exprLookahead <= ABS)) || ((exprLookahead >= ACCEPT) && (exprLookahead <= FAIR)) || ((exprLookahead >= FAST) && (exprLookahead <= A3)) || ((exprLookahead >= ADP) && (exprLookahead <= A3P)) || ((exprLookahead >= AD) && (exprLookahead <= MAIN)) || ((exprLookahead >= MATRIX) && (exprLookahead <= NDIFPRT)) || ((exprLookahead >= NEW) && (exprLookahead <= TIMEFILTER)) || ((exprLookahead >= TIMESPAN) && (exprLookahead <= TREL)) || ((exprLookahead >= TRUNCATE) && (exprLookahead <= ZVAR)) || (exprLookahead == MINUS) || ((exprLookahead >= Integer) && (exprLookahead <= StringInQuotes)) || (exprLookahead == 1432) || (exprLookahead == 1438) || (exprLookahead == 1441) || ((exprLookahead >= AT) && (exprLookahead <= GLUE)) || (exprLookahead == 1448) || (exprLookahead == 1465) || ((exprLookahead >= DigitsEDigits) && (exprLookahead <= DateDef)) || (exprLookahead == 1472) || (exprLookahead == 1475) || (exprLookahead == Ident))
                             {
                                 exprAlt = 1;
                             }
                             else if (exprLookahead == IMPOSE)
                             {
                                 int exprLookahead2 = base.input.LA(2);
-                                if ((exprLookahead2 == IMPOSE) || ((exprLookahead2 >= PLUS) && (exprLookahead2 <= DOLLAR)) || (exprLookahead2 == 0x59b) || (exprLookahead2 == 0x59d) || (exprLookahead2 == COMMA2) || ((exprLookahead2 >= GLUE) && (exprLookahead2 <= COLON)) || (exprLookahead2 == 0x5af) || (exprLookahead2 == 0x5b8) || (exprLookahead2 == 0x5ba) || ((exprLookahead2 >= DOUBLEVERTICALBAR1) && (exprLookahead2 <= DOUBLEVERTICALBAR2)) || ((exprLookahead2 >= STAR) && (exprLookahead2 <= STARS)))
+                                if ((exprLookahead2 == IMPOSE) || ((exprLookahead2 >= PLUS) && (exprLookahead2 <= DOLLAR)) || (exprLookahead2 == 1435) || (exprLookahead2 == 1437) || (exprLookahead2 == COMMA2) || ((exprLookahead2 >= GLUE) && (exprLookahead2 <= COLON)) || (exprLookahead2 == 1455) || (exprLookahead2 == 1464) || (exprLookahead2 == 1466) || ((exprLookahead2 >= DOUBLEVERTICALBAR1) && (exprLookahead2 <= DOUBLEVERTICALBAR2)) || ((exprLookahead2 >= STAR) && (exprLookahead2 <= STARS)))
                                 {
                                     exprAlt = 1;
                                 }
@@ -417,7 +417,7 @@ namespace Gekko
                                 while (true)
                                 {
                                     int loopAlt = 2;
-                                    if (base.input.LA(1) == 0x5a2)
+                                    if (base.input.LA(1) == COMMA2)
                                     {
                                         loopAlt = 1;
                                     }
@@ -425,7 +425,7 @@ namespace Gekko
                                     {
                                         break;
                                     }
-                                    commaToken2 = (IToken) this.Match(base.input, 0x5a2, FOLLOW_COMMA2_in_ols42536);
+                                    commaToken2 = (IToken) this.Match(base.input, COMMA2, FOLLOW_COMMA2_in_ols42536);
                                     if (base.state.failed)
                                     {
                                         return retval;
@@ -449,7 +449,7 @@ namespace Gekko
                             }
                             int imposeAlt = 2;
                             int imposeLookahead = base.input.LA(1);
-                            if (imposeLookahead == 0x395)
+                            if (imposeLookahead == IMPOSE)
                             {
                                 imposeAlt = 1;
                             }
@@ -472,9 +472,9 @@ namespace Gekko
                                 retval.Tree = root0;
                                 root0 = this.adaptor.GetNilNode();
                                 object rootOls = this.adaptor.GetNilNode();
-                                rootOls = this.adaptor.BecomeRoot(this.token("ASTOLS", 0x1de, base.input.LT(1).Line), rootOls);
+                                rootOls = this.adaptor.BecomeRoot(this.token("ASTOLS", ASTOLS, base.input.LT(1).Line), rootOls);
                                 object rootOpt = this.adaptor.GetNilNode();
-                                rootOpt = this.adaptor.BecomeRoot(this.adaptor.Create(0x1f0, "ASTOPT_"), rootOpt);
+                                rootOpt = this.adaptor.BecomeRoot(this.adaptor.Create(ASTOPT_, "ASTOPT_"), rootOpt);
                                 if (streamOlsOpt1.HasNext())
                                 {
                                     this.adaptor.AddChild(rootOpt, streamOlsOpt1.NextTree());
@@ -484,7 +484,7 @@ namespace Gekko
                                 // Unlike alternative 1, ASTNAMEHELPER receives the parsed name as
                                 // its only child when one was given.
                                 object rootName = this.adaptor.GetNilNode();
-                                rootName = this.adaptor.BecomeRoot(this.adaptor.Create(0xec, "ASTNAMEHELPER"), rootName);
+                                rootName = this.adaptor.BecomeRoot(this.adaptor.Create(ASTNAMEHELPER, "ASTNAMEHELPER"), rootName);
                                 if (streamName.HasNext())
                                 {
                                     this.adaptor.AddChild(rootName, streamName.NextTree());
@@ -492,7 +492,7 @@ namespace Gekko
                                 streamName.Reset();
                                 this.adaptor.AddChild(rootOls, rootName);
                                 object rootPlaceholder = this.adaptor.GetNilNode();
-                                rootPlaceholder = this.adaptor.BecomeRoot(this.adaptor.Create(0x60, "ASTPLACEHOLDER"), rootPlaceholder);
+                                rootPlaceholder = this.adaptor.BecomeRoot(this.adaptor.Create(ASTPLACEHOLDER, "ASTPLACEHOLDER"), rootPlaceholder);
                                 if (streamOlsImpose.HasNext())
                                 {
                                     this.adaptor.AddChild(rootPlaceholder, streamOlsImpose.NextTree());
@@ -534,7 +534,7 @@ namespace Gekko
                 // start index are recorded for later speculative attempts.
                 if (base.state.backtracking > 0)
                 {
-                    this.Memoize(base.input, 0x110, startIndex);
+                    this.Memoize(base.input, 272, startIndex);
                 }
             }
             return retval;
@@ -554,9 +554,9 @@ namespace Gekko
             RewriteRuleSubtreeStream streamExpression = new RewriteRuleSubtreeStream(this.adaptor, "rule expression");
             try
             {
-                // Memoized under rule index 0x111, separate from ols, because backtracking can
+                // Memoized under rule index 273, separate from ols, because backtracking can
                 // reparse the same expression many times while predicting the ols alternatives.
-                if ((base.state.backtracking > 0) && this.AlreadyParsedRule(base.input, 0x111))
+                if ((base.state.backtracking > 0) && this.AlreadyParsedRule(base.input, 273))
                 {
                     return retval;
                 }
@@ -580,7 +580,7 @@ namespace Gekko
                     // Stop. For input "log(x)" this gives "ASTOLSEXPRESSION¤log(x)". Code that
                     // reads the type name must split at '¤'. The line number is 0, not taken from
                     // the input.
-                    rootExpression = this.adaptor.BecomeRoot(this.token("ASTOLSEXPRESSION¤" + ((expressionReturn != null) ? base.input.ToString((IToken) expressionReturn.Start, (IToken) expressionReturn.Stop) : null), 0x1e1, 0), rootExpression);
+                    rootExpression = this.adaptor.BecomeRoot(this.token("ASTOLSEXPRESSION¤" + ((expressionReturn != null) ? base.input.ToString((IToken) expressionReturn.Start, (IToken) expressionReturn.Stop) : null), ASTOLSEXPRESSION, 0), rootExpression);
                     // Exactly one expression subtree was added above, so this takes it as the only
                     // child.
                     this.adaptor.AddChild(rootExpression, streamExpression.NextTree());
@@ -605,7 +605,7 @@ namespace Gekko
             {
                 if (base.state.backtracking > 0)
                 {
-                    this.Memoize(base.input, 0x111, startIndex);
+                    this.Memoize(base.input, 273, startIndex);
                 }
             }
             return retval;
