@@ -32,40 +32,39 @@ public partial class Cmd3Parser : Parser
         {
             return true;
         }
-        // These token types are listed by number, not by name. They have to be checked again
-        // whenever the token numbering changes.
+        // The single token types outside those ranges.
         switch (la)
         {
-            case 926:
-            case 938:
-            case 946:
-            case 954:
-            case 969:
-            case 1002:
-            case 1009:
-            case 1011:
-            case 1031:
-            case 1035:
-            case 1061:
-            case 1063:
-            case 1066:
-            case 1124:
-            case 1160:
-            case 1169:
-            case 1187:
-            case 1232:
-            case 1237:
-            case 1242:
-            case 1246:
-            case 1292:
-            case 1313:
-            case 1333:
-            case 1335:
-            case 1365:
-            case 1379:
-            case 1392:
-            case 1395:
-            case 1404:
+            case ABS:
+            case APPEND:
+            case BANK:
+            case CELL:
+            case COLLAPSE:
+            case D:
+            case DATES:
+            case DEC:
+            case DP:
+            case DUMP:
+            case FILTER:
+            case SCALE:
+            case META:
+            case HEADING:
+            case LEV:
+            case M:
+            case MISSING:
+            case P:
+            case PCH:
+            case PDEC:
+            case PLOTCODE:
+            case RP:
+            case SHEET:
+            case SPLIT:
+            case STAMP:
+            case TITLE:
+            case TYPE:
+            case UPCH:
+            case V:
+            case WIDTH:
                 return true;
             default:
                 return false;
