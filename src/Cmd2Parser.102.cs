@@ -1,7 +1,7 @@
 // optionType: one alternative per synpred of decision 766 (the synpreds that DFA766's special
 // states test), in synpred order: alternative k repeats the k-th of them (185 alternatives).
 // Alternatives 165,166,167,168,169,170,171,172,173,174,175,176,177,178,179,180,181,182,183,184,185 (synpreds 1384,1386,1388,1390,1392,1394,1397,1399,1401,1403,1405,1407,1409,1411,1413,1415,1417,1419,1421,1422,1424) have no case yet: no fragment of theirs exists to give
-// their elements; rerun the generator (/tmp/rulesE/gen102.py) once those fragments exist.
+// their elements.
 namespace Gekko
 {
     using System;
