@@ -553,11 +553,11 @@ public partial class Cmd3Parser : Parser
     	    	return retval; 
     	    }
             // ( SEMICOLON -> | assignment2 SEMICOLON! | accept SEMICOLON! | analyze SEMICOLON! | block | checkoff SEMICOLON! | clear SEMICOLON! | close SEMICOLON! | closeall SEMICOLON! | collapse SEMICOLON! | compare SEMICOLON! | copy SEMICOLON! | count SEMICOLON! | create SEMICOLON! | cut SEMICOLON! | decomp SEMICOLON! | delete SEMICOLON! | disp SEMICOLON! | doc SEMICOLON! | download SEMICOLON! | edit SEMICOLON! | endo SEMICOLON! | eval SEMICOLON! | exit SEMICOLON! | exo SEMICOLON! | find SEMICOLON! | findmissingdata SEMICOLON! | for2 SEMICOLON! | functionDef SEMICOLON! | gekko SEMICOLON! | global SEMICOLON! | goto2 SEMICOLON! | hdg SEMICOLON! | help SEMICOLON! | if2 | index SEMICOLON! | ini SEMICOLON! | interpolate SEMICOLON! | itershow SEMICOLON! | library SEMICOLON! | local SEMICOLON! | lock_ SEMICOLON! | mode SEMICOLON! | model SEMICOLON! | ols SEMICOLON! | open SEMICOLON! | option SEMICOLON! | pause SEMICOLON! | pipe SEMICOLON! | predict SEMICOLON! | procedureDef SEMICOLON! | sheetImport SEMICOLON! | print SEMICOLON! | r_file SEMICOLON! | r_export SEMICOLON! | r_run SEMICOLON! | python_run SEMICOLON! | read SEMICOLON! | rebase SEMICOLON! | rename SEMICOLON! | reset SEMICOLON! | restart SEMICOLON! | return2 SEMICOLON! | run SEMICOLON! | sign SEMICOLON! | sim SEMICOLON! | smooth SEMICOLON! | splice SEMICOLON! | stop SEMICOLON! | sys SEMICOLON! | table SEMICOLON! | target2 SEMICOLON! | tell SEMICOLON! | time SEMICOLON! | timefilter SEMICOLON! | trace2 SEMICOLON! | translate SEMICOLON! | truncate SEMICOLON! | unlock_ SEMICOLON! | unfix SEMICOLON! | write SEMICOLON! | x12a SEMICOLON! | xedit SEMICOLON! | functionNaked SEMICOLON! | objectFunctionNaked SEMICOLON! | procedure SEMICOLON! )
-            int alt10 = 86;
+            int alt141 = 86;
             // The first token cannot settle this decision (most command keywords can also start an assignment or a
             // procedure call), so dfa141 predicts it, trying the synpreds in alternative order.
-            alt10 = dfa141.Predict(input);
-            switch (alt10) 
+            alt141 = dfa141.Predict(input);
+            switch (alt141) 
             {
                 case 1 :
                     // SEMICOLON

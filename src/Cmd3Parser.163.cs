@@ -5442,10 +5442,10 @@ public partial class Cmd3Parser : Parser
                 
                 do 
                 {
-                    int alt11 = 2;
-                    alt11 = dfa378.Predict(input);
+                    int alt378 = 2;
+                    alt378 = dfa378.Predict(input);
 
-                    switch (alt11) 
+                    switch (alt378) 
                     {
                         case 1 :
                             {

@@ -141,10 +141,10 @@ public partial class Cmd3Parser : Parser
     	    	return retval; 
     	    }
             // ( DYN ( EQUAL yesNo )? -> ^( ASTOPT_STRING_DYN ( yesNo )? ) | COUNT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_COUNT ( yesNo )? ) | NAMES ( EQUAL yesNo )? -> ^( ASTOPT_STRING_NAMES ( yesNo )? ) | MISSING EQUAL name -> ^( ASTOPT_STRING_MISSING name ) | ERRORS ( EQUAL yesNo )? -> ^( ASTOPT_STRING_ERRORS ( yesNo )? ) | SHARES ( EQUAL yesNo )? -> ^( ASTOPT_STRING_SHARES ( yesNo )? ) | SORT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_SORT ( yesNo )? ) | IGNORE ( EQUAL expression )? -> ^( ASTOPT_VAL_IGNORE expression ) | PLOT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_PLOT ( yesNo )? ) | EXPAND ( EQUAL yesNo )? -> ^( ASTOPT_STRING_EXPAND ( yesNo )? ) | name -> ^( ASTOPT_STRING_PRTCODE name ) )
-            int alt9741 = 11;
-            alt9741 = dfa303.Predict(input);
+            int alt303 = 11;
+            alt303 = dfa303.Predict(input);
 
-            switch (alt9741) 
+            switch (alt303) 
             {
                 case 1 :
                     // DYN ( EQUAL yesNo )?

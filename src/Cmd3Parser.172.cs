@@ -93,10 +93,10 @@ public partial class Cmd3Parser : Parser
     	    	return retval; 
     	    }
             // ( dates -> ^( ASTDATES dates ) | CONSTANT ( EQUAL yesNo )? -> ^( ASTOPT_STRING_CONSTANT ( yesNo )? ) | DUMP ( EQUAL fileName )? -> ^( ASTOPT_STRING_DUMP ( fileName )? ) | DUMPOPTIONS EQUAL expression -> ^( ASTOPT_STRING_DUMPOPTIONS expression ) | XTREND EQUAL seqOfBankvarnames -> ^( ASTOPT_LIST_XTREND seqOfBankvarnames ) | XFLAT EQUAL seqOfBankvarnames -> ^( ASTOPT_LIST_XFLAT seqOfBankvarnames ) )
-            int alt9761 = 6;
-            alt9761 = dfa460.Predict(input);
+            int alt460 = 6;
+            alt460 = dfa460.Predict(input);
 
-            switch (alt9761) 
+            switch (alt460) 
             {
                 case 1 :
                     // dates
