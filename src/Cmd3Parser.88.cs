@@ -18,7 +18,7 @@ namespace Gekko
                 // been tried at this input position, the stored outcome is reused instead of
                 // parsing again. The key passed here must match the one passed to Memoize in the
                 // finally block, or the cache entry would never be found.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, Cmd3Parser.ASTIFTRUE))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, 407))
                     return retval;
                 int alt1 = 2;
                 int la1 = this.input.LA(1);
@@ -129,7 +129,7 @@ namespace Gekko
                 // position so that a later retry at the same index can short-circuit at the check
                 // above.
                 if (this.state.backtracking > 0)
-                    this.Memoize((IIntStream)this.input, Cmd3Parser.ASTIFTRUE, num);
+                    this.Memoize((IIntStream)this.input, 407, num);
             }
             return retval;
         }
@@ -152,7 +152,7 @@ namespace Gekko
             {
                 // The memo key constant is unrelated to this rule's name. It only has to be
                 // identical here and in the finally block below.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, Cmd3Parser.ASTINDEX))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, 408))
                     return retval;
                 // On a mismatch outside backtracking, Match throws a RecognitionException, which
                 // the catch block below handles. While backtracking, Match sets state.failed
@@ -207,7 +207,7 @@ namespace Gekko
             finally
             {
                 if (this.state.backtracking > 0)
-                    this.Memoize((IIntStream)this.input, Cmd3Parser.ASTINDEX, num);
+                    this.Memoize((IIntStream)this.input, 408, num);
             }
             return retval;
         }
@@ -227,7 +227,7 @@ namespace Gekko
             {
                 // This rule's memo key is unique to pwidth, so its cache entries do not collide
                 // with the sibling option rules.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, Cmd3Parser.ASTINFO))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, 409))
                     return retval;
                 token1 = (IToken)this.Match((IIntStream)this.input, PWIDTH, Cmd3Parser.FOLLOW_PWIDTH_in_pwidth61773);
                 if (this.state.failed)
@@ -273,7 +273,7 @@ namespace Gekko
             finally
             {
                 if (this.state.backtracking > 0)
-                    this.Memoize((IIntStream)this.input, Cmd3Parser.ASTINFO, num);
+                    this.Memoize((IIntStream)this.input, 409, num);
             }
             return retval;
         }
@@ -290,7 +290,7 @@ namespace Gekko
             RewriteRuleSubtreeStream ruleSubtreeStream = new RewriteRuleSubtreeStream(this.adaptor, "rule expression");
             try
             {
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, Cmd3Parser.ASTINI))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, 410))
                     return retval;
                 token1 = (IToken)this.Match((IIntStream)this.input, NDEC, Cmd3Parser.FOLLOW_NDEC_in_ndec61799);
                 if (this.state.failed)
@@ -335,7 +335,7 @@ namespace Gekko
             finally
             {
                 if (this.state.backtracking > 0)
-                    this.Memoize((IIntStream)this.input, Cmd3Parser.ASTINI, num);
+                    this.Memoize((IIntStream)this.input, 410, num);
             }
             return retval;
         }
@@ -352,7 +352,7 @@ namespace Gekko
             RewriteRuleSubtreeStream ruleSubtreeStream = new RewriteRuleSubtreeStream(this.adaptor, "rule expression");
             try
             {
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, Cmd3Parser.ASTINTEGERNEGATIVE))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, 411))
                     return retval;
                 token1 = (IToken)this.Match((IIntStream)this.input, PDEC, Cmd3Parser.FOLLOW_PDEC_in_pdec61825);
                 if (this.state.failed)
@@ -397,7 +397,7 @@ namespace Gekko
             finally
             {
                 if (this.state.backtracking > 0)
-                    this.Memoize((IIntStream)this.input, Cmd3Parser.ASTINTEGERNEGATIVE, num);
+                    this.Memoize((IIntStream)this.input, 411, num);
             }
             return retval;
         }
@@ -416,7 +416,7 @@ namespace Gekko
             RewriteRuleSubtreeStream ruleSubtreeStream = new RewriteRuleSubtreeStream(this.adaptor, "rule expression");
             try
             {
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, Cmd3Parser.ASTITERSHOW))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, 412))
                     return retval;
                 token1 = (IToken)this.Match((IIntStream)this.input, WIDTH, Cmd3Parser.FOLLOW_WIDTH_in_width61851);
                 if (this.state.failed)
@@ -462,7 +462,7 @@ namespace Gekko
             finally
             {
                 if (this.state.backtracking > 0)
-                    this.Memoize((IIntStream)this.input, Cmd3Parser.ASTITERSHOW, num);
+                    this.Memoize((IIntStream)this.input, 412, num);
             }
             return retval;
         }
@@ -479,7 +479,7 @@ namespace Gekko
             RewriteRuleSubtreeStream ruleSubtreeStream = new RewriteRuleSubtreeStream(this.adaptor, "rule expression");
             try
             {
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, Cmd3Parser.ASTLABEL1))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule((IIntStream)this.input, 413))
                     return retval;
                 token1 = (IToken)this.Match((IIntStream)this.input, DEC, Cmd3Parser.FOLLOW_DEC_in_dec61874);
                 if (this.state.failed)
@@ -524,7 +524,7 @@ namespace Gekko
             finally
             {
                 if (this.state.backtracking > 0)
-                    this.Memoize((IIntStream)this.input, Cmd3Parser.ASTLABEL1, num);
+                    this.Memoize((IIntStream)this.input, 413, num);
             }
             return retval;
         }

@@ -45,7 +45,7 @@ namespace Gekko
                 // returns at once. The cached outcome, success or failure, is used in place of
                 // parsing again, which keeps speculative parsing from repeating work at the same
                 // position.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule((Antlr.Runtime.IIntStream)input, Cmd4Parser.ASTA3))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule((Antlr.Runtime.IIntStream)input, 288))
                 {
                     return retval;
                 }
@@ -449,7 +449,7 @@ namespace Gekko
                 // attempt, and on error paths alike, whenever speculative parsing is active.
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize((Antlr.Runtime.IIntStream)input, Cmd4Parser.ASTA3, procedure_StartIndex);
+                    this.Memoize((Antlr.Runtime.IIntStream)input, 288, procedure_StartIndex);
                 }
             }
             // On a failed backtracking attempt, retval comes back without a tree. Callers must
