@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // Assignments, function bodies and loop headers (issue 5).
+    // Assignments, function bodies and loop headers.
     public static readonly BitSet FOLLOW_assignmentTypeNotEmpty_in_assignment228768;
     public static readonly BitSet FOLLOW_question_in_assignment228770;
     public static readonly BitSet FOLLOW_assignmentType_in_assignment228795;
@@ -5442,10 +5442,10 @@ public partial class Cmd3Parser : Parser
                 
                 do 
                 {
-                    int alt11 = 2;
-                    alt11 = dfa378.Predict(input);
+                    int alt378 = 2;
+                    alt378 = dfa378.Predict(input);
 
-                    switch (alt11) 
+                    switch (alt378) 
                     {
                         case 1 :
                             {

@@ -5,7 +5,7 @@ namespace Gekko
 {
 public partial class Cmd3Parser : Parser
 {
-    // table: the TABLE and MENUTABLE command and the table-object calls (issue 5).
+    // table: the TABLE and MENUTABLE command and the table-object calls.
     public static readonly BitSet FOLLOW_TABLE_in_table56239;
     public static readonly BitSet FOLLOW_name_in_table56241;
     public static readonly BitSet FOLLOW_EQUAL_in_table56243;
@@ -465,11 +465,11 @@ public partial class Cmd3Parser : Parser
     	    	return retval; 
     	    }
             // ( TABLE name EQUAL NEW TABLE leftParenGlue ')' -> ^( ASTNEWTABLE name ) | TABLE name GLUEDOT DOT PRINT leftParenGlue ( expression )? ')' -> ^( ASTTABLEPRINT name ( expression )? ) | tableCurrow SETTOPBORDER leftParenGlue expression ',' expression ')' -> ^( ASTTABLESETTOPBORDER tableCurrow CURROW expression expression ) | tableCurrow SETBOTTOMBORDER leftParenGlue expression ',' expression ')' -> ^( ASTTABLESETBOTTOMBORDER tableCurrow CURROW expression expression ) | tableCurrow SETLEFTBORDER leftParenGlue expression ')' -> ^( ASTTABLESETLEFTBORDER tableCurrow CURROW expression ) | tableCurrow SETLEFTBORDER leftParenGlue expression ',' expression ')' -> ^( ASTTABLESETLEFTBORDER tableCurrow CURROW expression expression ) | tableCurrow SETRIGHTBORDER leftParenGlue expression ')' -> ^( ASTTABLESETRIGHTBORDER tableCurrow CURROW expression ) | tableCurrow SETRIGHTBORDER leftParenGlue expression ',' expression ')' -> ^( ASTTABLESETRIGHTBORDER tableCurrow CURROW expression expression ) | tableCurrow HIDELEFTBORDER leftParenGlue expression ')' -> ^( ASTTABLEHIDELEFTBORDER tableCurrow CURROW expression ) | tableCurrow HIDERIGHTBORDER leftParenGlue expression ')' -> ^( ASTTABLEHIDERIGHTBORDER tableCurrow CURROW expression ) | tableCurrow SHOWBORDERS leftParenGlue ')' -> ^( ASTTABLESHOWBORDERS tableCurrow CURROW ) | tableCurrow NEXT leftParenGlue ')' -> ^( ASTTABLENEXT tableCurrow ) | tableCurrow SETTEXT leftParenGlue expression ',' expression ')' -> ^( ASTTABLESETTEXT tableCurrow CURROW expression expression ) | tableCurrow ALIGNLEFT leftParenGlue expression ')' -> ^( ASTTABLEALIGNLEFT tableCurrow CURROW expression ) | tableCurrow ALIGNCENTER leftParenGlue expression ')' -> ^( ASTTABLEALIGNCENTER tableCurrow CURROW expression ) | tableCurrow ALIGNRIGHT leftParenGlue expression ')' -> ^( ASTTABLEALIGNRIGHT tableCurrow CURROW expression ) | tableCurrow MERGECOLS leftParenGlue expression ',' expression ')' -> ^( ASTTABLEMERGECOLS tableCurrow CURROW expression expression ) | tableCurrow SETDATES leftParenGlue expression ',' expression ',' expression ')' -> ^( ASTTABLESETDATES tableCurrow CURROW expression expression expression ) | tableCurrow SETVALUES leftParenGlue expression ',' expression ',' expression ',' expression ',' expression ',' expression ',' expression ')' -> ^( ASTTABLESETVALUES tableCurrow expression expression expression ^( ASTTABLESETVALUESELEMENT expression ASTPLACEHOLDER ASTPLACEHOLDER ) expression expression expression ) | TABLE ( tableOpt1 )? fileName -> ^( ASTTABLE ( tableOpt1 )? ^( ASTHANDLEFILENAME fileName ) ) | MENUTABLE ( tableOpt1 )? fileName -> ^( ASTMENUTABLE ( tableOpt1 )? ^( ASTHANDLEFILENAME fileName ) ) )
-            int alt10 = 21;
+            int alt745 = 21;
             // Several forms share their first tokens (TABLE name ..., and every tableCurrow form), so dfa745 predicts
             // the form, with the synpreds of the tableCurrow forms where the keyword after tableCurrow is needed.
-            alt10 = dfa745.Predict(input);
-            switch (alt10) 
+            alt745 = dfa745.Predict(input);
+            switch (alt745) 
             {
                 case 1 :
                     // TABLE name EQUAL NEW TABLE leftParenGlue ')'

@@ -45,7 +45,7 @@ namespace Gekko
                 // returns at once. The cached outcome, success or failure, is used in place of
                 // parsing again, which keeps speculative parsing from repeating work at the same
                 // position.
-                if (this.state.backtracking > 0 && this.AlreadyParsedRule((Antlr.Runtime.IIntStream)input, Cmd4Parser.ASTA3))
+                if (this.state.backtracking > 0 && this.AlreadyParsedRule((Antlr.Runtime.IIntStream)input, 288))
                 {
                     return retval;
                 }
@@ -100,7 +100,7 @@ namespace Gekko
                                 // Outside backtracking, any token sequence that matches no form
                                 // raises a syntax error. The catch block below reports the error
                                 // and recovers from it.
-                                Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 6, (Antlr.Runtime.IIntStream)input);
+                                Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 6, (Antlr.Runtime.IIntStream)input);
                                 throw nvae;
                             }
                         }
@@ -111,7 +111,7 @@ namespace Gekko
                                 this.state.failed = true;
                                 return retval;
                             }
-                            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 5, (Antlr.Runtime.IIntStream)input);
+                            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 5, (Antlr.Runtime.IIntStream)input);
                             throw nvae;
                         }
                     }
@@ -122,7 +122,7 @@ namespace Gekko
                             this.state.failed = true;
                             return retval;
                         }
-                        Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 1, (Antlr.Runtime.IIntStream)input);
+                        Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 1, (Antlr.Runtime.IIntStream)input);
                         throw nvae;
                     }
                 }
@@ -154,7 +154,7 @@ namespace Gekko
                                     this.state.failed = true;
                                     return retval;
                                 }
-                                Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 6, (Antlr.Runtime.IIntStream)input);
+                                Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 6, (Antlr.Runtime.IIntStream)input);
                                 throw nvae;
                             }
                         }
@@ -165,7 +165,7 @@ namespace Gekko
                                 this.state.failed = true;
                                 return retval;
                             }
-                            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 5, (Antlr.Runtime.IIntStream)input);
+                            Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 5, (Antlr.Runtime.IIntStream)input);
                             throw nvae;
                         }
                     }
@@ -176,7 +176,7 @@ namespace Gekko
                             this.state.failed = true;
                             return retval;
                         }
-                        Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 2, (Antlr.Runtime.IIntStream)input);
+                        Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 2, (Antlr.Runtime.IIntStream)input);
                         throw nvae;
                     }
                 }
@@ -187,7 +187,7 @@ namespace Gekko
                         this.state.failed = true;
                         return retval;
                     }
-                    Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", Cmd4Parser.ASTOPT_DATE_XLINE, 0, (Antlr.Runtime.IIntStream)input);
+                    Antlr.Runtime.NoViableAltException nvae = new Antlr.Runtime.NoViableAltException("", 514, 0, (Antlr.Runtime.IIntStream)input);
                     throw nvae;
                 }
 
@@ -449,7 +449,7 @@ namespace Gekko
                 // attempt, and on error paths alike, whenever speculative parsing is active.
                 if (this.state.backtracking > 0)
                 {
-                    this.Memoize((Antlr.Runtime.IIntStream)input, Cmd4Parser.ASTA3, procedure_StartIndex);
+                    this.Memoize((Antlr.Runtime.IIntStream)input, 288, procedure_StartIndex);
                 }
             }
             // On a failed backtracking attempt, retval comes back without a tree. Callers must
