@@ -87,7 +87,7 @@ public partial class Cmd3Parser : Parser
             // During speculative parsing, a rule already tried at this input position returns its
             // memoized outcome instead of reparsing. The key used here must match the one passed
             // to Memoize in the finally block.
-            if (state.backtracking > 0 && AlreadyParsedRule(input, ASTPRTUSING)) 
+            if (state.backtracking > 0 && AlreadyParsedRule(input, 240)) 
             {
                 return retval; 
             }
@@ -211,7 +211,7 @@ public partial class Cmd3Parser : Parser
             {
             	// The result at this start index is recorded only while backtracking, so later
             	// speculative attempts can skip the work.
-            	Memoize(input, ASTPRTUSING, block_StartIndex); 
+            	Memoize(input, 240, block_StartIndex); 
             }
         }
         return retval;
@@ -251,7 +251,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_blockOpt1h = new RewriteRuleSubtreeStream(adaptor, "rule blockOpt1h");
         try
         {
-            if (state.backtracking > 0 && AlreadyParsedRule(input, ASTABS)) 
+            if (state.backtracking > 0 && AlreadyParsedRule(input, 241)) 
             {
                 return retval; 
             }
@@ -343,7 +343,7 @@ public partial class Cmd3Parser : Parser
     	{
             if (state.backtracking > 0) 
             {
-            	Memoize(input, ASTABS, blockOpt1_StartIndex); 
+            	Memoize(input, 241, blockOpt1_StartIndex); 
             }
         }
         return retval;
@@ -392,7 +392,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_optionType2 = new RewriteRuleSubtreeStream(adaptor, "rule optionType2");
         try
         {
-            if (state.backtracking > 0 && AlreadyParsedRule(input, ASTACCEPT)) 
+            if (state.backtracking > 0 && AlreadyParsedRule(input, 242)) 
             {
                 return retval; 
             }
@@ -592,7 +592,7 @@ public partial class Cmd3Parser : Parser
     	{
             if (state.backtracking > 0) 
             {
-            	Memoize(input, ASTACCEPT, blockOpt1h_StartIndex); 
+            	Memoize(input, 242, blockOpt1h_StartIndex); 
             }
         }
         return retval;
@@ -642,7 +642,7 @@ public partial class Cmd3Parser : Parser
         RewriteRuleSubtreeStream stream_seqOfBankvarnames2 = new RewriteRuleSubtreeStream(adaptor, "rule seqOfBankvarnames2");
         try
         {
-            if (state.backtracking > 0 && AlreadyParsedRule(input, ASTADD)) 
+            if (state.backtracking > 0 && AlreadyParsedRule(input, 243)) 
             {
                 return retval; 
             }
@@ -809,7 +809,7 @@ public partial class Cmd3Parser : Parser
     	{
             if (state.backtracking > 0) 
             {
-            	Memoize(input, ASTADD, index_StartIndex); 
+            	Memoize(input, 243, index_StartIndex); 
             }
         }
         return retval;

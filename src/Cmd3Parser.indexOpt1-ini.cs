@@ -91,7 +91,7 @@ namespace Gekko
                 // In backtracking mode a start position already recorded under this rule key skips
                 // the rule. The key must match the one passed to Memoize in the finally block, or
                 // the cache is never hit.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTANALYZE))
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 244))
                 {
                     {
                         return retval;
@@ -139,7 +139,7 @@ namespace Gekko
                                 }
 
                                 NoViableAltException nvae_d56s2 =
-                                new NoViableAltException("", ASTHELP, 2, input);
+                                new NoViableAltException("", 398, 2, input);
                                 throw nvae_d56s2;
                             }
                         }
@@ -161,7 +161,7 @@ namespace Gekko
                             }
 
                             NoViableAltException nvae_d56s0 =
-                            new NoViableAltException("", ASTHELP, 0, input);
+                            new NoViableAltException("", 398, 0, input);
                             throw nvae_d56s0;
                         }
                     }
@@ -454,7 +454,7 @@ namespace Gekko
                     // The result is recorded only while backtracking, under the same key as the
                     // lookup at the top, so a repeated speculative attempt at this start index is
                     // skipped.
-                    Memoize(input, ASTANALYZE, indexOpt1_StartIndex);
+                    Memoize(input, 244, indexOpt1_StartIndex);
                 }
 
             }
@@ -507,7 +507,7 @@ namespace Gekko
             {
                 // Memoization for this rule uses its own key, distinct from the one in indexOpt1,
                 // so the two rules do not share cached results at the same start index.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTAPPEND))
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 245))
                 {
                     {
                         return retval;
@@ -550,7 +550,7 @@ namespace Gekko
                         }
 
                         NoViableAltException nvae_d59s0 =
-                        new NoViableAltException("", ASTHPFILTERLAMBDA, 0, input);
+                        new NoViableAltException("", 400, 0, input);
                         throw nvae_d59s0;
                 }
                 switch (alt59)
@@ -873,7 +873,7 @@ namespace Gekko
             {
                 if (state.backtracking > 0)
                 {
-                    Memoize(input, ASTAPPEND, indexOpt1h_StartIndex);
+                    Memoize(input, 245, indexOpt1h_StartIndex);
                 }
 
             }
@@ -897,7 +897,7 @@ namespace Gekko
             {
                 // Cached results for this rule use their own memo key, matched by the Memoize call
                 // in finally.
-                if (state.backtracking > 0 && AlreadyParsedRule(input, ASTAS))
+                if (state.backtracking > 0 && AlreadyParsedRule(input, 246))
                 {
                     {
                         return retval;
@@ -968,7 +968,7 @@ namespace Gekko
             {
                 if (state.backtracking > 0)
                 {
-                    Memoize(input, ASTAS, ini_StartIndex);
+                    Memoize(input, 246, ini_StartIndex);
                 }
 
             }

@@ -240,7 +240,7 @@ public partial class Cmd3Parser : Antlr.Runtime.Parser {
     	    // parsed again. The memo is recorded in the finally block under the same key
     	    // (ASTHPFILTERLOG plus the start index), so the two places must always use the same
     	    // key or the lookup will never hit.
-    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTHPFILTERLOG) ) 
+    	    if ( (state.backtracking > 0) && AlreadyParsedRule(input, 401) ) 
     	    {
     	    	return retval; 
     	    }
@@ -2167,7 +2167,7 @@ public partial class Cmd3Parser : Antlr.Runtime.Parser {
             // return at the top of the rule work on a second attempt at the same start index.
             if ( state.backtracking > 0 ) 
             {
-            	Memoize(input, ASTHPFILTERLOG, optionType1_StartIndex); 
+            	Memoize(input, 401, optionType1_StartIndex); 
             }
         }
 		// On a backtracking failure this returns early with no tree. A caller must check

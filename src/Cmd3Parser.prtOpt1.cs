@@ -71,7 +71,7 @@ public Cmd3Parser.prtOpt1_return prtOpt1()
 	{
 	// While backtracking, a rule already tried at this input position returns at once with the
 	// stored result. This avoids parsing the same text again during speculative passes.
-	if ( (state.backtracking > 0) && AlreadyParsedRule(input, ASTDATES) ) 
+	if ( (state.backtracking > 0) && AlreadyParsedRule(input, 301) ) 
 	{
 		return retval;
 	}
@@ -106,7 +106,7 @@ public Cmd3Parser.prtOpt1_return prtOpt1()
 			// The enclosing speculative parse can then try another alternative.
 			if (state.backtracking > 0) {state.failed = true; return retval;}
 			NoViableAltException nvae_d534s1 =
-				new NoViableAltException("", ASTOPT_STRING_META, 2, input);
+				new NoViableAltException("", 537, 2, input);
 
 			throw nvae_d534s1;
 		}
@@ -121,7 +121,7 @@ public Cmd3Parser.prtOpt1_return prtOpt1()
 	default:
 		if (state.backtracking > 0) {state.failed = true; return retval;}
 		NoViableAltException nvae_d534s0 =
-			new NoViableAltException("", ASTOPT_STRING_META, 0, input);
+			new NoViableAltException("", 537, 0, input);
 
 		throw nvae_d534s0;
 	}
@@ -488,7 +488,7 @@ public Cmd3Parser.prtOpt1_return prtOpt1()
 		// failure return.
 		if ( state.backtracking > 0 ) 
 		{
-			Memoize(input, ASTDATES, prtOpt1_StartIndex); 
+			Memoize(input, 301, prtOpt1_StartIndex); 
 		}
 	}
 	return retval;
