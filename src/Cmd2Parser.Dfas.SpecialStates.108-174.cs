@@ -359,7 +359,7 @@ public partial class Cmd2Parser : Parser {
                    	// so it depends on that constant keeping its number. Changing the constant's
                    	// value would change which alternative this decision selects, even though the
                    	// option it names plays no part in the choice.
-                   	if ( (synpred287_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred287_Cmd2()) ) { s = 17; }
                    
                    	else if ( (true) ) { s = 2; }
                    
@@ -396,7 +396,7 @@ public partial class Cmd2Parser : Parser {
                    	// ASTOPT_STRING_GDX stands here for its integer value, 22, the alternative
                    	// number returned when synpred293 matches. Renumbering that constant would
                    	// silently redirect this prediction.
-                   	if ( (synpred293_Cmd2()) ) { s = ASTOPT_STRING_GDX; }
+                   	if ( (synpred293_Cmd2()) ) { s = 22; }
                    
                    	else if ( (true) ) { s = 2; }
                    
@@ -432,11 +432,11 @@ public partial class Cmd2Parser : Parser {
                    	// The three constants are used only for their numbers: 17, 18 and 19 in this
                    	// order. If several trial parses would succeed, the earliest test wins, so
                    	// their order sets the priority between the three alternatives.
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -453,11 +453,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_54 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -472,11 +472,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_55 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -491,11 +491,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_56 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -510,11 +510,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_57 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -529,11 +529,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_58 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -548,11 +548,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_59 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -567,11 +567,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_60 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -586,11 +586,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_61 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -605,11 +605,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_62 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -624,11 +624,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_63 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -643,11 +643,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_64 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -662,11 +662,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_65 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -681,11 +681,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_66 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -700,11 +700,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_67 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    
@@ -719,11 +719,11 @@ public partial class Cmd2Parser : Parser {
                    	int index174_68 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred329_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred329_Cmd2()) ) { s = 17; }
                    
-                   	else if ( (synpred330_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (synpred330_Cmd2()) ) { s = 18; }
                    
-                   	else if ( (synpred331_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred331_Cmd2()) ) { s = 19; }
                    
                    	else if ( (true) ) { s = 20; }
                    

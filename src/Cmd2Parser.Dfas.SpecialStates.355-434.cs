@@ -62,7 +62,7 @@ namespace Gekko
                    	s = -1;
                    	// ASTSERIES is 12, so a successful synpred682 moves the DFA to state 12. Only
                    	// the integer value matters here, not the token-type meaning of the name.
-                   	if ( (synpred682_Cmd2()) ) { s = ASTSERIES; }
+                   	if ( (synpred682_Cmd2()) ) { s = 12; }
 
                    	else if ( (true) ) { s = 7; }
 
@@ -78,7 +78,7 @@ namespace Gekko
                    	input.Rewind();
                    	s = -1;
                    	// ASTSERIESLHS is 13, so this goes to state 13.
-                   	if ( (synpred683_Cmd2()) ) { s = ASTSERIESLHS; }
+                   	if ( (synpred683_Cmd2()) ) { s = 13; }
 
                    	else if ( (true) ) { s = 7; }
 
@@ -94,7 +94,7 @@ namespace Gekko
                    	input.Rewind();
                    	s = -1;
                    	// ASTSERIESDOLLARCONDITION is 11, so this goes to state 11.
-                   	if ( (synpred681_Cmd2()) ) { s = ASTSERIESDOLLARCONDITION; }
+                   	if ( (synpred681_Cmd2()) ) { s = 11; }
 
                    	else if ( (true) ) { s = 7; }
 
@@ -110,7 +110,7 @@ namespace Gekko
                    	input.Rewind();
                    	s = -1;
                    	// ASTSERIESOPERATOR is 10, so this goes to state 10.
-                   	if ( (synpred680_Cmd2()) ) { s = ASTSERIESOPERATOR; }
+                   	if ( (synpred680_Cmd2()) ) { s = 10; }
 
                    	else if ( (true) ) { s = 7; }
 
@@ -161,7 +161,7 @@ namespace Gekko
                    	int index362_2 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred691_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	if ( (synpred691_Cmd2()) ) { s = 18; }
 
                    	else if ( (true) ) { s = 2; }
 
@@ -200,9 +200,9 @@ namespace Gekko
                    	// ASTOPT_STRING_PREFIX is 21 and ASTOPT_STRING_BROWSER is 18. Because of the
                    	// (true) branch, every case here always returns and never reaches the error
                    	// path.
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_2);
@@ -215,9 +215,9 @@ namespace Gekko
                    	int index365_3 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_3);
@@ -230,9 +230,9 @@ namespace Gekko
                    	int index365_8 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_8);
@@ -245,9 +245,9 @@ namespace Gekko
                    	int index365_4 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_4);
@@ -260,9 +260,9 @@ namespace Gekko
                    	int index365_5 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_5);
@@ -275,9 +275,9 @@ namespace Gekko
                    	int index365_6 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_6);
@@ -290,9 +290,9 @@ namespace Gekko
                    	int index365_7 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_7);
@@ -305,9 +305,9 @@ namespace Gekko
                    	int index365_9 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_9);
@@ -320,9 +320,9 @@ namespace Gekko
                    	int index365_10 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_10);
@@ -335,9 +335,9 @@ namespace Gekko
                    	int index365_11 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_11);
@@ -350,9 +350,9 @@ namespace Gekko
                    	int index365_12 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_12);
@@ -365,9 +365,9 @@ namespace Gekko
                    	int index365_13 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_13);
@@ -380,9 +380,9 @@ namespace Gekko
                    	int index365_14 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_14);
@@ -395,9 +395,9 @@ namespace Gekko
                    	int index365_15 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_15);
@@ -410,9 +410,9 @@ namespace Gekko
                    	int index365_16 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_16);
@@ -425,9 +425,9 @@ namespace Gekko
                    	int index365_17 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_17);
@@ -440,9 +440,9 @@ namespace Gekko
                    	int index365_18 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_18);
@@ -455,9 +455,9 @@ namespace Gekko
                    	int index365_19 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred694_Cmd2()) ) { s = ASTOPT_STRING_PREFIX; }
+                   	if ( (synpred694_Cmd2()) ) { s = 21; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BROWSER; }
+                   	else if ( (true) ) { s = 18; }
 
                    	 
                    	input.Seek(index365_19);
@@ -490,7 +490,7 @@ namespace Gekko
                    	int index364_2 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred693_Cmd2()) ) { s = ASTOPT_STRING_BROWSER; }
+                   	if ( (synpred693_Cmd2()) ) { s = 18; }
 
                    	else if ( (true) ) { s = 2; }
 
@@ -523,7 +523,7 @@ namespace Gekko
                    	int index366_2 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred695_Cmd2()) ) { s = ASTOPT_STRING_BOLD; }
+                   	if ( (synpred695_Cmd2()) ) { s = 17; }
 
                    	else if ( (true) ) { s = 2; }
 
@@ -560,7 +560,7 @@ namespace Gekko
                    	// target is state 3.
                    	if ( (synpred696_Cmd2()) ) { s = 3; }
 
-                   	else if ( (synpred697_Cmd2()) ) { s = ASTOPT_STRING_PX; }
+                   	else if ( (synpred697_Cmd2()) ) { s = 16; }
 
                    	 
                    	input.Seek(index367_2);
@@ -575,7 +575,7 @@ namespace Gekko
                    	s = -1;
                    	if ( (synpred696_Cmd2()) ) { s = 3; }
 
-                   	else if ( (synpred697_Cmd2()) ) { s = ASTOPT_STRING_PX; }
+                   	else if ( (synpred697_Cmd2()) ) { s = 16; }
 
                    	 
                    	input.Seek(index367_3);
@@ -590,7 +590,7 @@ namespace Gekko
                    	s = -1;
                    	if ( (synpred696_Cmd2()) ) { s = 3; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_BOLD; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index367_4);
@@ -622,9 +622,9 @@ namespace Gekko
                    	int index406_2 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred757_Cmd2()) ) { s = ASTOPT_STRING_GDX; }
+                   	if ( (synpred757_Cmd2()) ) { s = 22; }
 
-                   	else if ( (synpred763_Cmd2()) ) { s = ASTOPT_STRING_GDXOPT; }
+                   	else if ( (synpred763_Cmd2()) ) { s = 23; }
 
                    	 
                    	input.Seek(index406_2);
@@ -657,7 +657,7 @@ namespace Gekko
                    	s = -1;
                    	if ( (synpred768_Cmd2()) ) { s = 1; }
 
-                   	else if ( (synpred770_Cmd2()) ) { s = ASTOPT_STRING_ITALIC; }
+                   	else if ( (synpred770_Cmd2()) ) { s = 19; }
 
                    	 
                    	input.Seek(index411_2);
@@ -672,7 +672,7 @@ namespace Gekko
                    	s = -1;
                    	if ( (synpred768_Cmd2()) ) { s = 1; }
 
-                   	else if ( (synpred772_Cmd2()) ) { s = ASTOPT_STRING_GRIDSTYLE; }
+                   	else if ( (synpred772_Cmd2()) ) { s = 20; }
 
                    	 
                    	input.Seek(index411_3);
@@ -705,7 +705,7 @@ namespace Gekko
                    	s = -1;
                    	if ( (synpred810_Cmd2()) ) { s = 2; }
 
-                   	else if ( (synpred813_Cmd2()) ) { s = ASTSERIESRHS; }
+                   	else if ( (synpred813_Cmd2()) ) { s = 14; }
 
                    	 
                    	input.Seek(index434_2);
@@ -720,7 +720,7 @@ namespace Gekko
                    	s = -1;
                    	if ( (synpred812_Cmd2()) ) { s = 7; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_UNITS; }
+                   	else if ( (true) ) { s = 15; }
 
                    	 
                    	input.Seek(index434_9);
@@ -735,7 +735,7 @@ namespace Gekko
                    	s = -1;
                    	if ( (synpred812_Cmd2()) ) { s = 7; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_UNITS; }
+                   	else if ( (true) ) { s = 15; }
 
                    	 
                    	input.Seek(index434_10);
@@ -750,7 +750,7 @@ namespace Gekko
                    	s = -1;
                    	if ( (synpred812_Cmd2()) ) { s = 7; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_UNITS; }
+                   	else if ( (true) ) { s = 15; }
 
                    	 
                    	input.Seek(index434_11);
@@ -765,7 +765,7 @@ namespace Gekko
                    	s = -1;
                    	if ( (synpred812_Cmd2()) ) { s = 7; }
 
-                   	else if ( (true) ) { s = ASTOPT_STRING_UNITS; }
+                   	else if ( (true) ) { s = 15; }
 
                    	 
                    	input.Seek(index434_12);

@@ -127,7 +127,7 @@ namespace Gekko
                     // decision point.
                     input.Rewind();
                     s = -1;
-                    if ((synpred2378_Cmd2())) { s = ASTOPT_STRING_BROWSER; }
+                    if ((synpred2378_Cmd2())) { s = 18; }
 
                     else if ((true)) { s = 1; }
 
@@ -161,7 +161,7 @@ namespace Gekko
                     int index943_0 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred693_Cmd2())) { s = ASTOPT_STRING_BROWSER; }
+                    if ((synpred693_Cmd2())) { s = 18; }
 
                     else if ((true)) { s = 2; }
 

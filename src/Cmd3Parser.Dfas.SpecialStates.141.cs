@@ -43,10 +43,10 @@ namespace Gekko
 					// Predicate order is the priority rule: synpred193 is tried before every other
 					// form, so it wins whenever more than one form would parse. Reordering these
 					// checks changes which statement the parser commits to.
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					// Each predicate consumes tokens while it runs. Seeking back to the saved
 					// index leaves the stream where the decision began, so the chosen rule parses
@@ -63,10 +63,10 @@ namespace Gekko
 					int index141_503 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_503);
 					if ( s >= 0 ) return s;
@@ -77,10 +77,10 @@ namespace Gekko
 					int index141_504 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_504);
 					if ( s >= 0 ) return s;
@@ -91,10 +91,10 @@ namespace Gekko
 					int index141_505 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_505);
 					if ( s >= 0 ) return s;
@@ -105,10 +105,10 @@ namespace Gekko
 					int index141_506 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_506);
 					if ( s >= 0 ) return s;
@@ -119,10 +119,10 @@ namespace Gekko
 					int index141_507 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_507);
 					if ( s >= 0 ) return s;
@@ -133,10 +133,10 @@ namespace Gekko
 					int index141_508 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_508);
 					if ( s >= 0 ) return s;
@@ -147,10 +147,10 @@ namespace Gekko
 					int index141_509 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_509);
 					if ( s >= 0 ) return s;
@@ -161,10 +161,10 @@ namespace Gekko
 					int index141_510 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_510);
 					if ( s >= 0 ) return s;
@@ -175,10 +175,10 @@ namespace Gekko
 					int index141_511 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_511);
 					if ( s >= 0 ) return s;
@@ -189,8 +189,8 @@ namespace Gekko
 					int index141_512 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
 
 					input.Seek(index141_512);
 					if ( s >= 0 ) return s;
@@ -201,8 +201,8 @@ namespace Gekko
 					int index141_513 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
 
 					input.Seek(index141_513);
 					if ( s >= 0 ) return s;
@@ -213,11 +213,11 @@ namespace Gekko
 					int index141_514 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred194_Cmd3()) ) {s = ASTOPT_STRING_UNITS;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred194_Cmd3()) ) {s = 113;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_514);
 					if ( s >= 0 ) return s;
@@ -228,8 +228,8 @@ namespace Gekko
 					int index141_515 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
 
 					input.Seek(index141_515);
 					if ( s >= 0 ) return s;
@@ -240,8 +240,8 @@ namespace Gekko
 					int index141_516 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
 
 					input.Seek(index141_516);
 					if ( s >= 0 ) return s;
@@ -252,11 +252,11 @@ namespace Gekko
 					int index141_517 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred195_Cmd3()) ) {s = ASTOPT_STRING_SORT;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred195_Cmd3()) ) {s = 114;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_517);
 					if ( s >= 0 ) return s;
@@ -267,11 +267,11 @@ namespace Gekko
 					int index141_518 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred196_Cmd3()) ) {s = ASTOPT_STRING_ALL;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred196_Cmd3()) ) {s = 115;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_518);
 					if ( s >= 0 ) return s;
@@ -282,11 +282,11 @@ namespace Gekko
 					int index141_519 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred197_Cmd3()) ) {s = ASTOPT_STRING_NAMECELL;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred197_Cmd3()) ) {s = 116;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_519);
 					if ( s >= 0 ) return s;
@@ -297,11 +297,11 @@ namespace Gekko
 					int index141_520 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred198_Cmd3()) ) {s = ASTOPT_STRING_DATECELL;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred198_Cmd3()) ) {s = 117;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_520);
 					if ( s >= 0 ) return s;
@@ -312,11 +312,11 @@ namespace Gekko
 					int index141_521 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred199_Cmd3()) ) {s = ASTOPT_STRING_METHOD;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred199_Cmd3()) ) {s = 118;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_521);
 					if ( s >= 0 ) return s;
@@ -327,11 +327,11 @@ namespace Gekko
 					int index141_522 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred200_Cmd3()) ) {s = ASTOPT_LIST_XTREND;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred200_Cmd3()) ) {s = 119;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_522);
 					if ( s >= 0 ) return s;
@@ -342,11 +342,11 @@ namespace Gekko
 					int index141_523 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred201_Cmd3()) ) {s = ASTOPT_LIST_XFLAT;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred201_Cmd3()) ) {s = 120;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_523);
 					if ( s >= 0 ) return s;
@@ -357,11 +357,11 @@ namespace Gekko
 					int index141_524 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred202_Cmd3()) ) {s = ASTOPT_VAR_DEP;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred202_Cmd3()) ) {s = 121;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_524);
 					if ( s >= 0 ) return s;
@@ -372,11 +372,11 @@ namespace Gekko
 					int index141_525 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred203_Cmd3()) ) {s = ASTSCALE;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred203_Cmd3()) ) {s = 122;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_525);
 					if ( s >= 0 ) return s;
@@ -387,11 +387,11 @@ namespace Gekko
 					int index141_526 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred204_Cmd3()) ) {s = ASTDOUBLE;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred204_Cmd3()) ) {s = 123;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_526);
 					if ( s >= 0 ) return s;
@@ -402,11 +402,11 @@ namespace Gekko
 					int index141_527 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred205_Cmd3()) ) {s = ASTDOLLARCONDITIONALVARIABLE;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred205_Cmd3()) ) {s = 124;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_527);
 					if ( s >= 0 ) return s;
@@ -417,11 +417,11 @@ namespace Gekko
 					int index141_528 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred206_Cmd3()) ) {s = ASTINDEXERELEMENTIDENT;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred206_Cmd3()) ) {s = 125;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_528);
 					if ( s >= 0 ) return s;
@@ -432,11 +432,11 @@ namespace Gekko
 					int index141_529 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred207_Cmd3()) ) {s = ASTINDEXERELEMENTNAME;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred207_Cmd3()) ) {s = 126;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_529);
 					if ( s >= 0 ) return s;
@@ -447,11 +447,11 @@ namespace Gekko
 					int index141_530 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred208_Cmd3()) ) {s = ASTHAT2;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred208_Cmd3()) ) {s = 127;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_530);
 					if ( s >= 0 ) return s;
@@ -462,11 +462,11 @@ namespace Gekko
 					int index141_531 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred209_Cmd3()) ) {s = ASTSEQITEMMINUS;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred209_Cmd3()) ) {s = 128;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_531);
 					if ( s >= 0 ) return s;
@@ -477,11 +477,11 @@ namespace Gekko
 					int index141_532 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred210_Cmd3()) ) {s = ASTPRINT;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred210_Cmd3()) ) {s = 129;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_532);
 					if ( s >= 0 ) return s;
@@ -492,11 +492,11 @@ namespace Gekko
 					int index141_533 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred211_Cmd3()) ) {s = ASTIFSTATEMENTS;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred211_Cmd3()) ) {s = 130;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_533);
 					if ( s >= 0 ) return s;
@@ -507,11 +507,11 @@ namespace Gekko
 					int index141_534 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred212_Cmd3()) ) {s = ASTELSESTATEMENTS;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred212_Cmd3()) ) {s = 131;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_534);
 					if ( s >= 0 ) return s;
@@ -522,11 +522,11 @@ namespace Gekko
 					int index141_535 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred213_Cmd3()) ) {s = ASTDATES2;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred213_Cmd3()) ) {s = 132;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_535);
 					if ( s >= 0 ) return s;
@@ -537,11 +537,11 @@ namespace Gekko
 					int index141_536 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred214_Cmd3()) ) {s = ASTNAME;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred214_Cmd3()) ) {s = 133;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_536);
 					if ( s >= 0 ) return s;
@@ -552,11 +552,11 @@ namespace Gekko
 					int index141_537 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred215_Cmd3()) ) {s = ASTEXPRESSIONNEW;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred215_Cmd3()) ) {s = 134;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_537);
 					if ( s >= 0 ) return s;
@@ -567,11 +567,11 @@ namespace Gekko
 					int index141_538 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred216_Cmd3()) ) {s = ASTFLEXIBLELIST;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred216_Cmd3()) ) {s = 135;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_538);
 					if ( s >= 0 ) return s;
@@ -582,11 +582,11 @@ namespace Gekko
 					int index141_539 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred217_Cmd3()) ) {s = ASTNAMESLIST;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred217_Cmd3()) ) {s = 136;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_539);
 					if ( s >= 0 ) return s;
@@ -597,11 +597,11 @@ namespace Gekko
 					int index141_540 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred218_Cmd3()) ) {s = ASTPROCEDURE;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred218_Cmd3()) ) {s = 137;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_540);
 					if ( s >= 0 ) return s;
@@ -612,11 +612,11 @@ namespace Gekko
 					int index141_541 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred219_Cmd3()) ) {s = ASTPROCEDURE_Q;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred219_Cmd3()) ) {s = 138;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_541);
 					if ( s >= 0 ) return s;
@@ -627,11 +627,11 @@ namespace Gekko
 					int index141_542 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred220_Cmd3()) ) {s = ASTIDENT;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred220_Cmd3()) ) {s = 139;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_542);
 					if ( s >= 0 ) return s;
@@ -642,11 +642,11 @@ namespace Gekko
 					int index141_543 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred221_Cmd3()) ) {s = ASTCURLYSIMPLE;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred221_Cmd3()) ) {s = 140;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_543);
 					if ( s >= 0 ) return s;
@@ -657,11 +657,11 @@ namespace Gekko
 					int index141_544 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred222_Cmd3()) ) {s = ASTCURLY;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred222_Cmd3()) ) {s = 141;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_544);
 					if ( s >= 0 ) return s;
@@ -672,11 +672,11 @@ namespace Gekko
 					int index141_545 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred223_Cmd3()) ) {s = ASTIDENTDIGIT;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred223_Cmd3()) ) {s = 142;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_545);
 					if ( s >= 0 ) return s;
@@ -687,11 +687,11 @@ namespace Gekko
 					int index141_546 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred224_Cmd3()) ) {s = ASTPLUS;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred224_Cmd3()) ) {s = 143;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_546);
 					if ( s >= 0 ) return s;
@@ -702,11 +702,11 @@ namespace Gekko
 					int index141_547 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred225_Cmd3()) ) {s = ASTMINUS;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred225_Cmd3()) ) {s = 144;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_547);
 					if ( s >= 0 ) return s;
@@ -717,11 +717,11 @@ namespace Gekko
 					int index141_548 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred226_Cmd3()) ) {s = ASTSTAR;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred226_Cmd3()) ) {s = 145;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_548);
 					if ( s >= 0 ) return s;
@@ -732,11 +732,11 @@ namespace Gekko
 					int index141_549 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred227_Cmd3()) ) {s = ASTDIV;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred227_Cmd3()) ) {s = 146;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_549);
 					if ( s >= 0 ) return s;
@@ -747,11 +747,11 @@ namespace Gekko
 					int index141_550 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred228_Cmd3()) ) {s = ASTPOWER;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred228_Cmd3()) ) {s = 147;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_550);
 					if ( s >= 0 ) return s;
@@ -762,11 +762,11 @@ namespace Gekko
 					int index141_551 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred228_Cmd3()) ) {s = ASTPOWER;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred228_Cmd3()) ) {s = 147;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_551);
 					if ( s >= 0 ) return s;
@@ -777,11 +777,11 @@ namespace Gekko
 					int index141_552 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred229_Cmd3()) ) {s = ASTNEGATE;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred229_Cmd3()) ) {s = 148;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_552);
 					if ( s >= 0 ) return s;
@@ -792,11 +792,11 @@ namespace Gekko
 					int index141_553 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred230_Cmd3()) ) {s = ASTINDEXER;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred230_Cmd3()) ) {s = 149;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_553);
 					if ( s >= 0 ) return s;
@@ -807,11 +807,11 @@ namespace Gekko
 					int index141_554 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred231_Cmd3()) ) {s = ASTMATRIXCOL;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred231_Cmd3()) ) {s = 150;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_554);
 					if ( s >= 0 ) return s;
@@ -822,11 +822,11 @@ namespace Gekko
 					int index141_555 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred232_Cmd3()) ) {s = ASTMATRIXROW;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred232_Cmd3()) ) {s = 151;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_555);
 					if ( s >= 0 ) return s;
@@ -837,11 +837,11 @@ namespace Gekko
 					int index141_556 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred233_Cmd3()) ) {s = ASTLISTFILE;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred233_Cmd3()) ) {s = 152;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_556);
 					if ( s >= 0 ) return s;
@@ -852,11 +852,11 @@ namespace Gekko
 					int index141_557 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred234_Cmd3()) ) {s = ASTMAPDEF;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred234_Cmd3()) ) {s = 153;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_557);
 					if ( s >= 0 ) return s;
@@ -867,11 +867,11 @@ namespace Gekko
 					int index141_558 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred235_Cmd3()) ) {s = ASTMAPITEM;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred235_Cmd3()) ) {s = 154;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_558);
 					if ( s >= 0 ) return s;
@@ -882,11 +882,11 @@ namespace Gekko
 					int index141_559 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred236_Cmd3()) ) {s = ASTFILENAMELIST;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred236_Cmd3()) ) {s = 155;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_559);
 					if ( s >= 0 ) return s;
@@ -897,11 +897,11 @@ namespace Gekko
 					int index141_560 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred237_Cmd3()) ) {s = ASTDOLLARCONDITIONAL;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred237_Cmd3()) ) {s = 156;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_560);
 					if ( s >= 0 ) return s;
@@ -912,11 +912,11 @@ namespace Gekko
 					int index141_561 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred238_Cmd3()) ) {s = ASTLISTDEF;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred238_Cmd3()) ) {s = 157;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_561);
 					if ( s >= 0 ) return s;
@@ -927,11 +927,11 @@ namespace Gekko
 					int index141_562 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred239_Cmd3()) ) {s = ASTLISTDEFITEM;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred239_Cmd3()) ) {s = 158;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_562);
 					if ( s >= 0 ) return s;
@@ -942,11 +942,11 @@ namespace Gekko
 					int index141_563 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred240_Cmd3()) ) {s = ASTOBJECTFUNCTIONNAKED;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred240_Cmd3()) ) {s = 159;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_563);
 					if ( s >= 0 ) return s;
@@ -957,11 +957,11 @@ namespace Gekko
 					int index141_564 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred241_Cmd3()) ) {s = ASTOBJECTFUNCTIONNAKED_Q;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred241_Cmd3()) ) {s = 160;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_564);
 					if ( s >= 0 ) return s;
@@ -972,11 +972,11 @@ namespace Gekko
 					int index141_565 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred242_Cmd3()) ) {s = ASTOR;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred242_Cmd3()) ) {s = 161;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_565);
 					if ( s >= 0 ) return s;
@@ -987,11 +987,11 @@ namespace Gekko
 					int index141_566 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred243_Cmd3()) ) {s = ASTAND;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred243_Cmd3()) ) {s = 162;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_566);
 					if ( s >= 0 ) return s;
@@ -1002,11 +1002,11 @@ namespace Gekko
 					int index141_567 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred244_Cmd3()) ) {s = ASTNOT;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred244_Cmd3()) ) {s = 163;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_567);
 					if ( s >= 0 ) return s;
@@ -1017,12 +1017,12 @@ namespace Gekko
 					int index141_568 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred245_Cmd3()) ) {s = ASTCOMPARE;}
-					else if ( (synpred246_Cmd3()) ) {s = ASTIFOLD;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred245_Cmd3()) ) {s = 164;}
+					else if ( (synpred246_Cmd3()) ) {s = 165;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_568);
 					if ( s >= 0 ) return s;
@@ -1033,11 +1033,11 @@ namespace Gekko
 					int index141_569 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred246_Cmd3()) ) {s = ASTIFOLD;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred246_Cmd3()) ) {s = 165;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_569);
 					if ( s >= 0 ) return s;
@@ -1048,11 +1048,11 @@ namespace Gekko
 					int index141_570 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred247_Cmd3()) ) {s = ASTIF;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred247_Cmd3()) ) {s = 166;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_570);
 					if ( s >= 0 ) return s;
@@ -1063,11 +1063,11 @@ namespace Gekko
 					int index141_571 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred248_Cmd3()) ) {s = ASTIF2;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred248_Cmd3()) ) {s = 167;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_571);
 					if ( s >= 0 ) return s;
@@ -1078,11 +1078,11 @@ namespace Gekko
 					int index141_572 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred249_Cmd3()) ) {s = ASTELSEIF;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred249_Cmd3()) ) {s = 168;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_572);
 					if ( s >= 0 ) return s;
@@ -1093,11 +1093,11 @@ namespace Gekko
 					int index141_573 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred250_Cmd3()) ) {s = ASTELSEIFELSE;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred250_Cmd3()) ) {s = 169;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_573);
 					if ( s >= 0 ) return s;
@@ -1108,11 +1108,11 @@ namespace Gekko
 					int index141_574 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred251_Cmd3()) ) {s = ASTELSEIFSTATEMENTS;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred251_Cmd3()) ) {s = 170;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_574);
 					if ( s >= 0 ) return s;
@@ -1123,11 +1123,11 @@ namespace Gekko
 					int index141_575 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred252_Cmd3()) ) {s = ASTIFOPERATOR;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred252_Cmd3()) ) {s = 171;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_575);
 					if ( s >= 0 ) return s;
@@ -1138,11 +1138,11 @@ namespace Gekko
 					int index141_576 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred253_Cmd3()) ) {s = ASTIFOPERATOR1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred253_Cmd3()) ) {s = 172;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_576);
 					if ( s >= 0 ) return s;
@@ -1153,11 +1153,11 @@ namespace Gekko
 					int index141_577 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred254_Cmd3()) ) {s = ASTIFOPERATOR2;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred254_Cmd3()) ) {s = 173;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_577);
 					if ( s >= 0 ) return s;
@@ -1168,11 +1168,11 @@ namespace Gekko
 					int index141_578 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred255_Cmd3()) ) {s = ASTIFOPERATOR3;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred255_Cmd3()) ) {s = 174;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_578);
 					if ( s >= 0 ) return s;
@@ -1183,11 +1183,11 @@ namespace Gekko
 					int index141_579 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred256_Cmd3()) ) {s = ASTIFOPERATOR4;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred256_Cmd3()) ) {s = 175;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_579);
 					if ( s >= 0 ) return s;
@@ -1198,11 +1198,11 @@ namespace Gekko
 					int index141_580 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred257_Cmd3()) ) {s = ASTIFOPERATOR5;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred257_Cmd3()) ) {s = 176;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_580);
 					if ( s >= 0 ) return s;
@@ -1213,11 +1213,11 @@ namespace Gekko
 					int index141_581 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred258_Cmd3()) ) {s = ASTIFOPERATOR6;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred258_Cmd3()) ) {s = 177;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_581);
 					if ( s >= 0 ) return s;
@@ -1228,11 +1228,11 @@ namespace Gekko
 					int index141_582 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred259_Cmd3()) ) {s = ASTIFOPERATOR7;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred259_Cmd3()) ) {s = 178;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_582);
 					if ( s >= 0 ) return s;
@@ -1243,11 +1243,11 @@ namespace Gekko
 					int index141_583 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred260_Cmd3()) ) {s = ASTCOMPARE2;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred260_Cmd3()) ) {s = 179;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_583);
 					if ( s >= 0 ) return s;
@@ -1258,11 +1258,11 @@ namespace Gekko
 					int index141_584 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred261_Cmd3()) ) {s = ASTRUN;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred261_Cmd3()) ) {s = 180;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_584);
 					if ( s >= 0 ) return s;
@@ -1273,11 +1273,11 @@ namespace Gekko
 					int index141_585 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred262_Cmd3()) ) {s = ASTFUNCTIONDEF2;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred262_Cmd3()) ) {s = 181;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_585);
 					if ( s >= 0 ) return s;
@@ -1288,11 +1288,11 @@ namespace Gekko
 					int index141_586 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred263_Cmd3()) ) {s = ASTRESET;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred263_Cmd3()) ) {s = 182;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_586);
 					if ( s >= 0 ) return s;
@@ -1303,11 +1303,11 @@ namespace Gekko
 					int index141_587 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred264_Cmd3()) ) {s = ASTRETURN;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred264_Cmd3()) ) {s = 183;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_587);
 					if ( s >= 0 ) return s;
@@ -1318,11 +1318,11 @@ namespace Gekko
 					int index141_588 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred265_Cmd3()) ) {s = ASTFOR;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred265_Cmd3()) ) {s = 184;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_588);
 					if ( s >= 0 ) return s;
@@ -1333,11 +1333,11 @@ namespace Gekko
 					int index141_589 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred265_Cmd3()) ) {s = ASTFOR;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred265_Cmd3()) ) {s = 184;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_589);
 					if ( s >= 0 ) return s;
@@ -1348,11 +1348,11 @@ namespace Gekko
 					int index141_590 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred266_Cmd3()) ) {s = ASTPROCEDUREDEFTYPE;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred266_Cmd3()) ) {s = 185;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_590);
 					if ( s >= 0 ) return s;
@@ -1363,11 +1363,11 @@ namespace Gekko
 					int index141_591 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred267_Cmd3()) ) {s = ASTPROCEDUREDEFNAME;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred267_Cmd3()) ) {s = 186;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_591);
 					if ( s >= 0 ) return s;
@@ -1378,11 +1378,11 @@ namespace Gekko
 					int index141_592 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred268_Cmd3()) ) {s = ASTPROCEDUREDEFCODE;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred268_Cmd3()) ) {s = 187;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_592);
 					if ( s >= 0 ) return s;
@@ -1393,11 +1393,11 @@ namespace Gekko
 					int index141_593 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred269_Cmd3()) ) {s = ASTPROCEDUREDEF;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred269_Cmd3()) ) {s = 188;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_593);
 					if ( s >= 0 ) return s;
@@ -1408,11 +1408,11 @@ namespace Gekko
 					int index141_594 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred270_Cmd3()) ) {s = ASTPROCEDUREDEFARGS;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred270_Cmd3()) ) {s = 189;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_594);
 					if ( s >= 0 ) return s;
@@ -1423,11 +1423,11 @@ namespace Gekko
 					int index141_595 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred270_Cmd3()) ) {s = ASTPROCEDUREDEFARGS;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred270_Cmd3()) ) {s = 189;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_595);
 					if ( s >= 0 ) return s;
@@ -1438,11 +1438,11 @@ namespace Gekko
 					int index141_596 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred271_Cmd3()) ) {s = ASTPROCEDUREDEFRHSSIMPLE;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred271_Cmd3()) ) {s = 190;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_596);
 					if ( s >= 0 ) return s;
@@ -1453,11 +1453,11 @@ namespace Gekko
 					int index141_597 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred272_Cmd3()) ) {s = ASTPROCEDUREDEFARG;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred272_Cmd3()) ) {s = 191;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_597);
 					if ( s >= 0 ) return s;
@@ -1468,11 +1468,11 @@ namespace Gekko
 					int index141_598 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred273_Cmd3()) ) {s = ASTCUT;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred273_Cmd3()) ) {s = 192;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_598);
 					if ( s >= 0 ) return s;
@@ -1483,11 +1483,11 @@ namespace Gekko
 					int index141_599 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred274_Cmd3()) ) {s = ASTSERIESOPERATOR;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred274_Cmd3()) ) {s = 193;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_599);
 					if ( s >= 0 ) return s;
@@ -1498,11 +1498,11 @@ namespace Gekko
 					int index141_600 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred275_Cmd3()) ) {s = ASTSERIESDOLLARCONDITION;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred275_Cmd3()) ) {s = 194;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_600);
 					if ( s >= 0 ) return s;
@@ -1513,11 +1513,11 @@ namespace Gekko
 					int index141_601 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred276_Cmd3()) ) {s = ASTSERIES;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred276_Cmd3()) ) {s = 195;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_601);
 					if ( s >= 0 ) return s;
@@ -1528,11 +1528,11 @@ namespace Gekko
 					int index141_602 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred277_Cmd3()) ) {s = ASTSERIESLHS;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred277_Cmd3()) ) {s = 196;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_602);
 					if ( s >= 0 ) return s;
@@ -1543,10 +1543,10 @@ namespace Gekko
 					int index141_603 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_603);
 					if ( s >= 0 ) return s;
@@ -1557,10 +1557,10 @@ namespace Gekko
 					int index141_604 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred193_Cmd3()) ) {s = ASTDECOMPLINK1;}
-					else if ( (synpred278_Cmd3()) ) {s = ASTOPT_STRING_VARLIST;}
-					else if ( (synpred279_Cmd3()) ) {s = ASTOPT_STRING_FROMBANK;}
-					else s = ASTOPT_STRING_UNIT;
+					if ( (synpred193_Cmd3()) ) {s = 12;}
+					else if ( (synpred278_Cmd3()) ) {s = 110;}
+					else if ( (synpred279_Cmd3()) ) {s = 111;}
+					else s = 112;
 
 					input.Seek(index141_604);
 					if ( s >= 0 ) return s;

@@ -35,9 +35,9 @@ public partial class Cmd3Parser : Parser {
                    	// The predicate is tried first, so its reading wins whenever both readings
                    	// would match. Swapping the order would make the fallback shadow it, since
                    	// (true) always matches.
-                   	if ( (synpred360_Cmd3()) ) { s = ASTGEKKO; }
+                   	if ( (synpred360_Cmd3()) ) { s = 30; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	// Seeking back to the saved index undoes whatever the predicate consumed, so
@@ -53,9 +53,9 @@ public partial class Cmd3Parser : Parser {
                    	int index186_27 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred361_Cmd3()) ) { s = ASTVERSION; }
+                   	if ( (synpred361_Cmd3()) ) { s = 31; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_27);
@@ -67,9 +67,9 @@ public partial class Cmd3Parser : Parser {
                    	int index186_38 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred362_Cmd3()) ) { s = ASTOPT_STRING_BANKNAME; }
+                   	if ( (synpred362_Cmd3()) ) { s = 32; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_38);
@@ -81,9 +81,9 @@ public partial class Cmd3Parser : Parser {
                    	int index186_50 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred363_Cmd3()) ) { s = ASTOPT_STRING_DUMPOPTIONS; }
+                   	if ( (synpred363_Cmd3()) ) { s = 33; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_50);
@@ -95,9 +95,9 @@ public partial class Cmd3Parser : Parser {
                    	int index186_62 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred364_Cmd3()) ) { s = ASTOPT_STRING_DATEFORMAT; }
+                   	if ( (synpred364_Cmd3()) ) { s = 34; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_62);
@@ -109,9 +109,9 @@ public partial class Cmd3Parser : Parser {
                    	int index186_74 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred365_Cmd3()) ) { s = ASTOPT_STRING_DATETYPE; }
+                   	if ( (synpred365_Cmd3()) ) { s = 35; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_74);
@@ -123,9 +123,9 @@ public partial class Cmd3Parser : Parser {
                    	int index186_80 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd3()) ) { s = ASTOPT_STRING_KEEPTYPES; }
+                   	if ( (synpred366_Cmd3()) ) { s = 36; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_80);
@@ -137,9 +137,9 @@ public partial class Cmd3Parser : Parser {
                    	int index186_86 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred367_Cmd3()) ) { s = ASTOPT_STRING_VARIABLECODE; }
+                   	if ( (synpred367_Cmd3()) ) { s = 37; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_86);
@@ -151,9 +151,9 @@ public partial class Cmd3Parser : Parser {
                    	int index186_92 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred368_Cmd3()) ) { s = ASTOPT_STRING_NOCR; }
+                   	if ( (synpred368_Cmd3()) ) { s = 38; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_92);
@@ -165,9 +165,9 @@ public partial class Cmd3Parser : Parser {
                    	int index186_98 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred369_Cmd3()) ) { s = ASTOPT_STRING_TRACE; }
+                   	if ( (synpred369_Cmd3()) ) { s = 39; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_98);
@@ -207,9 +207,9 @@ public partial class Cmd3Parser : Parser {
                    	// The predicate runs with the stream rewound to the decision start, so its
                    	// result depends only on the input from there. It does not depend on which of
                    	// these states was reached.
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_46);
@@ -221,9 +221,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_51 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_51);
@@ -235,9 +235,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_56 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_56);
@@ -249,9 +249,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_61 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_61);
@@ -263,9 +263,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_66 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_66);
@@ -277,9 +277,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_71 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_71);
@@ -291,9 +291,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_76 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_76);
@@ -305,9 +305,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_81 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_81);
@@ -319,9 +319,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_86 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_86);
@@ -333,9 +333,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_91 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_91);
@@ -347,9 +347,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_96 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_96);
@@ -361,9 +361,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_101 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_101);
@@ -375,9 +375,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_106 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_106);
@@ -389,9 +389,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_111 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_111);
@@ -403,9 +403,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_116 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_116);
@@ -417,9 +417,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_121 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_121);
@@ -431,9 +431,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_126 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_126);
@@ -445,9 +445,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_131 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_131);
@@ -459,9 +459,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_136 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_136);
@@ -473,9 +473,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_141 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_141);
@@ -487,9 +487,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_146 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_146);
@@ -501,9 +501,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_151 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_151);
@@ -515,9 +515,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_156 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_156);
@@ -529,9 +529,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_161 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_161);
@@ -543,9 +543,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_166 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_166);
@@ -557,9 +557,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_171 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_171);
@@ -571,9 +571,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_176 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_176);
@@ -585,9 +585,9 @@ public partial class Cmd3Parser : Parser {
                    	int index187_181 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred370_Cmd3()) ) { s = ASTCOLON; }
+                   	if ( (synpred370_Cmd3()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_181);
@@ -624,7 +624,7 @@ public partial class Cmd3Parser : Parser {
                    	// for a state that is listed here.
                    	if ( (synpred376_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_2);
@@ -638,7 +638,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred376_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_6);
@@ -652,7 +652,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred376_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_10);
@@ -666,7 +666,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred376_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_14);
@@ -680,7 +680,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred376_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_18);
@@ -694,7 +694,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred376_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_22);
@@ -708,7 +708,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred376_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_26);
@@ -722,7 +722,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred376_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_30);
@@ -736,7 +736,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred376_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_34);
@@ -773,7 +773,7 @@ public partial class Cmd3Parser : Parser {
                    	// through the Seek below, whatever the outcome.
                    	if ( (synpred384_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_2);
@@ -787,7 +787,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred384_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_6);
@@ -801,7 +801,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred384_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_10);
@@ -815,7 +815,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred384_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_14);
@@ -829,7 +829,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred384_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_18);
@@ -843,7 +843,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred384_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_22);
@@ -857,7 +857,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred384_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_26);
@@ -871,7 +871,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred384_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_30);
@@ -885,7 +885,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	if ( (synpred384_Cmd3()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_34);

@@ -40,7 +40,7 @@ public partial class Cmd3Parser : Parser
                    	// alternative one wins. Swapping the order of the two branches would change
                    	// how ambiguous commands parse.
                    	if ( (synpred460_Cmd3()) ) { s = 1; }
-                   	else if ( (true) ) { s = ASTDECOMPGROUP; }
+                   	else if ( (true) ) { s = 10; }
                    	 
                    	// Returns to the recorded position whatever the predicate did, so the chosen
                    	// alternative then parses from the same token the decision started at.
@@ -58,7 +58,7 @@ public partial class Cmd3Parser : Parser
                    	input.Rewind();
                    	s = -1;
                    	if ( (synpred460_Cmd3()) ) { s = 1; }
-                   	else if ( (true) ) { s = ASTDECOMPGROUP; }
+                   	else if ( (true) ) { s = 10; }
                    	 
                    	input.Seek(index460_2);
                    	if ( s >= 0 ) return s;

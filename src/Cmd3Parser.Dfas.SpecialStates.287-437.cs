@@ -47,8 +47,8 @@ namespace Gekko
 					// The trial parse is tried first and wins when it succeeds. Because the
 					// fallback is always true, every listed state returns a target and never
 					// reaches the error path.
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					// Restores the position whatever the trial parse consumed, so the real parse
 					// starts again at the same token.
@@ -62,8 +62,8 @@ namespace Gekko
 					int index287_2 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_2);
 					if ( s >= 0 ) return s;
@@ -75,8 +75,8 @@ namespace Gekko
 					int index287_3 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_3);
 					if ( s >= 0 ) return s;
@@ -88,8 +88,8 @@ namespace Gekko
 					int index287_4 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_4);
 					if ( s >= 0 ) return s;
@@ -101,8 +101,8 @@ namespace Gekko
 					int index287_5 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_5);
 					if ( s >= 0 ) return s;
@@ -114,8 +114,8 @@ namespace Gekko
 					int index287_6 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_6);
 					if ( s >= 0 ) return s;
@@ -127,8 +127,8 @@ namespace Gekko
 					int index287_7 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_7);
 					if ( s >= 0 ) return s;
@@ -140,8 +140,8 @@ namespace Gekko
 					int index287_8 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_8);
 					if ( s >= 0 ) return s;
@@ -153,8 +153,8 @@ namespace Gekko
 					int index287_9 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_9);
 					if ( s >= 0 ) return s;
@@ -166,8 +166,8 @@ namespace Gekko
 					int index287_10 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_10);
 					if ( s >= 0 ) return s;
@@ -179,8 +179,8 @@ namespace Gekko
 					int index287_11 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_11);
 					if ( s >= 0 ) return s;
@@ -192,8 +192,8 @@ namespace Gekko
 					int index287_12 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_12);
 					if ( s >= 0 ) return s;
@@ -205,8 +205,8 @@ namespace Gekko
 					int index287_13 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_13);
 					if ( s >= 0 ) return s;
@@ -218,8 +218,8 @@ namespace Gekko
 					int index287_14 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_14);
 					if ( s >= 0 ) return s;
@@ -231,8 +231,8 @@ namespace Gekko
 					int index287_15 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred514_Cmd3()) ) { s = ASTLOCALOPTIONS; }
-					else if ( (true) ) { s = ASTDECOMPENDO; }
+					if ( (synpred514_Cmd3()) ) { s = 22; }
+					else if ( (true) ) { s = 16; }
 					 
 					input.Seek(index287_15);
 					if ( s >= 0 ) return s;
@@ -272,7 +272,7 @@ namespace Gekko
 					// On success the target is state 1. Without this, the fallback would be taken
 					// for every input.
 					if ( (synpred520_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTPARENTDIRECTORY; }
+					else if ( (true) ) { s = 25; }
 					 
 					input.Seek(index290_1);
 					if ( s >= 0 ) return s;
@@ -285,7 +285,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred520_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTPARENTDIRECTORY; }
+					else if ( (true) ) { s = 25; }
 					 
 					input.Seek(index290_2);
 					if ( s >= 0 ) return s;
@@ -298,7 +298,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred520_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTPARENTDIRECTORY; }
+					else if ( (true) ) { s = 25; }
 					 
 					input.Seek(index290_3);
 					if ( s >= 0 ) return s;
@@ -311,7 +311,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred520_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTPARENTDIRECTORY; }
+					else if ( (true) ) { s = 25; }
 					 
 					input.Seek(index290_4);
 					if ( s >= 0 ) return s;
@@ -324,7 +324,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred520_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTPARENTDIRECTORY; }
+					else if ( (true) ) { s = 25; }
 					 
 					input.Seek(index290_5);
 					if ( s >= 0 ) return s;
@@ -337,7 +337,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred520_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTPARENTDIRECTORY; }
+					else if ( (true) ) { s = 25; }
 					 
 					input.Seek(index290_6);
 					if ( s >= 0 ) return s;
@@ -350,7 +350,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred520_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTPARENTDIRECTORY; }
+					else if ( (true) ) { s = 25; }
 					 
 					input.Seek(index290_7);
 					if ( s >= 0 ) return s;
@@ -363,7 +363,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred520_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTPARENTDIRECTORY; }
+					else if ( (true) ) { s = 25; }
 					 
 					input.Seek(index290_8);
 					if ( s >= 0 ) return s;
@@ -376,7 +376,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred520_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTPARENTDIRECTORY; }
+					else if ( (true) ) { s = 25; }
 					 
 					input.Seek(index290_9);
 					if ( s >= 0 ) return s;
@@ -389,7 +389,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred520_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTPARENTDIRECTORY; }
+					else if ( (true) ) { s = 25; }
 					 
 					input.Seek(index290_10);
 					if ( s >= 0 ) return s;
@@ -402,7 +402,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred520_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTPARENTDIRECTORY; }
+					else if ( (true) ) { s = 25; }
 					 
 					input.Seek(index290_11);
 					if ( s >= 0 ) return s;
@@ -415,7 +415,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred520_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTPARENTDIRECTORY; }
+					else if ( (true) ) { s = 25; }
 					 
 					input.Seek(index290_12);
 					if ( s >= 0 ) return s;
@@ -452,8 +452,8 @@ namespace Gekko
 					s = -1;
 					// Only when synpred535 succeeds does this go to 18 (ASTDECOMPROWS). Otherwise
 					// it falls back to 11.
-					if ( (synpred535_Cmd3()) ) { s = ASTDECOMPROWS; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred535_Cmd3()) ) { s = 18; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index303_1);
 					if ( s >= 0 ) return s;
@@ -465,8 +465,8 @@ namespace Gekko
 					int index303_2 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred528_Cmd3()) ) { s = ASTDECOMPFROM; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred528_Cmd3()) ) { s = 14; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index303_2);
 					if ( s >= 0 ) return s;
@@ -478,8 +478,8 @@ namespace Gekko
 					int index303_4 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred533_Cmd3()) ) { s = ASTDECOMPCOLS; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred533_Cmd3()) ) { s = 17; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index303_4);
 					if ( s >= 0 ) return s;
@@ -492,7 +492,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred541_Cmd3()) ) { s = ASTDECOMPGROUP1d; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index303_5);
 					if ( s >= 0 ) return s;
@@ -504,8 +504,8 @@ namespace Gekko
 					int index303_7 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred537_Cmd3()) ) { s = ASTDECOMPGROUP1; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred537_Cmd3()) ) { s = 19; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index303_7);
 					if ( s >= 0 ) return s;
@@ -517,8 +517,8 @@ namespace Gekko
 					int index303_9 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred524_Cmd3()) ) { s = ASTDECOMPLINK1; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred524_Cmd3()) ) { s = 12; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index303_9);
 					if ( s >= 0 ) return s;
@@ -530,8 +530,8 @@ namespace Gekko
 					int index303_13 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred526_Cmd3()) ) { s = ASTDECOMPWHERE2; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred526_Cmd3()) ) { s = 13; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index303_13);
 					if ( s >= 0 ) return s;
@@ -544,7 +544,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred539_Cmd3()) ) { s = ASTDECOMPGROUP1c; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index303_15);
 					if ( s >= 0 ) return s;
@@ -556,8 +556,8 @@ namespace Gekko
 					int index303_16 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred531_Cmd3()) ) { s = ASTDECOMPENDO; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred531_Cmd3()) ) { s = 16; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index303_16);
 					if ( s >= 0 ) return s;
@@ -589,7 +589,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred550_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTDECOMPTYPE; }
+					else if ( (true) ) { s = 15; }
 					 
 					input.Seek(index309_1);
 					if ( s >= 0 ) return s;
@@ -602,7 +602,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1;
 					if ( (synpred550_Cmd3()) ) { s = 1; }
-					else if ( (true) ) { s = ASTDECOMPTYPE; }
+					else if ( (true) ) { s = 15; }
 					 
 					input.Seek(index309_2);
 					if ( s >= 0 ) return s;
@@ -693,8 +693,8 @@ namespace Gekko
 					s = -1;
 					// This case uses a different synpred from the rest, so it must keep its own
 					// test when the cases are edited.
-					if ( (synpred664_Cmd3()) ) { s = ASTDECOMPLINK1; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred664_Cmd3()) ) { s = 12; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index393_1);
 					if ( s >= 0 ) return s;
@@ -706,8 +706,8 @@ namespace Gekko
 					int index393_2 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred666_Cmd3()) ) { s = ASTDECOMPWHERE2; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred666_Cmd3()) ) { s = 13; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index393_2);
 					if ( s >= 0 ) return s;
@@ -719,8 +719,8 @@ namespace Gekko
 					int index393_5 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred666_Cmd3()) ) { s = ASTDECOMPWHERE2; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred666_Cmd3()) ) { s = 13; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index393_5);
 					if ( s >= 0 ) return s;
@@ -732,8 +732,8 @@ namespace Gekko
 					int index393_8 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred666_Cmd3()) ) { s = ASTDECOMPWHERE2; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred666_Cmd3()) ) { s = 13; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index393_8);
 					if ( s >= 0 ) return s;
@@ -745,8 +745,8 @@ namespace Gekko
 					int index393_10 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred666_Cmd3()) ) { s = ASTDECOMPWHERE2; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred666_Cmd3()) ) { s = 13; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index393_10);
 					if ( s >= 0 ) return s;
@@ -758,8 +758,8 @@ namespace Gekko
 					int index393_12 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred666_Cmd3()) ) { s = ASTDECOMPWHERE2; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred666_Cmd3()) ) { s = 13; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index393_12);
 					if ( s >= 0 ) return s;
@@ -771,8 +771,8 @@ namespace Gekko
 					int index393_14 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred666_Cmd3()) ) { s = ASTDECOMPWHERE2; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred666_Cmd3()) ) { s = 13; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index393_14);
 					if ( s >= 0 ) return s;
@@ -784,8 +784,8 @@ namespace Gekko
 					int index393_16 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred666_Cmd3()) ) { s = ASTDECOMPWHERE2; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred666_Cmd3()) ) { s = 13; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index393_16);
 					if ( s >= 0 ) return s;
@@ -797,8 +797,8 @@ namespace Gekko
 					int index393_18 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred666_Cmd3()) ) { s = ASTDECOMPWHERE2; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred666_Cmd3()) ) { s = 13; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index393_18);
 					if ( s >= 0 ) return s;
@@ -810,8 +810,8 @@ namespace Gekko
 					int index393_21 = input.Index();
 					input.Rewind();
 					s = -1;
-					if ( (synpred666_Cmd3()) ) { s = ASTDECOMPWHERE2; }
-					else if ( (true) ) { s = ASTDECOMPLINK; }
+					if ( (synpred666_Cmd3()) ) { s = 13; }
+					else if ( (true) ) { s = 11; }
 					 
 					input.Seek(index393_21);
 					if ( s >= 0 ) return s;

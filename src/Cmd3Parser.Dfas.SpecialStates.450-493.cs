@@ -85,7 +85,7 @@ public partial class Cmd3Parser : Antlr.Runtime.Parser
                    	s = -1;
                    	if ( (synpred747_Cmd3()) ) { s = 1; }
 
-                   	else if ( (synpred752_Cmd3()) ) { s = ASTLOCALOPTIONS; }
+                   	else if ( (synpred752_Cmd3()) ) { s = 22; }
 
                    	 
                    	input.Seek(index460_129);
@@ -99,7 +99,7 @@ public partial class Cmd3Parser : Antlr.Runtime.Parser
                    	s = -1;
                    	if ( (synpred747_Cmd3()) ) { s = 1; }
 
-                   	else if ( (synpred753_Cmd3()) ) { s = ASTFORTYPE2; }
+                   	else if ( (synpred753_Cmd3()) ) { s = 23; }
 
                    	 
                    	input.Seek(index460_130);
@@ -138,9 +138,9 @@ public partial class Cmd3Parser : Antlr.Runtime.Parser
                    	int index493_34 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred799_Cmd3()) ) { s = ASTARGS; }
+                   	if ( (synpred799_Cmd3()) ) { s = 28; }
 
-                   	else if ( (synpred805_Cmd3()) ) { s = ASTCOLON; }
+                   	else if ( (synpred805_Cmd3()) ) { s = 29; }
 
                    	 
                    	input.Seek(index493_34);

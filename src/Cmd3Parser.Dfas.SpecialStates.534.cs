@@ -44,7 +44,7 @@ namespace Gekko
 				// 1 wins. Swapping the two branches would change which parse is chosen for
 				// ambiguous input.
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				// The stream must be restored before returning, on both the success and the
 				// fallback path. The caller continues matching from the saved index and expects
@@ -65,7 +65,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_3);
 				if ( s >= 0 ) return s;
@@ -78,7 +78,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_4);
 				if ( s >= 0 ) return s;
@@ -91,7 +91,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_5);
 				if ( s >= 0 ) return s;
@@ -104,7 +104,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_6);
 				if ( s >= 0 ) return s;
@@ -117,7 +117,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_7);
 				if ( s >= 0 ) return s;
@@ -130,7 +130,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_8);
 				if ( s >= 0 ) return s;
@@ -143,7 +143,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_9);
 				if ( s >= 0 ) return s;
@@ -156,7 +156,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_10);
 				if ( s >= 0 ) return s;
@@ -169,7 +169,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_11);
 				if ( s >= 0 ) return s;
@@ -182,7 +182,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_12);
 				if ( s >= 0 ) return s;
@@ -195,7 +195,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_13);
 				if ( s >= 0 ) return s;
@@ -208,7 +208,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_14);
 				if ( s >= 0 ) return s;
@@ -221,7 +221,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_15);
 				if ( s >= 0 ) return s;
@@ -234,7 +234,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_16);
 				if ( s >= 0 ) return s;
@@ -247,7 +247,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_17);
 				if ( s >= 0 ) return s;
@@ -260,7 +260,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_18);
 				if ( s >= 0 ) return s;
@@ -273,7 +273,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_19);
 				if ( s >= 0 ) return s;
@@ -286,7 +286,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_20);
 				if ( s >= 0 ) return s;
@@ -299,7 +299,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_21);
 				if ( s >= 0 ) return s;
@@ -312,7 +312,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_22);
 				if ( s >= 0 ) return s;
@@ -325,7 +325,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_23);
 				if ( s >= 0 ) return s;
@@ -338,7 +338,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_24);
 				if ( s >= 0 ) return s;
@@ -351,7 +351,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_25);
 				if ( s >= 0 ) return s;
@@ -364,7 +364,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_26);
 				if ( s >= 0 ) return s;
@@ -377,7 +377,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_27);
 				if ( s >= 0 ) return s;
@@ -390,7 +390,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_28);
 				if ( s >= 0 ) return s;
@@ -403,7 +403,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_29);
 				if ( s >= 0 ) return s;
@@ -416,7 +416,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_30);
 				if ( s >= 0 ) return s;
@@ -429,7 +429,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_31);
 				if ( s >= 0 ) return s;
@@ -442,7 +442,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_32);
 				if ( s >= 0 ) return s;
@@ -455,7 +455,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_33);
 				if ( s >= 0 ) return s;
@@ -468,7 +468,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_34);
 				if ( s >= 0 ) return s;
@@ -481,7 +481,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_35);
 				if ( s >= 0 ) return s;
@@ -494,7 +494,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_36);
 				if ( s >= 0 ) return s;
@@ -507,7 +507,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_37);
 				if ( s >= 0 ) return s;
@@ -520,7 +520,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_38);
 				if ( s >= 0 ) return s;
@@ -533,7 +533,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_39);
 				if ( s >= 0 ) return s;
@@ -546,7 +546,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_40);
 				if ( s >= 0 ) return s;
@@ -559,7 +559,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_41);
 				if ( s >= 0 ) return s;
@@ -572,7 +572,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_42);
 				if ( s >= 0 ) return s;
@@ -585,7 +585,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_43);
 				if ( s >= 0 ) return s;
@@ -598,7 +598,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_44);
 				if ( s >= 0 ) return s;
@@ -611,7 +611,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_45);
 				if ( s >= 0 ) return s;
@@ -624,7 +624,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_46);
 				if ( s >= 0 ) return s;
@@ -637,7 +637,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_47);
 				if ( s >= 0 ) return s;
@@ -650,7 +650,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_48);
 				if ( s >= 0 ) return s;
@@ -663,7 +663,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_49);
 				if ( s >= 0 ) return s;
@@ -676,7 +676,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_50);
 				if ( s >= 0 ) return s;
@@ -689,7 +689,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_51);
 				if ( s >= 0 ) return s;
@@ -702,7 +702,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_52);
 				if ( s >= 0 ) return s;
@@ -715,7 +715,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_53);
 				if ( s >= 0 ) return s;
@@ -728,7 +728,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_54);
 				if ( s >= 0 ) return s;
@@ -741,7 +741,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_55);
 				if ( s >= 0 ) return s;
@@ -754,7 +754,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_56);
 				if ( s >= 0 ) return s;
@@ -767,7 +767,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_57);
 				if ( s >= 0 ) return s;
@@ -780,7 +780,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_58);
 				if ( s >= 0 ) return s;
@@ -793,7 +793,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_59);
 				if ( s >= 0 ) return s;
@@ -806,7 +806,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_60);
 				if ( s >= 0 ) return s;
@@ -819,7 +819,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_61);
 				if ( s >= 0 ) return s;
@@ -832,7 +832,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_62);
 				if ( s >= 0 ) return s;
@@ -845,7 +845,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_63);
 				if ( s >= 0 ) return s;
@@ -858,7 +858,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_64);
 				if ( s >= 0 ) return s;
@@ -871,7 +871,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_65);
 				if ( s >= 0 ) return s;
@@ -884,7 +884,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_66);
 				if ( s >= 0 ) return s;
@@ -897,7 +897,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_67);
 				if ( s >= 0 ) return s;
@@ -910,7 +910,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_68);
 				if ( s >= 0 ) return s;
@@ -923,7 +923,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_69);
 				if ( s >= 0 ) return s;
@@ -936,7 +936,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_70);
 				if ( s >= 0 ) return s;
@@ -949,7 +949,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_71);
 				if ( s >= 0 ) return s;
@@ -962,7 +962,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_72);
 				if ( s >= 0 ) return s;
@@ -975,7 +975,7 @@ namespace Gekko
 				input.Rewind();
 				s = -1;
 				if ( (synpred872_Cmd3()) ) { s = 1; }
-				else if ( (true) ) { s = ASTOPT_STRING_CLEAR; }
+				else if ( (true) ) { s = 41; }
 				
 				input.Seek(index534_73);
 				if ( s >= 0 ) return s;

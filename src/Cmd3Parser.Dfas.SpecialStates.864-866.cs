@@ -46,7 +46,7 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	// The first predicate that succeeds wins, so reordering these checks changes
                    	// which parse is taken when several fit.
-                   	if ( (synpred1507_Cmd3()) ) { s = ASTDECOMPWHERE2; }
+                   	if ( (synpred1507_Cmd3()) ) { s = 13; }
 
                    	else if ( (true) ) { s = 7; }
                    	 
@@ -78,7 +78,7 @@ public partial class Cmd3Parser : Parser {
                    	int index863_6 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred1504_Cmd3()) ) { s = ASTDECOMPGROUP; }
+                   	if ( (synpred1504_Cmd3()) ) { s = 10; }
 
                    	else if ( (true) ) { s = 7; }
                    	 
@@ -93,7 +93,7 @@ public partial class Cmd3Parser : Parser {
                    	int index863_7 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred1505_Cmd3()) ) { s = ASTDECOMPLINK; }
+                   	if ( (synpred1505_Cmd3()) ) { s = 11; }
 
                    	else if ( (true) ) { s = 7; }
                    	 
@@ -108,7 +108,7 @@ public partial class Cmd3Parser : Parser {
                    	int index863_8 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred1506_Cmd3()) ) { s = ASTDECOMPLINK1; }
+                   	if ( (synpred1506_Cmd3()) ) { s = 12; }
 
                    	else if ( (true) ) { s = 7; }
                    	 
@@ -161,9 +161,9 @@ public partial class Cmd3Parser : Parser {
                    	s = -1;
                    	// The columns and group checks come before the rows check, so rows is chosen
                    	// only when the earlier trial fails.
-                   	if ( (synpred1509_Cmd3()) ) { s = ASTDECOMPCOLS; }
+                   	if ( (synpred1509_Cmd3()) ) { s = 17; }
 
-                   	else if ( (synpred1511_Cmd3()) ) { s = ASTDECOMPROWS; }
+                   	else if ( (synpred1511_Cmd3()) ) { s = 18; }
 
                    	else if ( (true) ) { s = 5; }
                    	 
@@ -180,9 +180,9 @@ public partial class Cmd3Parser : Parser {
                    	int index865_1 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred1510_Cmd3()) ) { s = ASTDECOMPGROUP1; }
+                   	if ( (synpred1510_Cmd3()) ) { s = 19; }
 
-                   	else if ( (synpred1511_Cmd3()) ) { s = ASTDECOMPROWS; }
+                   	else if ( (synpred1511_Cmd3()) ) { s = 18; }
 
                    	else if ( (true) ) { s = 5; }
                    	 
@@ -197,7 +197,7 @@ public partial class Cmd3Parser : Parser {
                    	int index865_5 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred1511_Cmd3()) ) { s = ASTDECOMPROWS; }
+                   	if ( (synpred1511_Cmd3()) ) { s = 18; }
 
                    	else if ( (true) ) { s = 5; }
                    	 
@@ -212,7 +212,7 @@ public partial class Cmd3Parser : Parser {
                    	int index865_6 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred1511_Cmd3()) ) { s = ASTDECOMPROWS; }
+                   	if ( (synpred1511_Cmd3()) ) { s = 18; }
 
                    	else if ( (true) ) { s = 5; }
                    	 

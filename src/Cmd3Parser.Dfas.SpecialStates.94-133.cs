@@ -43,7 +43,7 @@ public partial class Cmd3Parser : Parser
 
                     else if ((synpred115_Cmd4())) { s = 3; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     // Restores the position recorded above so that the chosen alternative parses
@@ -63,13 +63,13 @@ public partial class Cmd3Parser : Parser
                     s = -1;
                     // This state has a final true branch, so it can never fail. Input that none of
                     // the three predicates accepts goes to the last alternative's state.
-                    if ((synpred120_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred120_Cmd4())) { s = 15; }
 
-                    else if ((synpred123_Cmd4())) { s = ASTDECOMPENDO; }
+                    else if ((synpred123_Cmd4())) { s = 16; }
 
-                    else if ((synpred128_Cmd4())) { s = ASTDECOMPCOLS; }
+                    else if ((synpred128_Cmd4())) { s = 17; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index94_8);
@@ -81,13 +81,13 @@ public partial class Cmd3Parser : Parser
                     int index94_10 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred120_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred120_Cmd4())) { s = 15; }
 
-                    else if ((synpred123_Cmd4())) { s = ASTDECOMPENDO; }
+                    else if ((synpred123_Cmd4())) { s = 16; }
 
-                    else if ((synpred128_Cmd4())) { s = ASTDECOMPCOLS; }
+                    else if ((synpred128_Cmd4())) { s = 17; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index94_10);
@@ -101,9 +101,9 @@ public partial class Cmd3Parser : Parser
                     s = -1;
                     // This state has no true fallback. If both predicates reject the input, s
                     // stays -1 and the decision reports no viable alternative.
-                    if ((synpred120_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred120_Cmd4())) { s = 15; }
 
-                    else if ((synpred123_Cmd4())) { s = ASTDECOMPENDO; }
+                    else if ((synpred123_Cmd4())) { s = 16; }
 
 
                     input.Seek(index94_4);
@@ -115,9 +115,9 @@ public partial class Cmd3Parser : Parser
                     int index94_5 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred120_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred120_Cmd4())) { s = 15; }
 
-                    else if ((synpred123_Cmd4())) { s = ASTDECOMPENDO; }
+                    else if ((synpred123_Cmd4())) { s = 16; }
 
 
                     input.Seek(index94_5);
@@ -129,9 +129,9 @@ public partial class Cmd3Parser : Parser
                     int index94_6 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred120_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred120_Cmd4())) { s = 15; }
 
-                    else if ((synpred123_Cmd4())) { s = ASTDECOMPENDO; }
+                    else if ((synpred123_Cmd4())) { s = 16; }
 
 
                     input.Seek(index94_6);
@@ -143,9 +143,9 @@ public partial class Cmd3Parser : Parser
                     int index94_7 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred120_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred120_Cmd4())) { s = 15; }
 
-                    else if ((synpred123_Cmd4())) { s = ASTDECOMPENDO; }
+                    else if ((synpred123_Cmd4())) { s = 16; }
 
 
                     input.Seek(index94_7);
@@ -157,9 +157,9 @@ public partial class Cmd3Parser : Parser
                     int index94_9 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred120_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred120_Cmd4())) { s = 15; }
 
-                    else if ((synpred123_Cmd4())) { s = ASTDECOMPENDO; }
+                    else if ((synpred123_Cmd4())) { s = 16; }
 
 
                     input.Seek(index94_9);
@@ -171,9 +171,9 @@ public partial class Cmd3Parser : Parser
                     int index94_0 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred120_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred120_Cmd4())) { s = 15; }
 
-                    else if ((synpred123_Cmd4())) { s = ASTDECOMPENDO; }
+                    else if ((synpred123_Cmd4())) { s = 16; }
 
 
                     input.Seek(index94_0);
@@ -187,9 +187,9 @@ public partial class Cmd3Parser : Parser
                     s = -1;
                     // Only one predicate is tried here. Anything it rejects takes the default
                     // state.
-                    if ((synpred128_Cmd4())) { s = ASTDECOMPCOLS; }
+                    if ((synpred128_Cmd4())) { s = 17; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index94_2);
@@ -201,9 +201,9 @@ public partial class Cmd3Parser : Parser
                     int index94_1 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred128_Cmd4())) { s = ASTDECOMPCOLS; }
+                    if ((synpred128_Cmd4())) { s = 17; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index94_1);
@@ -240,7 +240,7 @@ public partial class Cmd3Parser : Parser
                     input.Rewind();
                     s = -1;
                     // ASTASSIGNMENTEXPRESSION is used only as the state number 53 here.
-                    if ((synpred131_Cmd4())) { s = ASTASSIGNMENTEXPRESSION; }
+                    if ((synpred131_Cmd4())) { s = 53; }
 
                     else if ((true)) { s = 1; }
 
@@ -279,7 +279,7 @@ public partial class Cmd3Parser : Parser
 
                     else if ((synpred137_Cmd4())) { s = ASTDECOMPGROUP1d; }
 
-                    else if ((synpred138_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    else if ((synpred138_Cmd4())) { s = 13; }
 
 
                     input.Seek(index100_13);
@@ -295,7 +295,7 @@ public partial class Cmd3Parser : Parser
 
                     else if ((synpred137_Cmd4())) { s = ASTDECOMPGROUP1d; }
 
-                    else if ((synpred138_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    else if ((synpred138_Cmd4())) { s = 13; }
 
 
                     input.Seek(index100_11);
@@ -311,7 +311,7 @@ public partial class Cmd3Parser : Parser
 
                     else if ((synpred137_Cmd4())) { s = ASTDECOMPGROUP1d; }
 
-                    else if ((synpred138_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    else if ((synpred138_Cmd4())) { s = 13; }
 
 
                     input.Seek(index100_12);
@@ -329,9 +329,9 @@ public partial class Cmd3Parser : Parser
 
                     else if ((synpred137_Cmd4())) { s = ASTDECOMPGROUP1d; }
 
-                    else if ((synpred138_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    else if ((synpred138_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTLOCALOPTIONS; }
+                    else if ((true)) { s = 22; }
 
 
                     input.Seek(index100_3);
@@ -347,9 +347,9 @@ public partial class Cmd3Parser : Parser
 
                     else if ((synpred137_Cmd4())) { s = ASTDECOMPGROUP1d; }
 
-                    else if ((synpred138_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    else if ((synpred138_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTLOCALOPTIONS; }
+                    else if ((true)) { s = 22; }
 
 
                     input.Seek(index100_5);
@@ -365,9 +365,9 @@ public partial class Cmd3Parser : Parser
 
                     else if ((synpred137_Cmd4())) { s = ASTDECOMPGROUP1d; }
 
-                    else if ((synpred138_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    else if ((synpred138_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTLOCALOPTIONS; }
+                    else if ((true)) { s = 22; }
 
 
                     input.Seek(index100_6);
@@ -383,9 +383,9 @@ public partial class Cmd3Parser : Parser
 
                     else if ((synpred137_Cmd4())) { s = ASTDECOMPGROUP1d; }
 
-                    else if ((synpred138_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    else if ((synpred138_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTLOCALOPTIONS; }
+                    else if ((true)) { s = 22; }
 
 
                     input.Seek(index100_7);
@@ -403,7 +403,7 @@ public partial class Cmd3Parser : Parser
 
                     else if ((synpred137_Cmd4())) { s = ASTDECOMPGROUP1d; }
 
-                    else if ((true)) { s = ASTLOCALOPTIONS; }
+                    else if ((true)) { s = 22; }
 
 
                     input.Seek(index100_8);
@@ -463,7 +463,7 @@ public partial class Cmd3Parser : Parser
 
                     else if ((synpred137_Cmd4())) { s = ASTDECOMPGROUP1d; }
 
-                    else if ((synpred138_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    else if ((synpred138_Cmd4())) { s = 13; }
 
 
                     input.Seek(index100_0);
@@ -495,9 +495,9 @@ public partial class Cmd3Parser : Parser
                     s = -1;
                     // Because a default follows, this decision cannot fail from any known state.
                     // Only a state number outside 0 to 10 reaches the error below.
-                    if ((synpred141_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred141_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index102_0);
@@ -509,9 +509,9 @@ public partial class Cmd3Parser : Parser
                     int index102_10 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred141_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred141_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index102_10);
@@ -523,9 +523,9 @@ public partial class Cmd3Parser : Parser
                     int index102_11 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred141_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred141_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index102_11);
@@ -537,9 +537,9 @@ public partial class Cmd3Parser : Parser
                     int index102_7 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred141_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred141_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index102_7);
@@ -551,9 +551,9 @@ public partial class Cmd3Parser : Parser
                     int index102_8 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred141_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred141_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index102_8);
@@ -565,9 +565,9 @@ public partial class Cmd3Parser : Parser
                     int index102_1 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred141_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred141_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index102_1);
@@ -579,9 +579,9 @@ public partial class Cmd3Parser : Parser
                     int index102_2 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred141_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred141_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index102_2);
@@ -593,9 +593,9 @@ public partial class Cmd3Parser : Parser
                     int index102_5 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred141_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred141_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index102_5);
@@ -607,9 +607,9 @@ public partial class Cmd3Parser : Parser
                     int index102_6 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred141_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred141_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index102_6);
@@ -621,9 +621,9 @@ public partial class Cmd3Parser : Parser
                     int index102_3 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred141_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred141_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index102_3);
@@ -635,9 +635,9 @@ public partial class Cmd3Parser : Parser
                     int index102_4 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred141_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred141_Cmd4())) { s = 13; }
 
-                    else if ((true)) { s = ASTDECOMPFROM; }
+                    else if ((true)) { s = 14; }
 
 
                     input.Seek(index102_4);
@@ -669,9 +669,9 @@ public partial class Cmd3Parser : Parser
                     s = -1;
                     // Predicate 146 has priority over 147. If both would match, the DFA goes to
                     // state 10.
-                    if ((synpred146_Cmd4())) { s = ASTDECOMPGROUP; }
+                    if ((synpred146_Cmd4())) { s = 10; }
 
-                    else if ((synpred147_Cmd4())) { s = ASTDECOMPENDO; }
+                    else if ((synpred147_Cmd4())) { s = 16; }
 
 
                     input.Seek(index109_6);
@@ -683,9 +683,9 @@ public partial class Cmd3Parser : Parser
                     int index109_16 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred146_Cmd4())) { s = ASTDECOMPGROUP; }
+                    if ((synpred146_Cmd4())) { s = 10; }
 
-                    else if ((synpred147_Cmd4())) { s = ASTDECOMPENDO; }
+                    else if ((synpred147_Cmd4())) { s = 16; }
 
 
                     input.Seek(index109_16);
@@ -715,7 +715,7 @@ public partial class Cmd3Parser : Parser
                     int index133_2 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred176_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred176_Cmd4())) { s = 16; }
 
                     else if ((true)) { s = 2; }
 

@@ -45,11 +45,11 @@ namespace Gekko
                     // alternatives take priority when the input fits more than one. The values
                     // assigned here are target alternatives, equal in number to the AST constants
                     // named beside them.
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((synpred178_Cmd4())) { s = ASTDECOMPENDO; }
+                    else if ((synpred178_Cmd4())) { s = 16; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     // Predicates consume tokens while they speculate. Seeking back to the saved
@@ -68,11 +68,11 @@ namespace Gekko
                     int index134_55 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((synpred178_Cmd4())) { s = ASTDECOMPENDO; }
+                    else if ((synpred178_Cmd4())) { s = 16; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_55);
@@ -86,9 +86,9 @@ namespace Gekko
                     int index134_103 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_103);
@@ -102,9 +102,9 @@ namespace Gekko
                     int index134_111 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_111);
@@ -118,9 +118,9 @@ namespace Gekko
                     int index134_64 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_64);
@@ -134,9 +134,9 @@ namespace Gekko
                     int index134_109 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_109);
@@ -150,9 +150,9 @@ namespace Gekko
                     int index134_38 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_38);
@@ -166,9 +166,9 @@ namespace Gekko
                     int index134_56 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_56);
@@ -182,9 +182,9 @@ namespace Gekko
                     int index134_113 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_113);
@@ -198,9 +198,9 @@ namespace Gekko
                     int index134_72 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_72);
@@ -214,9 +214,9 @@ namespace Gekko
                     int index134_57 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_57);
@@ -230,9 +230,9 @@ namespace Gekko
                     int index134_74 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_74);
@@ -246,9 +246,9 @@ namespace Gekko
                     int index134_58 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_58);
@@ -262,9 +262,9 @@ namespace Gekko
                     int index134_65 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred177_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred177_Cmd4())) { s = 15; }
 
-                    else if ((true)) { s = ASTDECOMPCOLS; }
+                    else if ((true)) { s = 17; }
 
 
                     input.Seek(index134_65);
@@ -354,9 +354,9 @@ namespace Gekko
                     // This state has no default branch. If neither synpred244 nor synpred245
                     // succeeds, s stays -1, and the method either flags failure while backtracking
                     // or throws NoViableAltException.
-                    if ((synpred244_Cmd4())) { s = ASTINDEXERELEMENTPLUS; }
+                    if ((synpred244_Cmd4())) { s = 89; }
 
-                    else if ((synpred245_Cmd4())) { s = ASTNUMBERLIST; }
+                    else if ((synpred245_Cmd4())) { s = 55; }
 
 
                     input.Seek(index141_23);

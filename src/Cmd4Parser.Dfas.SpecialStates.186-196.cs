@@ -47,9 +47,9 @@ public partial class Cmd4Parser : Parser
                    	// The predicate is tried first and takes priority. If it matches, the value of
                    	// ASTGEKKO is returned as the prediction. Otherwise the catch-all branch
                    	// always picks ASTDECOMPLINK, so this case never reaches the error path.
-                   	if ( (synpred356_Cmd4()) ) { s = ASTGEKKO; }
+                   	if ( (synpred356_Cmd4()) ) { s = 30; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	// Restore the position captured just before the rewind. The predicate consumes
@@ -66,9 +66,9 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	// Same pattern as the case above. Only the predicate and the alternative it
                    	// selects differ; ASTDECOMPLINK remains the fallback.
-                   	if ( (synpred357_Cmd4()) ) { s = ASTVERSION; }
+                   	if ( (synpred357_Cmd4()) ) { s = 31; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_79);
@@ -80,9 +80,9 @@ public partial class Cmd4Parser : Parser
                    	int index186_146 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred358_Cmd4()) ) { s = ASTOPT_STRING_BANKNAME; }
+                   	if ( (synpred358_Cmd4()) ) { s = 32; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_146);
@@ -94,9 +94,9 @@ public partial class Cmd4Parser : Parser
                    	int index186_148 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred359_Cmd4()) ) { s = ASTOPT_STRING_DUMPOPTIONS; }
+                   	if ( (synpred359_Cmd4()) ) { s = 33; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_148);
@@ -108,9 +108,9 @@ public partial class Cmd4Parser : Parser
                    	int index186_150 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred360_Cmd4()) ) { s = ASTOPT_STRING_DATEFORMAT; }
+                   	if ( (synpred360_Cmd4()) ) { s = 34; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_150);
@@ -122,9 +122,9 @@ public partial class Cmd4Parser : Parser
                    	int index186_152 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred361_Cmd4()) ) { s = ASTOPT_STRING_DATETYPE; }
+                   	if ( (synpred361_Cmd4()) ) { s = 35; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_152);
@@ -136,9 +136,9 @@ public partial class Cmd4Parser : Parser
                    	int index186_155 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred362_Cmd4()) ) { s = ASTOPT_STRING_KEEPTYPES; }
+                   	if ( (synpred362_Cmd4()) ) { s = 36; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_155);
@@ -150,9 +150,9 @@ public partial class Cmd4Parser : Parser
                    	int index186_157 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred363_Cmd4()) ) { s = ASTOPT_STRING_VARIABLECODE; }
+                   	if ( (synpred363_Cmd4()) ) { s = 37; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_157);
@@ -164,9 +164,9 @@ public partial class Cmd4Parser : Parser
                    	int index186_161 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred364_Cmd4()) ) { s = ASTOPT_STRING_NOCR; }
+                   	if ( (synpred364_Cmd4()) ) { s = 38; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_161);
@@ -178,9 +178,9 @@ public partial class Cmd4Parser : Parser
                    	int index186_162 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred365_Cmd4()) ) { s = ASTOPT_STRING_TRACE; }
+                   	if ( (synpred365_Cmd4()) ) { s = 39; }
 
-                   	else if ( (true) ) { s = ASTDECOMPLINK; }
+                   	else if ( (true) ) { s = 11; }
 
                    	 
                    	input.Seek(index186_162);
@@ -222,9 +222,9 @@ public partial class Cmd4Parser : Parser
                    	// If synpred366 parses successfully from the rewound position, the value of
                    	// ASTCOLON is returned. Any other outcome returns ASTGEKKO, so a failing
                    	// predicate never produces an error here.
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	// The seek has to come after the predicate and before the return, or the
@@ -238,9 +238,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_22 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_22);
@@ -252,9 +252,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_23 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_23);
@@ -266,9 +266,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_30 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_30);
@@ -280,9 +280,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_32 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_32);
@@ -294,9 +294,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_39 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_39);
@@ -308,9 +308,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_47 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_47);
@@ -322,9 +322,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_48 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_48);
@@ -336,9 +336,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_73 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_73);
@@ -350,9 +350,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_81 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_81);
@@ -364,9 +364,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_108 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_108);
@@ -378,9 +378,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_116 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_116);
@@ -392,9 +392,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_164 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_164);
@@ -406,9 +406,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_211 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_211);
@@ -420,9 +420,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_272 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_272);
@@ -434,9 +434,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_315 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_315);
@@ -448,9 +448,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_364 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_364);
@@ -462,9 +462,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_402 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_402);
@@ -476,9 +476,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_417 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_417);
@@ -490,9 +490,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_484 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_484);
@@ -504,9 +504,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_546 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_546);
@@ -518,9 +518,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_611 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_611);
@@ -532,9 +532,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_672 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_672);
@@ -546,9 +546,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_730 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_730);
@@ -560,9 +560,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_733 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_733);
@@ -574,9 +574,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_795 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_795);
@@ -588,9 +588,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_858 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_858);
@@ -602,9 +602,9 @@ public partial class Cmd4Parser : Parser
                    	int index187_890 = input.Index();
                    	input.Rewind();
                    	s = -1;
-                   	if ( (synpred366_Cmd4()) ) { s = ASTCOLON; }
+                   	if ( (synpred366_Cmd4()) ) { s = 29; }
 
-                   	else if ( (true) ) { s = ASTGEKKO; }
+                   	else if ( (true) ) { s = 30; }
 
                    	 
                    	input.Seek(index187_890);
@@ -640,7 +640,7 @@ public partial class Cmd4Parser : Parser
                    	// the numbering of the alternatives in the rule that owns this decision.
                    	if ( (synpred372_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	// Put the stream back to its position on entry so the chosen alternative
@@ -656,7 +656,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred372_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_76);
@@ -670,7 +670,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred372_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_143);
@@ -684,7 +684,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred372_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_145);
@@ -698,7 +698,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred372_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_147);
@@ -712,7 +712,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred372_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_149);
@@ -726,7 +726,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred372_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_151);
@@ -740,7 +740,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred372_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_153);
@@ -754,7 +754,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred372_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index190_155);
@@ -791,7 +791,7 @@ public partial class Cmd4Parser : Parser
                    	// handled in this switch.
                    	if ( (synpred380_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	// Seeking back is required even when the predicate fails. A failed trial parse
@@ -807,7 +807,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred380_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_76);
@@ -821,7 +821,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred380_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_142);
@@ -835,7 +835,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred380_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_143);
@@ -849,7 +849,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred380_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_145);
@@ -863,7 +863,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred380_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_147);
@@ -877,7 +877,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred380_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_149);
@@ -891,7 +891,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred380_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_151);
@@ -905,7 +905,7 @@ public partial class Cmd4Parser : Parser
                    	s = -1;
                    	if ( (synpred380_Cmd4()) ) { s = 1; }
 
-                   	else if ( (true) ) { s = ASTDECOMPCOLS; }
+                   	else if ( (true) ) { s = 17; }
 
                    	 
                    	input.Seek(index196_153);

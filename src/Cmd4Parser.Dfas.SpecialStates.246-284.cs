@@ -30,7 +30,7 @@ namespace Gekko
                     // never be chosen.
                     if ((synpred456_Cmd4())) { s = 1; }
                     else if ((true))
-                        s = ASTDECOMPGROUP;
+                        s = 10;
                     // The stream position is restored whatever the predicate consumed. Without
                     // this, the real parse would continue from wherever the speculative match
                     // stopped, and later tokens would be skipped.
@@ -49,7 +49,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred456_Cmd4())) { s = 1; }
                     else if ((true))
-                        s = ASTDECOMPGROUP;
+                        s = 10;
                     input.Seek(index246_171);
                     if (s >= 0) return s;
                     break;
@@ -156,9 +156,9 @@ namespace Gekko
                     // If the predicate matches from the saved position, the first result is taken.
                     // Otherwise the unconditional branch picks the other one, so a listed state
                     // never falls through to the error path.
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     // The stream is reset to where this decision started, so the chosen
                     // alternative consumes the input from the beginning.
                     input.Seek(index276_285);
@@ -169,9 +169,9 @@ namespace Gekko
                     int index276_330 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_330);
                     if (s >= 0) return s;
                     break;
@@ -180,9 +180,9 @@ namespace Gekko
                     int index276_336 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_336);
                     if (s >= 0) return s;
                     break;
@@ -191,9 +191,9 @@ namespace Gekko
                     int index276_342 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_342);
                     if (s >= 0) return s;
                     break;
@@ -202,9 +202,9 @@ namespace Gekko
                     int index276_348 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_348);
                     if (s >= 0) return s;
                     break;
@@ -213,9 +213,9 @@ namespace Gekko
                     int index276_354 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_354);
                     if (s >= 0) return s;
                     break;
@@ -224,9 +224,9 @@ namespace Gekko
                     int index276_360 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_360);
                     if (s >= 0) return s;
                     break;
@@ -239,9 +239,9 @@ namespace Gekko
                     int index276_349 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_349);
                     if (s >= 0) return s;
                     break;
@@ -250,9 +250,9 @@ namespace Gekko
                     int index276_366 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_366);
                     if (s >= 0) return s;
                     break;
@@ -261,9 +261,9 @@ namespace Gekko
                     int index276_372 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_372);
                     if (s >= 0) return s;
                     break;
@@ -272,9 +272,9 @@ namespace Gekko
                     int index276_378 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_378);
                     if (s >= 0) return s;
                     break;
@@ -283,9 +283,9 @@ namespace Gekko
                     int index276_384 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_384);
                     if (s >= 0) return s;
                     break;
@@ -294,9 +294,9 @@ namespace Gekko
                     int index276_390 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_390);
                     if (s >= 0) return s;
                     break;
@@ -305,9 +305,9 @@ namespace Gekko
                     int index276_396 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_396);
                     if (s >= 0) return s;
                     break;
@@ -316,9 +316,9 @@ namespace Gekko
                     int index276_402 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred499_Cmd4())) { s = ASTDECOMPENDO; }
+                    if ((synpred499_Cmd4())) { s = 16; }
                     else if ((true))
-                        s = ASTDECOMPCOLS;
+                        s = 17;
                     input.Seek(index276_402);
                     if (s >= 0) return s;
                     break;
@@ -355,7 +355,7 @@ namespace Gekko
                     // the fallback is unconditional, a listed state always produces a result.
                     if ((synpred501_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     // Restoring before returning matters even on success. The predicate only tests
                     // whether the input could match, and the real rule must consume the tokens
                     // again.
@@ -369,7 +369,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred501_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index278_330);
                     if (s >= 0) return s;
                     break;
@@ -380,7 +380,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred501_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index278_336);
                     if (s >= 0) return s;
                     break;
@@ -391,7 +391,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred501_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index278_342);
                     if (s >= 0) return s;
                     break;
@@ -402,7 +402,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred501_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index278_348);
                     if (s >= 0) return s;
                     break;
@@ -413,7 +413,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred501_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index278_354);
                     if (s >= 0) return s;
                     break;
@@ -424,7 +424,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred501_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index278_360);
                     if (s >= 0) return s;
                     break;
@@ -435,7 +435,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred501_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index278_349);
                     if (s >= 0) return s;
                     break;
@@ -446,7 +446,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred501_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index278_368);
                     if (s >= 0) return s;
                     break;
@@ -480,9 +480,9 @@ namespace Gekko
                     s = -1;
                     // The predicate alternative is tested before the fallback. Reversing the order
                     // would make every input in these states resolve to the fallback.
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     // Without this Seek, a failed predicate would leave the stream advanced, and
                     // the fallback alternative would start mid-construct.
                     input.Seek(index280_285);
@@ -493,9 +493,9 @@ namespace Gekko
                     int index280_330 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_330);
                     if (s >= 0) return s;
                     break;
@@ -504,9 +504,9 @@ namespace Gekko
                     int index280_336 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_336);
                     if (s >= 0) return s;
                     break;
@@ -515,9 +515,9 @@ namespace Gekko
                     int index280_342 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_342);
                     if (s >= 0) return s;
                     break;
@@ -526,9 +526,9 @@ namespace Gekko
                     int index280_348 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_348);
                     if (s >= 0) return s;
                     break;
@@ -537,9 +537,9 @@ namespace Gekko
                     int index280_354 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_354);
                     if (s >= 0) return s;
                     break;
@@ -548,9 +548,9 @@ namespace Gekko
                     int index280_360 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_360);
                     if (s >= 0) return s;
                     break;
@@ -559,9 +559,9 @@ namespace Gekko
                     int index280_349 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_349);
                     if (s >= 0) return s;
                     break;
@@ -570,9 +570,9 @@ namespace Gekko
                     int index280_366 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_366);
                     if (s >= 0) return s;
                     break;
@@ -581,9 +581,9 @@ namespace Gekko
                     int index280_372 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_372);
                     if (s >= 0) return s;
                     break;
@@ -592,9 +592,9 @@ namespace Gekko
                     int index280_378 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_378);
                     if (s >= 0) return s;
                     break;
@@ -603,9 +603,9 @@ namespace Gekko
                     int index280_384 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_384);
                     if (s >= 0) return s;
                     break;
@@ -614,9 +614,9 @@ namespace Gekko
                     int index280_390 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_390);
                     if (s >= 0) return s;
                     break;
@@ -625,9 +625,9 @@ namespace Gekko
                     int index280_396 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred503_Cmd4())) { s = ASTDECOMPTYPE; }
+                    if ((synpred503_Cmd4())) { s = 15; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index280_396);
                     if (s >= 0) return s;
                     break;
@@ -664,7 +664,7 @@ namespace Gekko
                     // means a listed state never reaches the error path.
                     if ((synpred507_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     // The restore happens before the return in both branches, so the DFA always
                     // sees the stream at the decision's starting token.
                     input.Seek(index284_284);
@@ -677,7 +677,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred507_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index284_329);
                     if (s >= 0) return s;
                     break;
@@ -688,7 +688,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred507_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index284_335);
                     if (s >= 0) return s;
                     break;
@@ -699,7 +699,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred507_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index284_341);
                     if (s >= 0) return s;
                     break;
@@ -710,7 +710,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred507_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index284_347);
                     if (s >= 0) return s;
                     break;
@@ -721,7 +721,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred507_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index284_353);
                     if (s >= 0) return s;
                     break;
@@ -732,7 +732,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred507_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index284_359);
                     if (s >= 0) return s;
                     break;
@@ -743,7 +743,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred507_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index284_348);
                     if (s >= 0) return s;
                     break;
@@ -754,7 +754,7 @@ namespace Gekko
                     s = -1;
                     if ((synpred507_Cmd4())) { s = 4; }
                     else if ((true))
-                        s = ASTDECOMPENDO;
+                        s = 16;
                     input.Seek(index284_365);
                     if (s >= 0) return s;
                     break;

@@ -58,7 +58,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						// ASTDECOMPFROM is 14, so a successful predicate sends the decision to
 						// state 14. The constant is used here only for its integer value.
-						if ( (synpred989_Cmd4()) ) { s = ASTDECOMPFROM; }
+						if ( (synpred989_Cmd4()) ) { s = 14; }
 
 						else if ( (true) ) { s = 9; }
 
@@ -77,7 +77,7 @@ public partial class Cmd4Parser : Parser
 						int index559_18 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred991_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred991_Cmd4()) ) { s = 16; }
 
 						else if ( (true) ) { s = 9; }
 
@@ -93,7 +93,7 @@ public partial class Cmd4Parser : Parser
 						int index559_22 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred985_Cmd4()) ) { s = ASTDECOMPGROUP; }
+						if ( (synpred985_Cmd4()) ) { s = 10; }
 
 						else if ( (true) ) { s = 9; }
 
@@ -109,7 +109,7 @@ public partial class Cmd4Parser : Parser
 						int index559_23 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred987_Cmd4()) ) { s = ASTDECOMPLINK1; }
+						if ( (synpred987_Cmd4()) ) { s = 12; }
 
 						else if ( (true) ) { s = 9; }
 
@@ -125,7 +125,7 @@ public partial class Cmd4Parser : Parser
 						int index559_24 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred986_Cmd4()) ) { s = ASTDECOMPLINK; }
+						if ( (synpred986_Cmd4()) ) { s = 11; }
 
 						else if ( (true) ) { s = 9; }
 
@@ -141,7 +141,7 @@ public partial class Cmd4Parser : Parser
 						int index559_25 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred988_Cmd4()) ) { s = ASTDECOMPWHERE2; }
+						if ( (synpred988_Cmd4()) ) { s = 13; }
 
 						else if ( (true) ) { s = 9; }
 
@@ -157,7 +157,7 @@ public partial class Cmd4Parser : Parser
 						int index559_27 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred990_Cmd4()) ) { s = ASTDECOMPTYPE; }
+						if ( (synpred990_Cmd4()) ) { s = 15; }
 
 						else if ( (true) ) { s = 9; }
 
@@ -173,7 +173,7 @@ public partial class Cmd4Parser : Parser
 						int index559_28 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred992_Cmd4()) ) { s = ASTDECOMPCOLS; }
+						if ( (synpred992_Cmd4()) ) { s = 17; }
 
 						else if ( (true) ) { s = 9; }
 
@@ -216,9 +216,9 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						// The predicate is tried first, so the state-16 reading wins whenever both
 						// readings could parse the input.
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_25);
@@ -232,9 +232,9 @@ public partial class Cmd4Parser : Parser
 						int index641_26 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_26);
@@ -248,9 +248,9 @@ public partial class Cmd4Parser : Parser
 						int index641_27 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_27);
@@ -264,9 +264,9 @@ public partial class Cmd4Parser : Parser
 						int index641_28 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_28);
@@ -280,9 +280,9 @@ public partial class Cmd4Parser : Parser
 						int index641_29 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_29);
@@ -296,9 +296,9 @@ public partial class Cmd4Parser : Parser
 						int index641_30 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_30);
@@ -312,9 +312,9 @@ public partial class Cmd4Parser : Parser
 						int index641_31 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_31);
@@ -328,9 +328,9 @@ public partial class Cmd4Parser : Parser
 						int index641_32 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_32);
@@ -344,9 +344,9 @@ public partial class Cmd4Parser : Parser
 						int index641_33 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_33);
@@ -360,9 +360,9 @@ public partial class Cmd4Parser : Parser
 						int index641_34 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_34);
@@ -376,9 +376,9 @@ public partial class Cmd4Parser : Parser
 						int index641_35 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_35);
@@ -392,9 +392,9 @@ public partial class Cmd4Parser : Parser
 						int index641_36 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_36);
@@ -408,9 +408,9 @@ public partial class Cmd4Parser : Parser
 						int index641_37 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_37);
@@ -424,9 +424,9 @@ public partial class Cmd4Parser : Parser
 						int index641_38 = input.Index();
 						input.Rewind();
 						s = -1;
-						if ( (synpred1114_Cmd4()) ) { s = ASTDECOMPENDO; }
+						if ( (synpred1114_Cmd4()) ) { s = 16; }
 
-						else if ( (true) ) { s = ASTDECOMPTYPE; }
+						else if ( (true) ) { s = 15; }
 
 						 
 						input.Seek(index641_38);
@@ -461,7 +461,7 @@ public partial class Cmd4Parser : Parser
 						// 38 applies only when it cannot.
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_30);
@@ -477,7 +477,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_31);
@@ -493,7 +493,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_32);
@@ -509,7 +509,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_33);
@@ -525,7 +525,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_34);
@@ -541,7 +541,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_35);
@@ -557,7 +557,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_36);
@@ -573,7 +573,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_37);
@@ -589,7 +589,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_38);
@@ -605,7 +605,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_39);
@@ -621,7 +621,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_40);
@@ -637,7 +637,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_41);
@@ -653,7 +653,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_42);
@@ -669,7 +669,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_43);
@@ -685,7 +685,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_44);
@@ -701,7 +701,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_45);
@@ -717,7 +717,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_46);
@@ -733,7 +733,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_47);
@@ -749,7 +749,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_48);
@@ -765,7 +765,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_49);
@@ -781,7 +781,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_50);
@@ -797,7 +797,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_51);
@@ -813,7 +813,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_52);
@@ -829,7 +829,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_53);
@@ -845,7 +845,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_54);
@@ -861,7 +861,7 @@ public partial class Cmd4Parser : Parser
 						s = -1;
 						if ( (synpred1143_Cmd4()) ) { s = 1; }
 
-						else if ( (true) ) { s = ASTOPT_STRING_NOCR; }
+						else if ( (true) ) { s = 38; }
 
 						 
 						input.Seek(index657_55);

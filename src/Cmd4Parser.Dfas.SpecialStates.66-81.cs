@@ -36,8 +36,8 @@ namespace Gekko
                     s = -1;
                     // The predicate is tried first, so when both readings could fit, the first one
                     // is taken.
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     // The input is put back at the saved position whatever the predicate found, so
                     // the real parse sees the same tokens the DFA was looking at.
                     input.Seek(index46_23);
@@ -52,8 +52,8 @@ namespace Gekko
                     int index46_24 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_24);
                     if (s >= 0) return s;
                     break;
@@ -63,8 +63,8 @@ namespace Gekko
                     int index46_25 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_25);
                     if (s >= 0) return s;
                     break;
@@ -74,8 +74,8 @@ namespace Gekko
                     int index46_26 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_26);
                     if (s >= 0) return s;
                     break;
@@ -85,8 +85,8 @@ namespace Gekko
                     int index46_27 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_27);
                     if (s >= 0) return s;
                     break;
@@ -96,8 +96,8 @@ namespace Gekko
                     int index46_28 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_28);
                     if (s >= 0) return s;
                     break;
@@ -107,8 +107,8 @@ namespace Gekko
                     int index46_29 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_29);
                     if (s >= 0) return s;
                     break;
@@ -118,8 +118,8 @@ namespace Gekko
                     int index46_30 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_30);
                     if (s >= 0) return s;
                     break;
@@ -129,8 +129,8 @@ namespace Gekko
                     int index46_31 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_31);
                     if (s >= 0) return s;
                     break;
@@ -140,8 +140,8 @@ namespace Gekko
                     int index46_32 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_32);
                     if (s >= 0) return s;
                     break;
@@ -151,8 +151,8 @@ namespace Gekko
                     int index46_33 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_33);
                     if (s >= 0) return s;
                     break;
@@ -162,8 +162,8 @@ namespace Gekko
                     int index46_34 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_34);
                     if (s >= 0) return s;
                     break;
@@ -173,8 +173,8 @@ namespace Gekko
                     int index46_35 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_35);
                     if (s >= 0) return s;
                     break;
@@ -184,8 +184,8 @@ namespace Gekko
                     int index46_36 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred94_Cmd4())) { s = ASTDECOMPENDO; }
-                    else { s = ASTDECOMPCOLS; }
+                    if ((synpred94_Cmd4())) { s = 16; }
+                    else { s = 17; }
                     input.Seek(index46_36);
                     if (s >= 0) return s;
                     break;
@@ -223,7 +223,7 @@ namespace Gekko
                     // The predicate's outcome alone decides between the two results, because every
                     // case has an else branch.
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     // The saved index is restored before returning, so that the tokens the
                     // predicate consumed are not lost.
                     input.Seek(index47_23);
@@ -236,7 +236,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     input.Seek(index47_24);
                     if (s >= 0) return s;
                     break;
@@ -247,7 +247,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     input.Seek(index47_25);
                     if (s >= 0) return s;
                     break;
@@ -258,7 +258,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     input.Seek(index47_26);
                     if (s >= 0) return s;
                     break;
@@ -269,7 +269,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     input.Seek(index47_27);
                     if (s >= 0) return s;
                     break;
@@ -280,7 +280,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     input.Seek(index47_28);
                     if (s >= 0) return s;
                     break;
@@ -291,7 +291,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     input.Seek(index47_29);
                     if (s >= 0) return s;
                     break;
@@ -302,7 +302,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     input.Seek(index47_30);
                     if (s >= 0) return s;
                     break;
@@ -313,7 +313,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     input.Seek(index47_31);
                     if (s >= 0) return s;
                     break;
@@ -324,7 +324,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     input.Seek(index47_32);
                     if (s >= 0) return s;
                     break;
@@ -335,7 +335,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     input.Seek(index47_33);
                     if (s >= 0) return s;
                     break;
@@ -346,7 +346,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     input.Seek(index47_34);
                     if (s >= 0) return s;
                     break;
@@ -357,7 +357,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred96_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPTYPE; }
+                    else { s = 15; }
                     input.Seek(index47_35);
                     if (s >= 0) return s;
                     break;
@@ -388,7 +388,7 @@ namespace Gekko
                     s = -1;
                     // If the predicate succeeds the result is ASTHASH2, otherwise 2. The else
                     // branch means one of the two is always picked.
-                    if ((synpred97_Cmd4())) { s = ASTHASH2; }
+                    if ((synpred97_Cmd4())) { s = 61; }
                     else { s = 2; }
                     // The position is restored whether or not the predicate matched.
                     input.Seek(index48_7);
@@ -400,7 +400,7 @@ namespace Gekko
                     int index48_8 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred97_Cmd4())) { s = ASTHASH2; }
+                    if ((synpred97_Cmd4())) { s = 61; }
                     else { s = 2; }
                     input.Seek(index48_8);
                     if (s >= 0) return s;
@@ -430,7 +430,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     // If the predicate succeeds the result is ASTNAKEDLIST, otherwise 2.
-                    if ((synpred98_Cmd4())) { s = ASTNAKEDLIST; }
+                    if ((synpred98_Cmd4())) { s = 48; }
                     else { s = 2; }
                     input.Seek(index49_7);
                     if (s >= 0) return s;
@@ -460,7 +460,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred102_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPLINK; }
+                    else { s = 11; }
                     // The input must be back at the saved index before returning, because the
                     // caller goes on consuming from there.
                     input.Seek(index50_7);
@@ -473,7 +473,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred102_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPLINK; }
+                    else { s = 11; }
                     input.Seek(index50_8);
                     if (s >= 0) return s;
                     break;
@@ -484,7 +484,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred102_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPLINK; }
+                    else { s = 11; }
                     input.Seek(index50_9);
                     if (s >= 0) return s;
                     break;
@@ -495,7 +495,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred102_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPLINK; }
+                    else { s = 11; }
                     input.Seek(index50_10);
                     if (s >= 0) return s;
                     break;
@@ -506,7 +506,7 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     if ((synpred102_Cmd4())) { s = 1; }
-                    else { s = ASTDECOMPLINK; }
+                    else { s = 11; }
                     input.Seek(index50_11);
                     if (s >= 0) return s;
                     break;
@@ -537,7 +537,7 @@ namespace Gekko
                     s = -1;
                     // State 0: if the predicate succeeds the result is 2, otherwise ASTDECOMPLINK.
                     if ((synpred106_Cmd4())) { s = 2; }
-                    else { s = ASTDECOMPLINK; }
+                    else { s = 11; }
                     input.Seek(index54_7);
                     if (s >= 0) return s;
                     break;
@@ -549,8 +549,8 @@ namespace Gekko
                     s = -1;
                     // The first predicate wins if both would match. The second one runs only after
                     // the first has failed, and it starts again from the rewound position.
-                    if ((synpred109_Cmd4())) { s = ASTDECOMPLINK1; }
-                    else if ((synpred110_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred109_Cmd4())) { s = 12; }
+                    else if ((synpred110_Cmd4())) { s = 13; }
                     // Seek still runs when neither predicate matched, so the error below reports
                     // from the saved position.
                     input.Seek(index54_8);
@@ -565,8 +565,8 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     // Same two-predicate test as state 1, with no fallback.
-                    if ((synpred109_Cmd4())) { s = ASTDECOMPLINK1; }
-                    else if ((synpred110_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred109_Cmd4())) { s = 12; }
+                    else if ((synpred110_Cmd4())) { s = 13; }
                     input.Seek(index54_9);
                     if (s >= 0) return s;
                     break;
@@ -577,8 +577,8 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     // Same two-predicate test as state 1, with no fallback.
-                    if ((synpred109_Cmd4())) { s = ASTDECOMPLINK1; }
-                    else if ((synpred110_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred109_Cmd4())) { s = 12; }
+                    else if ((synpred110_Cmd4())) { s = 13; }
                     input.Seek(index54_10);
                     if (s >= 0) return s;
                     break;
@@ -589,8 +589,8 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     // Same two-predicate test as state 1, with no fallback.
-                    if ((synpred109_Cmd4())) { s = ASTDECOMPLINK1; }
-                    else if ((synpred110_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred109_Cmd4())) { s = 12; }
+                    else if ((synpred110_Cmd4())) { s = 13; }
                     input.Seek(index54_11);
                     if (s >= 0) return s;
                     break;
@@ -601,8 +601,8 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     // Same two-predicate test as state 1, with no fallback.
-                    if ((synpred109_Cmd4())) { s = ASTDECOMPLINK1; }
-                    else if ((synpred110_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred109_Cmd4())) { s = 12; }
+                    else if ((synpred110_Cmd4())) { s = 13; }
                     input.Seek(index54_12);
                     if (s >= 0) return s;
                     break;
@@ -613,8 +613,8 @@ namespace Gekko
                     input.Rewind();
                     s = -1;
                     // Same two-predicate test as state 1, with no fallback.
-                    if ((synpred109_Cmd4())) { s = ASTDECOMPLINK1; }
-                    else if ((synpred110_Cmd4())) { s = ASTDECOMPWHERE2; }
+                    if ((synpred109_Cmd4())) { s = 12; }
+                    else if ((synpred110_Cmd4())) { s = 13; }
                     input.Seek(index54_13);
                     if (s >= 0) return s;
                     break;
@@ -626,8 +626,8 @@ namespace Gekko
                     s = -1;
                     // States 7 and 8 use a single predicate with a fallback: success gives
                     // ASTDECOMPFROM, and the other outcome gives ASTDECOMPLINK.
-                    if ((synpred113_Cmd4())) { s = ASTDECOMPFROM; }
-                    else { s = ASTDECOMPLINK; }
+                    if ((synpred113_Cmd4())) { s = 14; }
+                    else { s = 11; }
                     input.Seek(index54_14);
                     if (s >= 0) return s;
                     break;
@@ -637,8 +637,8 @@ namespace Gekko
                     int index54_15 = input.Index();
                     input.Rewind();
                     s = -1;
-                    if ((synpred113_Cmd4())) { s = ASTDECOMPFROM; }
-                    else { s = ASTDECOMPLINK; }
+                    if ((synpred113_Cmd4())) { s = 14; }
+                    else { s = 11; }
                     input.Seek(index54_15);
                     if (s >= 0) return s;
                     break;

@@ -32,7 +32,7 @@ namespace Gekko
 					// So in every listed state s ends non-negative, and the break below is reached
 					// only for an unlisted state.
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					// The position is restored to where the DFA stood before the rewind. Without
 					// this, the tokens consumed by the trial parse or the rewind would shift the
 					// input seen by the rest of the prediction.
@@ -46,7 +46,7 @@ namespace Gekko
 					int index748_2 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_2);
 					if (s >= 0) return s;
 					break;
@@ -55,7 +55,7 @@ namespace Gekko
 					int index748_3 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_3);
 					if (s >= 0) return s;
 					break;
@@ -64,7 +64,7 @@ namespace Gekko
 					int index748_4 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_4);
 					if (s >= 0) return s;
 					break;
@@ -73,7 +73,7 @@ namespace Gekko
 					int index748_5 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_5);
 					if (s >= 0) return s;
 					break;
@@ -82,7 +82,7 @@ namespace Gekko
 					int index748_6 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_6);
 					if (s >= 0) return s;
 					break;
@@ -91,7 +91,7 @@ namespace Gekko
 					int index748_7 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_7);
 					if (s >= 0) return s;
 					break;
@@ -100,7 +100,7 @@ namespace Gekko
 					int index748_8 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_8);
 					if (s >= 0) return s;
 					break;
@@ -109,7 +109,7 @@ namespace Gekko
 					int index748_9 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_9);
 					if (s >= 0) return s;
 					break;
@@ -118,7 +118,7 @@ namespace Gekko
 					int index748_10 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_10);
 					if (s >= 0) return s;
 					break;
@@ -127,7 +127,7 @@ namespace Gekko
 					int index748_11 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_11);
 					if (s >= 0) return s;
 					break;
@@ -136,7 +136,7 @@ namespace Gekko
 					int index748_12 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_12);
 					if (s >= 0) return s;
 					break;
@@ -145,7 +145,7 @@ namespace Gekko
 					int index748_13 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_13);
 					if (s >= 0) return s;
 					break;
@@ -154,7 +154,7 @@ namespace Gekko
 					int index748_14 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_14);
 					if (s >= 0) return s;
 					break;
@@ -163,7 +163,7 @@ namespace Gekko
 					int index748_15 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_15);
 					if (s >= 0) return s;
 					break;
@@ -172,7 +172,7 @@ namespace Gekko
 					int index748_16 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_16);
 					if (s >= 0) return s;
 					break;
@@ -181,7 +181,7 @@ namespace Gekko
 					int index748_17 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_17);
 					if (s >= 0) return s;
 					break;
@@ -190,7 +190,7 @@ namespace Gekko
 					int index748_18 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_18);
 					if (s >= 0) return s;
 					break;
@@ -199,7 +199,7 @@ namespace Gekko
 					int index748_19 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_19);
 					if (s >= 0) return s;
 					break;
@@ -208,7 +208,7 @@ namespace Gekko
 					int index748_20 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_20);
 					if (s >= 0) return s;
 					break;
@@ -217,7 +217,7 @@ namespace Gekko
 					int index748_21 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_21);
 					if (s >= 0) return s;
 					break;
@@ -226,7 +226,7 @@ namespace Gekko
 					int index748_22 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_22);
 					if (s >= 0) return s;
 					break;
@@ -235,7 +235,7 @@ namespace Gekko
 					int index748_23 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_23);
 					if (s >= 0) return s;
 					break;
@@ -244,7 +244,7 @@ namespace Gekko
 					int index748_24 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_24);
 					if (s >= 0) return s;
 					break;
@@ -253,7 +253,7 @@ namespace Gekko
 					int index748_25 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1313_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTDECOMPROWS; }
+					else if ((true)) { s = 18; }
 					input.Seek(index748_25);
 					if (s >= 0) return s;
 					break;
@@ -290,7 +290,7 @@ namespace Gekko
 					// The predicate is tested before the fallback. If the two branches were
 					// reordered, the fallback would always win and the predicate would never run.
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					// The saved index is restored so the trial parse leaves no net movement in the
 					// token stream.
 					input.Seek(index787_1);
@@ -301,7 +301,7 @@ namespace Gekko
 					int index787_2 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_2);
 					if (s >= 0) return s;
 					break;
@@ -310,7 +310,7 @@ namespace Gekko
 					int index787_3 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_3);
 					if (s >= 0) return s;
 					break;
@@ -319,7 +319,7 @@ namespace Gekko
 					int index787_4 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_4);
 					if (s >= 0) return s;
 					break;
@@ -328,7 +328,7 @@ namespace Gekko
 					int index787_5 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_5);
 					if (s >= 0) return s;
 					break;
@@ -337,7 +337,7 @@ namespace Gekko
 					int index787_6 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_6);
 					if (s >= 0) return s;
 					break;
@@ -346,7 +346,7 @@ namespace Gekko
 					int index787_7 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_7);
 					if (s >= 0) return s;
 					break;
@@ -355,7 +355,7 @@ namespace Gekko
 					int index787_8 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_8);
 					if (s >= 0) return s;
 					break;
@@ -364,7 +364,7 @@ namespace Gekko
 					int index787_9 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_9);
 					if (s >= 0) return s;
 					break;
@@ -373,7 +373,7 @@ namespace Gekko
 					int index787_10 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_10);
 					if (s >= 0) return s;
 					break;
@@ -382,7 +382,7 @@ namespace Gekko
 					int index787_11 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_11);
 					if (s >= 0) return s;
 					break;
@@ -391,7 +391,7 @@ namespace Gekko
 					int index787_12 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_12);
 					if (s >= 0) return s;
 					break;
@@ -400,7 +400,7 @@ namespace Gekko
 					int index787_13 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_13);
 					if (s >= 0) return s;
 					break;
@@ -409,7 +409,7 @@ namespace Gekko
 					int index787_14 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_14);
 					if (s >= 0) return s;
 					break;
@@ -418,7 +418,7 @@ namespace Gekko
 					int index787_15 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_15);
 					if (s >= 0) return s;
 					break;
@@ -427,7 +427,7 @@ namespace Gekko
 					int index787_16 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_16);
 					if (s >= 0) return s;
 					break;
@@ -436,7 +436,7 @@ namespace Gekko
 					int index787_17 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_17);
 					if (s >= 0) return s;
 					break;
@@ -445,7 +445,7 @@ namespace Gekko
 					int index787_18 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_18);
 					if (s >= 0) return s;
 					break;
@@ -454,7 +454,7 @@ namespace Gekko
 					int index787_19 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_19);
 					if (s >= 0) return s;
 					break;
@@ -463,7 +463,7 @@ namespace Gekko
 					int index787_20 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_20);
 					if (s >= 0) return s;
 					break;
@@ -472,7 +472,7 @@ namespace Gekko
 					int index787_21 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1366_Cmd4())) { s = 1; }
-					else if ((true)) { s = ASTCOLON; }
+					else if ((true)) { s = 29; }
 					input.Seek(index787_21);
 					if (s >= 0) return s;
 					break;
@@ -503,7 +503,7 @@ namespace Gekko
 					// The stream is rewound to the decision's mark so the predicate parses from
 					// the start of the construct.
 					input.Rewind();
-					s = -1; if ((synpred1478_Cmd4())) { s = ASTDECOMPENDO; }
+					s = -1; if ((synpred1478_Cmd4())) { s = 16; }
 					else if ((true)) { s = 1; }
 					// The index is restored so the prediction continues from the same lookahead
 					// position.
@@ -538,7 +538,7 @@ namespace Gekko
 					// neither predicate matches.
 					s = -1; if ((synpred1487_Cmd4())) { s = ASTDECOMPGROUP1c; }
 					else if ((synpred1489_Cmd4())) { s = 3; }
-					else if ((true)) { s = ASTDECOMPGROUP; }
+					else if ((true)) { s = 10; }
 					// Each predicate is a full trial parse from the mark. Restoring the index
 					// keeps every attempt starting from the same place.
 					input.Seek(index859_1);
@@ -550,7 +550,7 @@ namespace Gekko
 					input.Rewind();
 					s = -1; if ((synpred1487_Cmd4())) { s = ASTDECOMPGROUP1c; }
 					else if ((synpred1489_Cmd4())) { s = 3; }
-					else if ((true)) { s = ASTDECOMPGROUP; }
+					else if ((true)) { s = 10; }
 					input.Seek(index859_2);
 					if (s >= 0) return s;
 					break;
@@ -561,7 +561,7 @@ namespace Gekko
 					// Only the second predicate is tried in this state. A match gives alternative
 					// 3, and the fallback gives the value of ASTDECOMPGROUP.
 					s = -1; if ((synpred1489_Cmd4())) { s = 3; }
-					else if ((true)) { s = ASTDECOMPGROUP; }
+					else if ((true)) { s = 10; }
 					input.Seek(index859_3);
 					if (s >= 0) return s;
 					break;
@@ -570,7 +570,7 @@ namespace Gekko
 					int index859_4 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1489_Cmd4())) { s = 3; }
-					else if ((true)) { s = ASTDECOMPGROUP; }
+					else if ((true)) { s = 10; }
 					input.Seek(index859_4);
 					if (s >= 0) return s;
 					break;
@@ -579,7 +579,7 @@ namespace Gekko
 					int index859_5 = input.Index();
 					input.Rewind();
 					s = -1; if ((synpred1489_Cmd4())) { s = 3; }
-					else if ((true)) { s = ASTDECOMPGROUP; }
+					else if ((true)) { s = 10; }
 					input.Seek(index859_5);
 					if (s >= 0) return s;
 					break;
@@ -606,7 +606,7 @@ namespace Gekko
 					int LA860_1 = input.LA(1);
 					int index860_1 = input.Index();
 					input.Rewind();
-					s = -1; if ((synpred1490_Cmd4())) { s = ASTDECOMPGROUP; }
+					s = -1; if ((synpred1490_Cmd4())) { s = 10; }
 					else if ((true)) { s = 4; }
 					input.Seek(index860_1);
 					if (s >= 0) return s;
@@ -618,7 +618,7 @@ namespace Gekko
 					// The stream is rewound to the decision's mark so the predicate starts at the
 					// first token of the construct.
 					input.Rewind();
-					s = -1; if ((synpred1490_Cmd4())) { s = ASTDECOMPGROUP; }
+					s = -1; if ((synpred1490_Cmd4())) { s = 10; }
 					else if ((true)) { s = 4; }
 
 					// The index is restored so the trial parse does not move the stream the DFA
